@@ -1,0 +1,677 @@
+namespace Alnonex.Framework.AddIns
+{
+    partial class FileDetailsForm
+    {
+        /// <summary>
+        /// 必需的设计器变量。
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// 清理所有正在使用的资源。
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FileDetailsForm));
+            this.hsToolStrip1 = new Alnonex.Framework.HSControls.hsToolStrip();
+            this.btnCancel = new Alnonex.Framework.UIFrame.hsFunctionToolStripButton();
+            this.hsPanel1 = new Alnonex.Framework.HSControls.hsPanel();
+            this.hsTabControlEx1 = new Alnonex.Framework.HSControls.hsTabControlEx();
+            this.tabPage1 = new System.Windows.Forms.TabPage();
+            this.panBtn = new Alnonex.Framework.HSControls.hsPanel();
+            this.progressBar1 = new System.Windows.Forms.ProgressBar();
+            this.hsPager1 = new Alnonex.Framework.HSControls.hsPager();
+            this.bindingNavigator = new System.Windows.Forms.BindingNavigator(this.components);
+            this.bindingNavigator1 = new System.Windows.Forms.BindingNavigator(this.components);
+            this.dgvFileList = new Alnonex.Framework.HSControls.hsDataGridView();
+            this.backgroundWorker1 = new System.ComponentModel.BackgroundWorker();
+            this.dataGridViewButtonColumn1 = new System.Windows.Forms.DataGridViewButtonColumn();
+            this.dataGridViewButtonColumn2 = new System.Windows.Forms.DataGridViewButtonColumn();
+            this.dataGridViewTextBoxColumn1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dicDataGridViewTextBoxColumn1 = new Alnonex.Framework.AddIns.Common.DicDataGridViewTextBoxColumn();
+            this.dataGridViewTextBoxColumn2 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dataGridViewTextBoxColumn3 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dataGridViewButtonColumn3 = new System.Windows.Forms.DataGridViewButtonColumn();
+            this.dicDataGridViewTextBoxColumn2 = new Alnonex.Framework.AddIns.Common.DicDataGridViewTextBoxColumn();
+            this.dicDataGridViewTextBoxColumn3 = new Alnonex.Framework.AddIns.Common.DicDataGridViewTextBoxColumn();
+            this.dataGridViewDateTimeFormatColumn1 = new Alnonex.Framework.HSControls.DataGridViewDateTimeFormatColumn();
+            this.dataGridViewDateTimeFormatColumn2 = new Alnonex.Framework.HSControls.DataGridViewDateTimeFormatColumn();
+            this.dataGridViewButtonColumn4 = new System.Windows.Forms.DataGridViewButtonColumn();
+            this.dataGridViewButtonColumn5 = new System.Windows.Forms.DataGridViewButtonColumn();
+            this.dataGridViewTextBoxColumn4 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dicDataGridViewTextBoxColumn4 = new Alnonex.Framework.AddIns.Common.DicDataGridViewTextBoxColumn();
+            this.dataGridViewTextBoxColumn5 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dataGridViewTextBoxColumn6 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dataGridViewButtonColumn6 = new System.Windows.Forms.DataGridViewButtonColumn();
+            this.dicDataGridViewTextBoxColumn5 = new Alnonex.Framework.AddIns.Common.DicDataGridViewTextBoxColumn();
+            this.dicDataGridViewTextBoxColumn6 = new Alnonex.Framework.AddIns.Common.DicDataGridViewTextBoxColumn();
+            this.dataGridViewDateTimeFormatColumn3 = new Alnonex.Framework.HSControls.DataGridViewDateTimeFormatColumn();
+            this.dataGridViewDateTimeFormatColumn4 = new Alnonex.Framework.HSControls.DataGridViewDateTimeFormatColumn();
+            this.btnDownLoad = new System.Windows.Forms.DataGridViewButtonColumn();
+            this.btnView = new System.Windows.Forms.DataGridViewButtonColumn();
+            this.fileName = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.fileType = new Alnonex.Framework.AddIns.Common.DicDataGridViewTextBoxColumn();
+            this.fileSize = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.fileId = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.pdfId = new System.Windows.Forms.DataGridViewButtonColumn();
+            this.operFlag = new Alnonex.Framework.AddIns.Common.DicDataGridViewTextBoxColumn();
+            this.fileStatus = new Alnonex.Framework.AddIns.Common.DicDataGridViewTextBoxColumn();
+            this.uploadDate = new Alnonex.Framework.HSControls.DataGridViewDateTimeFormatColumn();
+            this.uploadTime = new Alnonex.Framework.HSControls.DataGridViewDateTimeFormatColumn();
+            this.hsToolStrip1.SuspendLayout();
+            this.hsPanel1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.hsTabControlEx1)).BeginInit();
+            this.hsTabControlEx1.SuspendLayout();
+            this.tabPage1.SuspendLayout();
+            this.panBtn.SuspendLayout();
+            this.hsPager1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.bindingNavigator)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bindingNavigator1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvFileList)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // hsToolStrip1
+            // 
+            this.hsToolStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.btnCancel});
+            this.hsToolStrip1.Location = new System.Drawing.Point(2, 24);
+            this.hsToolStrip1.Name = "hsToolStrip1";
+            this.hsToolStrip1.RenderMode = System.Windows.Forms.ToolStripRenderMode.System;
+            this.hsToolStrip1.Size = new System.Drawing.Size(774, 25);
+            this.hsToolStrip1.TabIndex = 44;
+            this.hsToolStrip1.Text = "hsToolStrip1";
+            // 
+            // btnCancel
+            // 
+            this.btnCancel.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(230)))), ((int)(((byte)(237)))), ((int)(((byte)(247)))));
+            this.btnCancel.CommandType = Alnonex.Framework.HSControls.HSButton_CommandType.Cancel;
+            this.btnCancel.CustomTheme = false;
+            this.btnCancel.FunctionID = "2";
+            this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
+            this.btnCancel.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
+            this.btnCancel.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.btnCancel.Name = "btnCancel";
+            this.btnCancel.Size = new System.Drawing.Size(52, 22);
+            this.btnCancel.Text = "取消";
+            this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
+            // 
+            // hsPanel1
+            // 
+            this.hsPanel1.Controls.Add(this.hsTabControlEx1);
+            this.hsPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.hsPanel1.Location = new System.Drawing.Point(2, 49);
+            this.hsPanel1.Name = "hsPanel1";
+            this.hsPanel1.Size = new System.Drawing.Size(774, 318);
+            this.hsPanel1.TabIndex = 45;
+            // 
+            // hsTabControlEx1
+            // 
+            this.hsTabControlEx1.Controls.Add(this.tabPage1);
+            this.hsTabControlEx1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.hsTabControlEx1.Location = new System.Drawing.Point(0, 0);
+            this.hsTabControlEx1.Name = "hsTabControlEx1";
+            this.hsTabControlEx1.SelectedIndex = 0;
+            this.hsTabControlEx1.Size = new System.Drawing.Size(774, 318);
+            this.hsTabControlEx1.TabIndex = 45;
+            // 
+            // tabPage1
+            // 
+            this.tabPage1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(230)))), ((int)(((byte)(237)))), ((int)(((byte)(247)))));
+            this.tabPage1.Controls.Add(this.panBtn);
+            this.tabPage1.Controls.Add(this.hsPager1);
+            this.tabPage1.Controls.Add(this.dgvFileList);
+            this.tabPage1.Location = new System.Drawing.Point(0, 22);
+            this.tabPage1.Name = "tabPage1";
+            this.tabPage1.Padding = new System.Windows.Forms.Padding(3);
+            this.tabPage1.Size = new System.Drawing.Size(774, 296);
+            this.tabPage1.TabIndex = 0;
+            this.tabPage1.Text = "当前版本";
+            // 
+            // panBtn
+            // 
+            this.panBtn.Controls.Add(this.progressBar1);
+            this.panBtn.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.panBtn.Location = new System.Drawing.Point(3, 233);
+            this.panBtn.Name = "panBtn";
+            this.panBtn.Size = new System.Drawing.Size(768, 37);
+            this.panBtn.TabIndex = 60;
+            // 
+            // progressBar1
+            // 
+            this.progressBar1.Location = new System.Drawing.Point(19, 8);
+            this.progressBar1.Name = "progressBar1";
+            this.progressBar1.Size = new System.Drawing.Size(667, 23);
+            this.progressBar1.TabIndex = 3;
+            // 
+            // hsPager1
+            // 
+            this.hsPager1.Controls.Add(this.bindingNavigator);
+            this.hsPager1.Controls.Add(this.bindingNavigator1);
+            this.hsPager1.CustomTheme = false;
+            this.hsPager1.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.hsPager1.Location = new System.Drawing.Point(3, 270);
+            this.hsPager1.Margin = new System.Windows.Forms.Padding(0);
+            this.hsPager1.Name = "hsPager1";
+            this.hsPager1.RecordCount = 0;
+            this.hsPager1.Size = new System.Drawing.Size(768, 23);
+            this.hsPager1.TabIndex = 56;
+            this.hsPager1.TargetDataSource = null;
+            // 
+            // bindingNavigator
+            // 
+            this.bindingNavigator.AddNewItem = null;
+            this.bindingNavigator.AutoSize = false;
+            this.bindingNavigator.BackColor = System.Drawing.Color.Transparent;
+            this.bindingNavigator.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.bindingNavigator.CountItem = null;
+            this.bindingNavigator.DeleteItem = null;
+            this.bindingNavigator.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.bindingNavigator.GripMargin = new System.Windows.Forms.Padding(0);
+            this.bindingNavigator.GripStyle = System.Windows.Forms.ToolStripGripStyle.Hidden;
+            this.bindingNavigator.Location = new System.Drawing.Point(0, 0);
+            this.bindingNavigator.MoveFirstItem = null;
+            this.bindingNavigator.MoveLastItem = null;
+            this.bindingNavigator.MoveNextItem = null;
+            this.bindingNavigator.MovePreviousItem = null;
+            this.bindingNavigator.Name = "bindingNavigator";
+            this.bindingNavigator.Padding = new System.Windows.Forms.Padding(0);
+            this.bindingNavigator.PositionItem = null;
+            this.bindingNavigator.RenderMode = System.Windows.Forms.ToolStripRenderMode.System;
+            this.bindingNavigator.Size = new System.Drawing.Size(768, 23);
+            this.bindingNavigator.TabIndex = 0;
+            this.bindingNavigator.Text = "bindingNavigator";
+            // 
+            // bindingNavigator1
+            // 
+            this.bindingNavigator1.AddNewItem = null;
+            this.bindingNavigator1.AutoSize = false;
+            this.bindingNavigator1.BackColor = System.Drawing.Color.Transparent;
+            this.bindingNavigator1.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.bindingNavigator1.CountItem = null;
+            this.bindingNavigator1.DeleteItem = null;
+            this.bindingNavigator1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.bindingNavigator1.GripMargin = new System.Windows.Forms.Padding(0);
+            this.bindingNavigator1.GripStyle = System.Windows.Forms.ToolStripGripStyle.Hidden;
+            this.bindingNavigator1.Location = new System.Drawing.Point(0, 0);
+            this.bindingNavigator1.MoveFirstItem = null;
+            this.bindingNavigator1.MoveLastItem = null;
+            this.bindingNavigator1.MoveNextItem = null;
+            this.bindingNavigator1.MovePreviousItem = null;
+            this.bindingNavigator1.Name = "bindingNavigator1";
+            this.bindingNavigator1.Padding = new System.Windows.Forms.Padding(0);
+            this.bindingNavigator1.PositionItem = null;
+            this.bindingNavigator1.RenderMode = System.Windows.Forms.ToolStripRenderMode.System;
+            this.bindingNavigator1.Size = new System.Drawing.Size(768, 23);
+            this.bindingNavigator1.TabIndex = 0;
+            this.bindingNavigator1.Text = "bindingNavigator1";
+            // 
+            // dgvFileList
+            // 
+            this.dgvFileList.BackgroundColor = System.Drawing.Color.WhiteSmoke;
+            this.dgvFileList.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
+            this.dgvFileList.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.btnDownLoad,
+            this.btnView,
+            this.fileName,
+            this.fileType,
+            this.fileSize,
+            this.fileId,
+            this.pdfId,
+            this.operFlag,
+            this.fileStatus,
+            this.uploadDate,
+            this.uploadTime});
+            this.dgvFileList.CustomTheme = false;
+            this.dgvFileList.Dock = System.Windows.Forms.DockStyle.Top;
+            this.dgvFileList.EnableShowRowNumber = true;
+            this.dgvFileList.Location = new System.Drawing.Point(3, 3);
+            this.dgvFileList.Name = "dgvFileList";
+            this.dgvFileList.RowTemplate.Height = 23;
+            this.dgvFileList.Size = new System.Drawing.Size(768, 236);
+            this.dgvFileList.TabIndex = 55;
+            this.dgvFileList.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvFileList_CellContentClick);
+            // 
+            // backgroundWorker1
+            // 
+            this.backgroundWorker1.DoWork += new System.ComponentModel.DoWorkEventHandler(this.backgroundWorker1_DoWork);
+            this.backgroundWorker1.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.backgroundWorker1_RunWorkerCompleted);
+            // 
+            // dataGridViewButtonColumn1
+            // 
+            this.dataGridViewButtonColumn1.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
+            this.dataGridViewButtonColumn1.HeaderText = "操作";
+            this.dataGridViewButtonColumn1.Name = "dataGridViewButtonColumn1";
+            this.dataGridViewButtonColumn1.Text = "下载";
+            this.dataGridViewButtonColumn1.ToolTipText = "下载";
+            this.dataGridViewButtonColumn1.UseColumnTextForButtonValue = true;
+            this.dataGridViewButtonColumn1.Width = 60;
+            // 
+            // dataGridViewButtonColumn2
+            // 
+            this.dataGridViewButtonColumn2.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
+            this.dataGridViewButtonColumn2.HeaderText = "预览";
+            this.dataGridViewButtonColumn2.Name = "dataGridViewButtonColumn2";
+            this.dataGridViewButtonColumn2.Text = "预览";
+            this.dataGridViewButtonColumn2.ToolTipText = "预览";
+            this.dataGridViewButtonColumn2.UseColumnTextForButtonValue = true;
+            this.dataGridViewButtonColumn2.Width = 60;
+            // 
+            // dataGridViewTextBoxColumn1
+            // 
+            this.dataGridViewTextBoxColumn1.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
+            this.dataGridViewTextBoxColumn1.DataPropertyName = "fileName";
+            this.dataGridViewTextBoxColumn1.HeaderText = "文件";
+            this.dataGridViewTextBoxColumn1.Name = "dataGridViewTextBoxColumn1";
+            this.dataGridViewTextBoxColumn1.Width = 300;
+            // 
+            // dicDataGridViewTextBoxColumn1
+            // 
+            this.dicDataGridViewTextBoxColumn1.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
+            this.dicDataGridViewTextBoxColumn1.Communication = null;
+            this.dicDataGridViewTextBoxColumn1.DataPropertyName = "fileType";
+            this.dicDataGridViewTextBoxColumn1.DICT_ENTRY = "110089";
+            this.dicDataGridViewTextBoxColumn1.DICT_SUB_ENTRY_JoinStr = "   ";
+            this.dicDataGridViewTextBoxColumn1.DICT_SUB_ENTRY_Show = false;
+            this.dicDataGridViewTextBoxColumn1.HeaderText = "文件类别";
+            this.dicDataGridViewTextBoxColumn1.Name = "dicDataGridViewTextBoxColumn1";
+            this.dicDataGridViewTextBoxColumn1.Resizable = System.Windows.Forms.DataGridViewTriState.True;
+            this.dicDataGridViewTextBoxColumn1.Width = 280;
+            // 
+            // dataGridViewTextBoxColumn2
+            // 
+            this.dataGridViewTextBoxColumn2.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
+            this.dataGridViewTextBoxColumn2.DataPropertyName = "fileSize";
+            this.dataGridViewTextBoxColumn2.HeaderText = "文件大小";
+            this.dataGridViewTextBoxColumn2.Name = "dataGridViewTextBoxColumn2";
+            this.dataGridViewTextBoxColumn2.Visible = false;
+            // 
+            // dataGridViewTextBoxColumn3
+            // 
+            this.dataGridViewTextBoxColumn3.DataPropertyName = "fileId";
+            this.dataGridViewTextBoxColumn3.HeaderText = "单据id";
+            this.dataGridViewTextBoxColumn3.Name = "dataGridViewTextBoxColumn3";
+            this.dataGridViewTextBoxColumn3.Visible = false;
+            this.dataGridViewTextBoxColumn3.Width = 65;
+            // 
+            // dataGridViewButtonColumn3
+            // 
+            this.dataGridViewButtonColumn3.DataPropertyName = "reserve3";
+            this.dataGridViewButtonColumn3.HeaderText = "";
+            this.dataGridViewButtonColumn3.Name = "dataGridViewButtonColumn3";
+            this.dataGridViewButtonColumn3.Visible = false;
+            this.dataGridViewButtonColumn3.Width = 5;
+            // 
+            // dicDataGridViewTextBoxColumn2
+            // 
+            this.dicDataGridViewTextBoxColumn2.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
+            this.dicDataGridViewTextBoxColumn2.Communication = null;
+            this.dicDataGridViewTextBoxColumn2.DataPropertyName = "fileFlag";
+            this.dicDataGridViewTextBoxColumn2.DICT_ENTRY = "110063";
+            this.dicDataGridViewTextBoxColumn2.DICT_SUB_ENTRY_JoinStr = "   ";
+            this.dicDataGridViewTextBoxColumn2.DICT_SUB_ENTRY_Show = false;
+            this.dicDataGridViewTextBoxColumn2.HeaderText = "是否需要开屏";
+            this.dicDataGridViewTextBoxColumn2.Name = "dicDataGridViewTextBoxColumn2";
+            this.dicDataGridViewTextBoxColumn2.Resizable = System.Windows.Forms.DataGridViewTriState.True;
+            this.dicDataGridViewTextBoxColumn2.Visible = false;
+            this.dicDataGridViewTextBoxColumn2.Width = 120;
+            // 
+            // dicDataGridViewTextBoxColumn3
+            // 
+            this.dicDataGridViewTextBoxColumn3.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
+            this.dicDataGridViewTextBoxColumn3.Communication = null;
+            this.dicDataGridViewTextBoxColumn3.DataPropertyName = "fileStatus";
+            this.dicDataGridViewTextBoxColumn3.DICT_ENTRY = "160105";
+            this.dicDataGridViewTextBoxColumn3.DICT_SUB_ENTRY_JoinStr = "   ";
+            this.dicDataGridViewTextBoxColumn3.DICT_SUB_ENTRY_Show = false;
+            this.dicDataGridViewTextBoxColumn3.HeaderText = "状态";
+            this.dicDataGridViewTextBoxColumn3.Name = "dicDataGridViewTextBoxColumn3";
+            this.dicDataGridViewTextBoxColumn3.Resizable = System.Windows.Forms.DataGridViewTriState.True;
+            this.dicDataGridViewTextBoxColumn3.Visible = false;
+            // 
+            // dataGridViewDateTimeFormatColumn1
+            // 
+            this.dataGridViewDateTimeFormatColumn1.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
+            this.dataGridViewDateTimeFormatColumn1.DataPropertyName = "uploadDate";
+            this.dataGridViewDateTimeFormatColumn1.Format = "yyyy-MM-dd";
+            this.dataGridViewDateTimeFormatColumn1.FormatType = Alnonex.Framework.HSControls.DataGridViewDateTimeFormatColumn.FormatTypes.Date;
+            this.dataGridViewDateTimeFormatColumn1.HeaderText = "上传日期";
+            this.dataGridViewDateTimeFormatColumn1.Name = "dataGridViewDateTimeFormatColumn1";
+            this.dataGridViewDateTimeFormatColumn1.ReadOnly = true;
+            this.dataGridViewDateTimeFormatColumn1.Resizable = System.Windows.Forms.DataGridViewTriState.True;
+            this.dataGridViewDateTimeFormatColumn1.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
+            // 
+            // dataGridViewDateTimeFormatColumn2
+            // 
+            this.dataGridViewDateTimeFormatColumn2.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
+            this.dataGridViewDateTimeFormatColumn2.DataPropertyName = "uploadTime";
+            this.dataGridViewDateTimeFormatColumn2.Format = "HH:mm:ss";
+            this.dataGridViewDateTimeFormatColumn2.FormatType = Alnonex.Framework.HSControls.DataGridViewDateTimeFormatColumn.FormatTypes.Time;
+            this.dataGridViewDateTimeFormatColumn2.HeaderText = "上传时间";
+            this.dataGridViewDateTimeFormatColumn2.Name = "dataGridViewDateTimeFormatColumn2";
+            this.dataGridViewDateTimeFormatColumn2.ReadOnly = true;
+            this.dataGridViewDateTimeFormatColumn2.Resizable = System.Windows.Forms.DataGridViewTriState.True;
+            this.dataGridViewDateTimeFormatColumn2.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
+            // 
+            // dataGridViewButtonColumn4
+            // 
+            this.dataGridViewButtonColumn4.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
+            this.dataGridViewButtonColumn4.HeaderText = "操作";
+            this.dataGridViewButtonColumn4.Name = "dataGridViewButtonColumn4";
+            this.dataGridViewButtonColumn4.Text = "下载";
+            this.dataGridViewButtonColumn4.ToolTipText = "下载";
+            this.dataGridViewButtonColumn4.UseColumnTextForButtonValue = true;
+            this.dataGridViewButtonColumn4.Width = 60;
+            // 
+            // dataGridViewButtonColumn5
+            // 
+            this.dataGridViewButtonColumn5.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
+            this.dataGridViewButtonColumn5.HeaderText = "预览";
+            this.dataGridViewButtonColumn5.Name = "dataGridViewButtonColumn5";
+            this.dataGridViewButtonColumn5.Text = "预览";
+            this.dataGridViewButtonColumn5.ToolTipText = "预览";
+            this.dataGridViewButtonColumn5.UseColumnTextForButtonValue = true;
+            this.dataGridViewButtonColumn5.Width = 60;
+            // 
+            // dataGridViewTextBoxColumn4
+            // 
+            this.dataGridViewTextBoxColumn4.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
+            this.dataGridViewTextBoxColumn4.DataPropertyName = "fileName";
+            this.dataGridViewTextBoxColumn4.HeaderText = "文件";
+            this.dataGridViewTextBoxColumn4.Name = "dataGridViewTextBoxColumn4";
+            this.dataGridViewTextBoxColumn4.Width = 200;
+            // 
+            // dicDataGridViewTextBoxColumn4
+            // 
+            this.dicDataGridViewTextBoxColumn4.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
+            this.dicDataGridViewTextBoxColumn4.Communication = null;
+            this.dicDataGridViewTextBoxColumn4.DataPropertyName = "fileType";
+            this.dicDataGridViewTextBoxColumn4.DICT_ENTRY = "110089";
+            this.dicDataGridViewTextBoxColumn4.DICT_SUB_ENTRY_JoinStr = "   ";
+            this.dicDataGridViewTextBoxColumn4.DICT_SUB_ENTRY_Show = false;
+            this.dicDataGridViewTextBoxColumn4.HeaderText = "文件类别";
+            this.dicDataGridViewTextBoxColumn4.Name = "dicDataGridViewTextBoxColumn4";
+            this.dicDataGridViewTextBoxColumn4.Resizable = System.Windows.Forms.DataGridViewTriState.True;
+            this.dicDataGridViewTextBoxColumn4.Width = 200;
+            // 
+            // dataGridViewTextBoxColumn5
+            // 
+            this.dataGridViewTextBoxColumn5.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
+            this.dataGridViewTextBoxColumn5.DataPropertyName = "fileSize";
+            this.dataGridViewTextBoxColumn5.HeaderText = "文件大小";
+            this.dataGridViewTextBoxColumn5.Name = "dataGridViewTextBoxColumn5";
+            this.dataGridViewTextBoxColumn5.Visible = false;
+            // 
+            // dataGridViewTextBoxColumn6
+            // 
+            this.dataGridViewTextBoxColumn6.DataPropertyName = "fileId";
+            this.dataGridViewTextBoxColumn6.HeaderText = "单据id";
+            this.dataGridViewTextBoxColumn6.Name = "dataGridViewTextBoxColumn6";
+            this.dataGridViewTextBoxColumn6.Visible = false;
+            this.dataGridViewTextBoxColumn6.Width = 65;
+            // 
+            // dataGridViewButtonColumn6
+            // 
+            this.dataGridViewButtonColumn6.DataPropertyName = "reserve3";
+            this.dataGridViewButtonColumn6.HeaderText = "";
+            this.dataGridViewButtonColumn6.Name = "dataGridViewButtonColumn6";
+            this.dataGridViewButtonColumn6.Visible = false;
+            this.dataGridViewButtonColumn6.Width = 5;
+            // 
+            // dicDataGridViewTextBoxColumn5
+            // 
+            this.dicDataGridViewTextBoxColumn5.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
+            this.dicDataGridViewTextBoxColumn5.Communication = null;
+            this.dicDataGridViewTextBoxColumn5.DataPropertyName = "fileFlag";
+            this.dicDataGridViewTextBoxColumn5.DICT_ENTRY = "110063";
+            this.dicDataGridViewTextBoxColumn5.DICT_SUB_ENTRY_JoinStr = "   ";
+            this.dicDataGridViewTextBoxColumn5.DICT_SUB_ENTRY_Show = false;
+            this.dicDataGridViewTextBoxColumn5.HeaderText = "是否需要开屏";
+            this.dicDataGridViewTextBoxColumn5.Name = "dicDataGridViewTextBoxColumn5";
+            this.dicDataGridViewTextBoxColumn5.Resizable = System.Windows.Forms.DataGridViewTriState.True;
+            this.dicDataGridViewTextBoxColumn5.Visible = false;
+            this.dicDataGridViewTextBoxColumn5.Width = 120;
+            // 
+            // dicDataGridViewTextBoxColumn6
+            // 
+            this.dicDataGridViewTextBoxColumn6.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
+            this.dicDataGridViewTextBoxColumn6.Communication = null;
+            this.dicDataGridViewTextBoxColumn6.DataPropertyName = "fileStatus";
+            this.dicDataGridViewTextBoxColumn6.DICT_ENTRY = "160105";
+            this.dicDataGridViewTextBoxColumn6.DICT_SUB_ENTRY_JoinStr = "   ";
+            this.dicDataGridViewTextBoxColumn6.DICT_SUB_ENTRY_Show = false;
+            this.dicDataGridViewTextBoxColumn6.HeaderText = "状态";
+            this.dicDataGridViewTextBoxColumn6.Name = "dicDataGridViewTextBoxColumn6";
+            this.dicDataGridViewTextBoxColumn6.Resizable = System.Windows.Forms.DataGridViewTriState.True;
+            this.dicDataGridViewTextBoxColumn6.Visible = false;
+            // 
+            // dataGridViewDateTimeFormatColumn3
+            // 
+            this.dataGridViewDateTimeFormatColumn3.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
+            this.dataGridViewDateTimeFormatColumn3.DataPropertyName = "uploadDate";
+            this.dataGridViewDateTimeFormatColumn3.Format = "yyyy-MM-dd";
+            this.dataGridViewDateTimeFormatColumn3.FormatType = Alnonex.Framework.HSControls.DataGridViewDateTimeFormatColumn.FormatTypes.Date;
+            this.dataGridViewDateTimeFormatColumn3.HeaderText = "上传日期";
+            this.dataGridViewDateTimeFormatColumn3.Name = "dataGridViewDateTimeFormatColumn3";
+            // 
+            // dataGridViewDateTimeFormatColumn4
+            // 
+            this.dataGridViewDateTimeFormatColumn4.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
+            this.dataGridViewDateTimeFormatColumn4.DataPropertyName = "uploadTime";
+            this.dataGridViewDateTimeFormatColumn4.Format = "HH:mm:ss";
+            this.dataGridViewDateTimeFormatColumn4.FormatType = Alnonex.Framework.HSControls.DataGridViewDateTimeFormatColumn.FormatTypes.Time;
+            this.dataGridViewDateTimeFormatColumn4.HeaderText = "上传时间";
+            this.dataGridViewDateTimeFormatColumn4.Name = "dataGridViewDateTimeFormatColumn4";
+            // 
+            // btnDownLoad
+            // 
+            this.btnDownLoad.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
+            this.btnDownLoad.HeaderText = "操作";
+            this.btnDownLoad.Name = "btnDownLoad";
+            this.btnDownLoad.Text = "下载";
+            this.btnDownLoad.ToolTipText = "下载";
+            this.btnDownLoad.UseColumnTextForButtonValue = true;
+            this.btnDownLoad.Width = 60;
+            // 
+            // btnView
+            // 
+            this.btnView.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
+            this.btnView.HeaderText = "预览";
+            this.btnView.Name = "btnView";
+            this.btnView.Text = "预览";
+            this.btnView.ToolTipText = "预览";
+            this.btnView.UseColumnTextForButtonValue = true;
+            this.btnView.Width = 60;
+            // 
+            // fileName
+            // 
+            this.fileName.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
+            this.fileName.DataPropertyName = "fileName";
+            this.fileName.HeaderText = "文件";
+            this.fileName.Name = "fileName";
+            this.fileName.Width = 300;
+            // 
+            // fileType
+            // 
+            this.fileType.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
+            this.fileType.Communication = null;
+            this.fileType.DataPropertyName = "fileType";
+            this.fileType.DICT_ENTRY = "110089";
+            this.fileType.DICT_SUB_ENTRY_JoinStr = "   ";
+            this.fileType.DICT_SUB_ENTRY_Show = false;
+            this.fileType.HeaderText = "文件类别";
+            this.fileType.Name = "fileType";
+            this.fileType.Resizable = System.Windows.Forms.DataGridViewTriState.True;
+            this.fileType.Visible = false;
+            this.fileType.Width = 280;
+            // 
+            // fileSize
+            // 
+            this.fileSize.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
+            this.fileSize.DataPropertyName = "fileSize";
+            this.fileSize.HeaderText = "文件大小";
+            this.fileSize.Name = "fileSize";
+            this.fileSize.Visible = false;
+            // 
+            // fileId
+            // 
+            this.fileId.DataPropertyName = "fileId";
+            this.fileId.HeaderText = "文件id";
+            this.fileId.Name = "fileId";
+            this.fileId.Visible = false;
+            this.fileId.Width = 65;
+            // 
+            // pdfId
+            // 
+            this.pdfId.DataPropertyName = "reserve3";
+            this.pdfId.HeaderText = "";
+            this.pdfId.Name = "pdfId";
+            this.pdfId.Visible = false;
+            this.pdfId.Width = 5;
+            // 
+            // operFlag
+            // 
+            this.operFlag.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
+            this.operFlag.Communication = null;
+            this.operFlag.DataPropertyName = "fileFlag";
+            this.operFlag.DICT_ENTRY = "110063";
+            this.operFlag.DICT_SUB_ENTRY_JoinStr = "   ";
+            this.operFlag.DICT_SUB_ENTRY_Show = false;
+            this.operFlag.HeaderText = "是否需要开屏";
+            this.operFlag.Name = "operFlag";
+            this.operFlag.Resizable = System.Windows.Forms.DataGridViewTriState.True;
+            this.operFlag.Visible = false;
+            this.operFlag.Width = 120;
+            // 
+            // fileStatus
+            // 
+            this.fileStatus.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
+            this.fileStatus.Communication = null;
+            this.fileStatus.DataPropertyName = "fileStatus";
+            this.fileStatus.DICT_ENTRY = "160105";
+            this.fileStatus.DICT_SUB_ENTRY_JoinStr = "   ";
+            this.fileStatus.DICT_SUB_ENTRY_Show = false;
+            this.fileStatus.HeaderText = "状态";
+            this.fileStatus.Name = "fileStatus";
+            this.fileStatus.Resizable = System.Windows.Forms.DataGridViewTriState.True;
+            this.fileStatus.Visible = false;
+            // 
+            // uploadDate
+            // 
+            this.uploadDate.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
+            this.uploadDate.DataPropertyName = "uploadDate";
+            this.uploadDate.Format = "yyyy-MM-dd";
+            this.uploadDate.FormatType = Alnonex.Framework.HSControls.DataGridViewDateTimeFormatColumn.FormatTypes.Date;
+            this.uploadDate.HeaderText = "上传日期";
+            this.uploadDate.Name = "uploadDate";
+            this.uploadDate.ReadOnly = true;
+            this.uploadDate.Resizable = System.Windows.Forms.DataGridViewTriState.True;
+            this.uploadDate.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
+            // 
+            // uploadTime
+            // 
+            this.uploadTime.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
+            this.uploadTime.DataPropertyName = "uploadTime";
+            this.uploadTime.Format = "HH:mm:ss";
+            this.uploadTime.FormatType = Alnonex.Framework.HSControls.DataGridViewDateTimeFormatColumn.FormatTypes.Time;
+            this.uploadTime.HeaderText = "上传时间";
+            this.uploadTime.Name = "uploadTime";
+            this.uploadTime.ReadOnly = true;
+            this.uploadTime.Resizable = System.Windows.Forms.DataGridViewTriState.True;
+            this.uploadTime.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
+            // 
+            // FileDetailsForm
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(778, 369);
+            this.ColorTable.Back = System.Drawing.Color.WhiteSmoke;
+            this.ColorTable.Border = System.Drawing.Color.FromArgb(((int)(((byte)(55)))), ((int)(((byte)(126)))), ((int)(((byte)(168)))));
+            this.ColorTable.CaptionActive = System.Drawing.Color.FromArgb(((int)(((byte)(98)))), ((int)(((byte)(167)))), ((int)(((byte)(233)))));
+            this.ColorTable.CaptionDeactive = System.Drawing.Color.FromArgb(((int)(((byte)(98)))), ((int)(((byte)(167)))), ((int)(((byte)(233)))));
+            this.ColorTable.CaptionText = System.Drawing.Color.FromArgb(((int)(((byte)(40)))), ((int)(((byte)(111)))), ((int)(((byte)(152)))));
+            this.ColorTable.ControlBoxActive = System.Drawing.Color.FromArgb(((int)(((byte)(51)))), ((int)(((byte)(136)))), ((int)(((byte)(204)))));
+            this.ColorTable.ControlBoxDeactive = System.Drawing.Color.FromArgb(((int)(((byte)(88)))), ((int)(((byte)(172)))), ((int)(((byte)(218)))));
+            this.ColorTable.ControlBoxHover = System.Drawing.Color.FromArgb(((int)(((byte)(37)))), ((int)(((byte)(107)))), ((int)(((byte)(151)))));
+            this.ColorTable.ControlBoxInnerBorder = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(250)))), ((int)(((byte)(250)))), ((int)(((byte)(250)))));
+            this.ColorTable.ControlBoxPressed = System.Drawing.Color.FromArgb(((int)(((byte)(27)))), ((int)(((byte)(76)))), ((int)(((byte)(111)))));
+            this.ColorTable.ControlCloseBoxHover = System.Drawing.Color.FromArgb(((int)(((byte)(213)))), ((int)(((byte)(66)))), ((int)(((byte)(22)))));
+            this.ColorTable.ControlCloseBoxPressed = System.Drawing.Color.FromArgb(((int)(((byte)(171)))), ((int)(((byte)(53)))), ((int)(((byte)(17)))));
+            this.ColorTable.InnerBorder = System.Drawing.Color.FromArgb(((int)(((byte)(200)))), ((int)(((byte)(250)))), ((int)(((byte)(250)))), ((int)(((byte)(250)))));
+            this.Controls.Add(this.hsPanel1);
+            this.Controls.Add(this.hsToolStrip1);
+            this.Name = "FileDetailsForm";
+            this.Text = "材料明细";
+            this.Load += new System.EventHandler(this.FileDetailsForm_Load);
+            this.hsToolStrip1.ResumeLayout(false);
+            this.hsToolStrip1.PerformLayout();
+            this.hsPanel1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.hsTabControlEx1)).EndInit();
+            this.hsTabControlEx1.ResumeLayout(false);
+            this.tabPage1.ResumeLayout(false);
+            this.panBtn.ResumeLayout(false);
+            this.hsPager1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.bindingNavigator)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bindingNavigator1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvFileList)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        private Alnonex.Framework.HSControls.hsToolStrip hsToolStrip1;
+        private Alnonex.Framework.UIFrame.hsFunctionToolStripButton btnCancel;
+        private Alnonex.Framework.HSControls.hsPanel hsPanel1;
+        private Alnonex.Framework.HSControls.hsTabControlEx hsTabControlEx1;
+        private System.Windows.Forms.TabPage tabPage1;
+        private Alnonex.Framework.HSControls.hsPanel panBtn;
+        private System.Windows.Forms.ProgressBar progressBar1;
+        private Alnonex.Framework.HSControls.hsPager hsPager1;
+        private System.Windows.Forms.BindingNavigator bindingNavigator;
+        private System.Windows.Forms.BindingNavigator bindingNavigator1;
+        private Alnonex.Framework.HSControls.hsDataGridView dgvFileList;
+        private System.ComponentModel.BackgroundWorker backgroundWorker1;
+        private System.Windows.Forms.DataGridViewButtonColumn dataGridViewButtonColumn1;
+        private System.Windows.Forms.DataGridViewButtonColumn dataGridViewButtonColumn2;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn1;
+        private Alnonex.Framework.AddIns.Common.DicDataGridViewTextBoxColumn dicDataGridViewTextBoxColumn1;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn2;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn3;
+        private System.Windows.Forms.DataGridViewButtonColumn dataGridViewButtonColumn3;
+        private Alnonex.Framework.AddIns.Common.DicDataGridViewTextBoxColumn dicDataGridViewTextBoxColumn2;
+        private Alnonex.Framework.AddIns.Common.DicDataGridViewTextBoxColumn dicDataGridViewTextBoxColumn3;
+        private Alnonex.Framework.HSControls.DataGridViewDateTimeFormatColumn dataGridViewDateTimeFormatColumn1;
+        private Alnonex.Framework.HSControls.DataGridViewDateTimeFormatColumn dataGridViewDateTimeFormatColumn2;
+        private System.Windows.Forms.DataGridViewButtonColumn dataGridViewButtonColumn4;
+        private System.Windows.Forms.DataGridViewButtonColumn dataGridViewButtonColumn5;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn4;
+        private Alnonex.Framework.AddIns.Common.DicDataGridViewTextBoxColumn dicDataGridViewTextBoxColumn4;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn5;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn6;
+        private System.Windows.Forms.DataGridViewButtonColumn dataGridViewButtonColumn6;
+        private Alnonex.Framework.AddIns.Common.DicDataGridViewTextBoxColumn dicDataGridViewTextBoxColumn5;
+        private Alnonex.Framework.AddIns.Common.DicDataGridViewTextBoxColumn dicDataGridViewTextBoxColumn6;
+        private Alnonex.Framework.HSControls.DataGridViewDateTimeFormatColumn dataGridViewDateTimeFormatColumn3;
+        private Alnonex.Framework.HSControls.DataGridViewDateTimeFormatColumn dataGridViewDateTimeFormatColumn4;
+        private System.Windows.Forms.DataGridViewButtonColumn btnDownLoad;
+        private System.Windows.Forms.DataGridViewButtonColumn btnView;
+        private System.Windows.Forms.DataGridViewTextBoxColumn fileName;
+        private Alnonex.Framework.AddIns.Common.DicDataGridViewTextBoxColumn fileType;
+        private System.Windows.Forms.DataGridViewTextBoxColumn fileSize;
+        private System.Windows.Forms.DataGridViewTextBoxColumn fileId;
+        private System.Windows.Forms.DataGridViewButtonColumn pdfId;
+        private Alnonex.Framework.AddIns.Common.DicDataGridViewTextBoxColumn operFlag;
+        private Alnonex.Framework.AddIns.Common.DicDataGridViewTextBoxColumn fileStatus;
+        private Alnonex.Framework.HSControls.DataGridViewDateTimeFormatColumn uploadDate;
+        private Alnonex.Framework.HSControls.DataGridViewDateTimeFormatColumn uploadTime;
+    }
+}

@@ -1,0 +1,44 @@
+namespace Alnonex.Framework.AddIns.Models
+{
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="com:talvera:cln:dto:ppns:153:002:01")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="com:talvera:cln:dto:ppns:153:002:01", IsNullable=false)]
+    public partial class AddAgreementReq
+    {
+        
+        private ReqHdr reqHdrField;
+        
+        private AddAgreement[] addagreementlistField;
+        
+        public ReqHdr reqHdr
+        {
+            get
+            {
+                return this.reqHdrField;
+            }
+            set
+            {
+                this.reqHdrField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("addagreementlist")]
+        public AddAgreement[] addagreementlist
+        {
+            get
+            {
+                return this.addagreementlistField;
+            }
+            set
+            {
+                this.addagreementlistField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,30 @@
+namespace Alnonex.Framework.AddIns.Models {
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="com:talvera:cln:dto:build:130:501:01")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="com:talvera:cln:dto:build:130:501:01", IsNullable=false)]
+    public partial class AddplacingresultReq {
+        private ReqHdr reqHdrField;
+        private string computeFlagField;
+        public ReqHdr reqHdr {
+            get {
+                return this.reqHdrField;
+            }
+            set {
+                this.reqHdrField = value;
+            }
+        }
+        public string computeFlag {
+            get {
+                return this.computeFlagField;
+            }
+            set {
+                this.computeFlagField = value;
+            }
+        }
+    }
+}

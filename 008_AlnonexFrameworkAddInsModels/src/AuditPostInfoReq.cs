@@ -1,0 +1,34 @@
+using System.Xml.Serialization;
+
+namespace Alnonex.Framework.AddIns.Models {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="com:talvera:cln:dto:run:110:023:01")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="com:talvera:cln:dto:run:110:023:01", IsNullable=false)]
+    public class AuditPostInfoReq {
+        
+        private ReqHdr reqHdrField;
+        
+        private long auditIdField;
+        
+        public ReqHdr reqHdr {
+            get {
+                return this.reqHdrField;
+            }
+            set {
+                this.reqHdrField = value;
+            }
+        }
+        
+        public long auditId {
+            get {
+                return this.auditIdField;
+            }
+            set {
+                this.auditIdField = value;
+            }
+        }
+    }
+}

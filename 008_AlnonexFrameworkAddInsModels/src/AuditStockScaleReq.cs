@@ -1,0 +1,35 @@
+namespace Alnonex.Framework.AddIns.Models {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="com:talvera:cln:dto:info:170:402:01")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="com:talvera:cln:dto:info:170:402:01", IsNullable=false)]
+    public class AuditStockScaleReq {
+        
+        private ReqHdr reqHdrField;
+
+        private StockScaleAudit stockscaleauditField;
+
+        public ReqHdr reqHdr {
+            get {
+                return this.reqHdrField;
+            }
+            set {
+                this.reqHdrField = value;
+            }
+        }
+
+        public StockScaleAudit stockscaleaudit {
+            get {
+                return this.stockscaleauditField;
+            }
+            set {
+                this.stockscaleauditField = value;
+            }
+        }
+    }
+}

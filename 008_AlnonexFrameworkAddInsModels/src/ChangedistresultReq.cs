@@ -1,0 +1,47 @@
+namespace Alnonex.Framework.AddIns.Models {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="com:talvera:cln:dto:build:130:203:01")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="com:talvera:cln:dto:build:130:203:01", IsNullable=false)]
+    public partial class ChangedistresultReq {
+        
+        private ReqHdr reqHdrField;
+        
+        private DistResultDetail[] distresultdetaillistField;
+        
+        private string adjustCauseField;
+        
+        public ReqHdr reqHdr {
+            get {
+                return this.reqHdrField;
+            }
+            set {
+                this.reqHdrField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("distresultdetaillist")]
+        public DistResultDetail[] distresultdetaillist {
+            get {
+                return this.distresultdetaillistField;
+            }
+            set {
+                this.distresultdetaillistField = value;
+            }
+        }
+        
+        public string adjustCause {
+            get {
+                return this.adjustCauseField;
+            }
+            set {
+                this.adjustCauseField = value;
+            }
+        }
+    }
+}

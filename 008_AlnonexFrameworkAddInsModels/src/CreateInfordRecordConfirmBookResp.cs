@@ -1,0 +1,34 @@
+namespace Alnonex.Framework.AddIns.Models {
+    
+    
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="com:talvera:cln:dto:infoRecord:220:041:02")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="com:talvera:cln:dto:infoRecord:220:041:02", IsNullable=false)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class CreateInfordRecordConfirmBookResp {
+        
+        private RespHdr respHdrField;
+        
+        private string regCodeField;
+        
+        public RespHdr respHdr {
+            get {
+                return this.respHdrField;
+            }
+            set {
+                this.respHdrField = value;
+            }
+        }
+        
+        public string regCode {
+            get {
+                return this.regCodeField;
+            }
+            set {
+                this.regCodeField = value;
+            }
+        }
+    }
+}

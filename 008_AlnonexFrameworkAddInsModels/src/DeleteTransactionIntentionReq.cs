@@ -1,0 +1,35 @@
+namespace Alnonex.Framework.AddIns.Models {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="com:talvera:cln:dto:reqAssignment:210:107:01")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="com:talvera:cln:dto:reqAssignment:210:107:01", IsNullable=false)]
+    public class DeleteTransactionIntentionReq {
+        
+        private ReqHdr reqHdrField;
+        
+        private string intentionIdField;
+        
+        public ReqHdr reqHdr {
+            get {
+                return this.reqHdrField;
+            }
+            set {
+                this.reqHdrField = value;
+            }
+        }
+        
+        public string intentionId {
+            get {
+                return this.intentionIdField;
+            }
+            set {
+                this.intentionIdField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,39 @@
+namespace Alnonex.Framework.AddIns.Models
+{
+    using System.Xml.Serialization;
+
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="com:talvera:cln:dto:peacock:160:208:02")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="com:talvera:cln:dto:peacock:160:208:02", IsNullable=false)]
+    public class ExportProjectByFenrimexXhResp {
+        
+        private RespHdr respHdrField;
+        
+        private string filePathField;
+        
+        /// <remarks/>
+        public RespHdr respHdr {
+            get {
+                return this.respHdrField;
+            }
+            set {
+                this.respHdrField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string filePath {
+            get {
+                return this.filePathField;
+            }
+            set {
+                this.filePathField = value;
+            }
+        }
+    }
+}

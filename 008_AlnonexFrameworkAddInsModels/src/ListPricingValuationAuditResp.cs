@@ -1,0 +1,44 @@
+namespace Alnonex.Framework.AddIns.Models
+{
+    using System.Xml.Serialization;
+
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "com:talvera:cln:dto:info:170:105:02")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "com:talvera:cln:dto:info:170:105:02", IsNullable = false)]
+    public class ListPricingValuationAuditResp
+    {
+
+        private RespHdr respHdrField;
+
+        private PricingValuationAudit[] listPricingValuationAuditField;
+
+        public RespHdr respHdr
+        {
+            get
+            {
+                return this.respHdrField;
+            }
+            set
+            {
+                this.respHdrField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("listPricingValuationAudit")]
+        public PricingValuationAudit[] listPricingValuationAudit
+        {
+            get
+            {
+                return this.listPricingValuationAuditField;
+            }
+            set
+            {
+                this.listPricingValuationAuditField = value;
+            }
+        }
+    }
+}

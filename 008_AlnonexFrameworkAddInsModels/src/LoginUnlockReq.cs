@@ -1,0 +1,45 @@
+namespace Alnonex.Framework.AddIns.Models {
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="com:talvera:cln:dto:base:100:007:01")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="com:talvera:cln:dto:base:100:007:01", IsNullable=false)]
+    public class LoginUnlockReq {
+        
+        private ReqHdr reqHdrField;
+        
+        private string operCodeField;
+        
+        private string memCodeField;
+        
+        public ReqHdr reqHdr {
+            get {
+                return this.reqHdrField;
+            }
+            set {
+                this.reqHdrField = value;
+            }
+        }
+        
+        public string operCode {
+            get {
+                return this.operCodeField;
+            }
+            set {
+                this.operCodeField = value;
+            }
+        }
+        
+        public string memCode {
+            get {
+                return this.memCodeField;
+            }
+            set {
+                this.memCodeField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,46 @@
+namespace Alnonex.Framework.AddIns.Models {
+    using System.Xml.Serialization;
+
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="com:talvera:cln:dto:ppns:152:003:01")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="com:talvera:cln:dto:ppns:152:003:01", IsNullable=false)]
+    public class ModifyDirectInvestorReq {
+        
+        private ReqHdr reqHdrField;
+        
+        private string bodyStyleField;
+        
+        private GroupInfo directinvestorlistField;
+        
+        public ReqHdr reqHdr {
+            get {
+                return this.reqHdrField;
+            }
+            set {
+                this.reqHdrField = value;
+            }
+        }
+        
+        public string bodyStyle {
+            get {
+                return this.bodyStyleField;
+            }
+            set {
+                this.bodyStyleField = value;
+            }
+        }
+        
+        public GroupInfo directinvestorlist {
+            get {
+                return this.directinvestorlistField;
+            }
+            set {
+                this.directinvestorlistField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,34 @@
+namespace Alnonex.Framework.AddIns.Models {
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="com:talvera:cln:dto:prepare:120:057:02")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="com:talvera:cln:dto:prepare:120:057:02", IsNullable=false)]
+    public class ModifyInvestorResp {
+
+        private RespHdr respHdrField;
+
+        private string bondIdField;
+
+        public RespHdr respHdr {
+            get {
+                return this.respHdrField;
+            }
+            set {
+                this.respHdrField = value;
+            }
+        }
+
+        public string bondId {
+            get {
+                return this.bondIdField;
+            }
+            set {
+                this.bondIdField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,52 @@
+namespace Alnonex.Framework.AddIns.Models
+{
+    using System;
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using System.Diagnostics;
+    using System.Xml.Serialization;
+
+
+    /// <summary>
+    /// 公告附件查询请求
+    /// </summary>
+    [GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [SerializableAttribute()]
+    [DebuggerStepThroughAttribute()]
+    [DesignerCategoryAttribute("code")]
+    [XmlTypeAttribute(AnonymousType=true, Namespace="com:talvera:cln:dto:infodis:180:401:01")]
+    [XmlRootAttribute(Namespace="com:talvera:cln:dto:infodis:180:401:01", IsNullable=false)]
+    public class NoticefilequeryReq
+    {
+
+        private ReqHdr reqHdrField;
+
+        private WSRequest reqField;
+
+        /// <remarks/>
+        public ReqHdr reqHdr
+        {
+            get
+            {
+                return this.reqHdrField;
+            }
+            set
+            {
+                this.reqHdrField = value;
+            }
+        }
+
+        /// <remarks/>
+        public WSRequest req
+        {
+            get
+            {
+                return this.reqField;
+            }
+            set
+            {
+                this.reqField = value;
+            }
+        }
+    }
+}

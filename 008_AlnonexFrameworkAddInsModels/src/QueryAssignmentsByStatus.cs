@@ -1,0 +1,73 @@
+namespace Alnonex.Framework.AddIns.Models {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="com:talvera:cln:dto:reqAssignment:210:011:01")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="com:talvera:cln:dto:reqAssignment:210:011:01", IsNullable=false)]
+    public partial class QueryAssignmentsByStatusReq {
+        
+        private ReqHdr reqHdrField;
+        
+        private string requireStatusField;
+        
+        /// <remarks/>
+        public ReqHdr reqHdr {
+            get {
+                return this.reqHdrField;
+            }
+            set {
+                this.reqHdrField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string requireStatus {
+            get {
+                return this.requireStatusField;
+            }
+            set {
+                this.requireStatusField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="com:talvera:cln:dto:reqAssignment:210:011:02")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="com:talvera:cln:dto:reqAssignment:210:011:02", IsNullable=false)]
+    public partial class QueryAssignmentsByStatusResp {
+        
+        private RespHdr respHdrField;
+        
+        private Assignment[] assignmentsField;
+        
+        /// <remarks/>
+        public RespHdr respHdr {
+            get {
+                return this.respHdrField;
+            }
+            set {
+                this.respHdrField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("assignments")]
+        public Assignment[] assignments {
+            get {
+                return this.assignmentsField;
+            }
+            set {
+                this.assignmentsField = value;
+            }
+        }
+    }
+}

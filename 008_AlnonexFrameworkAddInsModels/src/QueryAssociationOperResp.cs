@@ -1,0 +1,38 @@
+namespace Alnonex.Framework.AddIns.Models {
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="com:talvera:cln:dto:peacock:161:504:02")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="com:talvera:cln:dto:peacock:161:504:02", IsNullable=false)]
+    public partial class QueryAssociationOperResp {
+        
+        private RespHdr respHdrField;
+        
+        private OperatorInfo[] operInfoListField;
+        
+        /// <remarks/>
+        public RespHdr respHdr {
+            get {
+                return this.respHdrField;
+            }
+            set {
+                this.respHdrField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("operInfoList")]
+        public OperatorInfo[] operInfoList {
+            get {
+                return this.operInfoListField;
+            }
+            set {
+                this.operInfoListField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,546 @@
+#pragma warning disable 1591
+
+namespace Alnonex.Framework.AddIns.Models {
+    using System.Xml.Serialization;
+
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="com:talvera:cln:dto:info:170:101:01")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="com:talvera:cln:dto:info:170:101:01", IsNullable=false)]
+    public class QueryAuditReq {
+        
+        private ReqHdr reqHdrField;
+        
+        private PricingValuationAudit pricingValuationAuditField;
+        
+        private long beginDateField;
+        
+        private bool beginDateFieldSpecified;
+        
+        private long endDateField;
+        
+        private bool endDateFieldSpecified;
+        
+        private long updateDateBField;
+        
+        private bool updateDateBFieldSpecified;
+        
+        private long updateDateEField;
+        
+        private bool updateDateEFieldSpecified;
+        
+        public ReqHdr reqHdr {
+            get {
+                return this.reqHdrField;
+            }
+            set {
+                this.reqHdrField = value;
+            }
+        }
+        
+        public PricingValuationAudit pricingValuationAudit {
+            get {
+                return this.pricingValuationAuditField;
+            }
+            set {
+                this.pricingValuationAuditField = value;
+            }
+        }
+        
+        public long beginDate {
+            get {
+                return this.beginDateField;
+            }
+            set {
+                this.beginDateField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool beginDateSpecified {
+            get {
+                return this.beginDateFieldSpecified;
+            }
+            set {
+                this.beginDateFieldSpecified = value;
+            }
+        }
+        
+        public long endDate {
+            get {
+                return this.endDateField;
+            }
+            set {
+                this.endDateField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool endDateSpecified {
+            get {
+                return this.endDateFieldSpecified;
+            }
+            set {
+                this.endDateFieldSpecified = value;
+            }
+        }
+        
+        public long updateDateB {
+            get {
+                return this.updateDateBField;
+            }
+            set {
+                this.updateDateBField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool updateDateBSpecified {
+            get {
+                return this.updateDateBFieldSpecified;
+            }
+            set {
+                this.updateDateBFieldSpecified = value;
+            }
+        }
+        
+        public long updateDateE {
+            get {
+                return this.updateDateEField;
+            }
+            set {
+                this.updateDateEField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool updateDateESpecified {
+            get {
+                return this.updateDateEFieldSpecified;
+            }
+            set {
+                this.updateDateEFieldSpecified = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="com:talvera:cln:pojo:info")]
+    public class PricingValuationAudit {
+        
+        private long auditIdField;
+        
+        private bool auditIdFieldSpecified;
+        
+        private string auditStatusField;
+        
+        private long uploadDateField;
+        
+        private bool uploadDateFieldSpecified;
+        
+        private long inputDateField;
+        
+        private bool inputDateFieldSpecified;
+        
+        private long inputTimeField;
+        
+        private bool inputTimeFieldSpecified;
+        
+        private long inputOperIdField;
+        
+        private bool inputOperIdFieldSpecified;
+        
+        private string inputOperNameField;
+        
+        private long auditDateField;
+        
+        private bool auditDateFieldSpecified;
+        
+        private long auditTimeField;
+        
+        private bool auditTimeFieldSpecified;
+        
+        private long auditOperIdField;
+        
+        private bool auditOperIdFieldSpecified;
+        
+        private string auditOperNameField;
+        
+        private string auditSuggestionField;
+        
+        private long updateOperIdField;
+        
+        private bool updateOperIdFieldSpecified;
+        
+        private string updateOperNameField;
+        
+        private long updateDateField;
+        
+        private bool updateDateFieldSpecified;
+        
+        private long updateTimeField;
+        
+        private bool updateTimeFieldSpecified;
+        
+        private string fileIdField;
+        
+        private string realTermField;
+        
+        private string reserve1Field;
+        
+        private string reserve2Field;
+        
+        private string reserve3Field;
+        
+        private string reserve4Field;
+        
+        private string reserve5Field;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public long auditId {
+            get {
+                return this.auditIdField;
+            }
+            set {
+                this.auditIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool auditIdSpecified {
+            get {
+                return this.auditIdFieldSpecified;
+            }
+            set {
+                this.auditIdFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string auditStatus {
+            get {
+                return this.auditStatusField;
+            }
+            set {
+                this.auditStatusField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public long uploadDate {
+            get {
+                return this.uploadDateField;
+            }
+            set {
+                this.uploadDateField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool uploadDateSpecified {
+            get {
+                return this.uploadDateFieldSpecified;
+            }
+            set {
+                this.uploadDateFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public long inputDate {
+            get {
+                return this.inputDateField;
+            }
+            set {
+                this.inputDateField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool inputDateSpecified {
+            get {
+                return this.inputDateFieldSpecified;
+            }
+            set {
+                this.inputDateFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public long inputTime {
+            get {
+                return this.inputTimeField;
+            }
+            set {
+                this.inputTimeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool inputTimeSpecified {
+            get {
+                return this.inputTimeFieldSpecified;
+            }
+            set {
+                this.inputTimeFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public long inputOperId {
+            get {
+                return this.inputOperIdField;
+            }
+            set {
+                this.inputOperIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool inputOperIdSpecified {
+            get {
+                return this.inputOperIdFieldSpecified;
+            }
+            set {
+                this.inputOperIdFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string inputOperName {
+            get {
+                return this.inputOperNameField;
+            }
+            set {
+                this.inputOperNameField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public long auditDate {
+            get {
+                return this.auditDateField;
+            }
+            set {
+                this.auditDateField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool auditDateSpecified {
+            get {
+                return this.auditDateFieldSpecified;
+            }
+            set {
+                this.auditDateFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public long auditTime {
+            get {
+                return this.auditTimeField;
+            }
+            set {
+                this.auditTimeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool auditTimeSpecified {
+            get {
+                return this.auditTimeFieldSpecified;
+            }
+            set {
+                this.auditTimeFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public long auditOperId {
+            get {
+                return this.auditOperIdField;
+            }
+            set {
+                this.auditOperIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool auditOperIdSpecified {
+            get {
+                return this.auditOperIdFieldSpecified;
+            }
+            set {
+                this.auditOperIdFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string auditOperName {
+            get {
+                return this.auditOperNameField;
+            }
+            set {
+                this.auditOperNameField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string auditSuggestion {
+            get {
+                return this.auditSuggestionField;
+            }
+            set {
+                this.auditSuggestionField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public long updateOperId {
+            get {
+                return this.updateOperIdField;
+            }
+            set {
+                this.updateOperIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool updateOperIdSpecified {
+            get {
+                return this.updateOperIdFieldSpecified;
+            }
+            set {
+                this.updateOperIdFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string updateOperName {
+            get {
+                return this.updateOperNameField;
+            }
+            set {
+                this.updateOperNameField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public long updateDate {
+            get {
+                return this.updateDateField;
+            }
+            set {
+                this.updateDateField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool updateDateSpecified {
+            get {
+                return this.updateDateFieldSpecified;
+            }
+            set {
+                this.updateDateFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public long updateTime {
+            get {
+                return this.updateTimeField;
+            }
+            set {
+                this.updateTimeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool updateTimeSpecified {
+            get {
+                return this.updateTimeFieldSpecified;
+            }
+            set {
+                this.updateTimeFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string fileId {
+            get {
+                return this.fileIdField;
+            }
+            set {
+                this.fileIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string realTerm {
+            get {
+                return this.realTermField;
+            }
+            set {
+                this.realTermField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string reserve1 {
+            get {
+                return this.reserve1Field;
+            }
+            set {
+                this.reserve1Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string reserve2 {
+            get {
+                return this.reserve2Field;
+            }
+            set {
+                this.reserve2Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string reserve3 {
+            get {
+                return this.reserve3Field;
+            }
+            set {
+                this.reserve3Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string reserve4 {
+            get {
+                return this.reserve4Field;
+            }
+            set {
+                this.reserve4Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string reserve5 {
+            get {
+                return this.reserve5Field;
+            }
+            set {
+                this.reserve5Field = value;
+            }
+        }
+    }
+}
+#pragma warning restore 1591

@@ -1,0 +1,43 @@
+namespace Alnonex.Framework.AddIns.Models
+{
+    using System.Xml.Serialization;
+
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "com:talvera:cln:dto:info:170:305:01")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "com:talvera:cln:dto:info:170:305:01", IsNullable = false)]
+    public class QueryCalvivioMemberInfoReq
+    {
+
+        private ReqHdr reqHdrField;
+
+        private CalvivioMemberInfo querynafmiimemberinfoField;
+
+        public ReqHdr reqHdr
+        {
+            get
+            {
+                return this.reqHdrField;
+            }
+            set
+            {
+                this.reqHdrField = value;
+            }
+        }
+
+        public CalvivioMemberInfo querynafmiimemberinfo
+        {
+            get
+            {
+                return this.querynafmiimemberinfoField;
+            }
+            set
+            {
+                this.querynafmiimemberinfoField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,44 @@
+namespace Alnonex.Framework.AddIns.Models
+{
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="com:talvera:cln:dto:ppns:152:014:02")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="com:talvera:cln:dto:ppns:152:014:02", IsNullable=false)]
+    public partial class QueryDirectInvestorByFenrimexXhResp
+    {
+        
+        private RespHdr respHdrField;
+        
+        private GroupInfo[] directinvestoronrecodeinfoField;
+        
+        public RespHdr respHdr
+        {
+            get
+            {
+                return this.respHdrField;
+            }
+            set
+            {
+                this.respHdrField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("directinvestoronrecodeinfo")]
+        public GroupInfo[] directinvestoronrecodeinfo
+        {
+            get
+            {
+                return this.directinvestoronrecodeinfoField;
+            }
+            set
+            {
+                this.directinvestoronrecodeinfoField = value;
+            }
+        }
+    }
+}

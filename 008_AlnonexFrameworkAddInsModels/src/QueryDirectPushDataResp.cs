@@ -1,0 +1,36 @@
+namespace Alnonex.Framework.AddIns.Models {
+    using System.Xml.Serialization;
+
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="com:talvera:cln:dto:ppns:152:011:02")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="com:talvera:cln:dto:ppns:152:011:02", IsNullable=false)]
+    public class QueryDirectPushDataResp {
+        
+        private RespHdr respHdrField;
+        
+        private DirectPushData[] listField;
+        
+        public RespHdr respHdr {
+            get {
+                return this.respHdrField;
+            }
+            set {
+                this.respHdrField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("list")]
+        public DirectPushData[] list {
+            get {
+                return this.listField;
+            }
+            set {
+                this.listField = value;
+            }
+        }
+    }
+}

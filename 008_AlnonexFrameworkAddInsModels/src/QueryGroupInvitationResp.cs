@@ -1,0 +1,43 @@
+namespace Alnonex.Framework.AddIns.Models
+{
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "com:talvera:cln:dto:prepare:120:000:02")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "com:talvera:cln:dto:prepare:120:000:02", IsNullable = false)]
+    public class QueryGroupInvitationResp
+    {
+
+        private RespHdr respHdrField;
+
+        private GroupInfo[] grouplistField;
+
+        public RespHdr respHdr
+        {
+            get
+            {
+                return this.respHdrField;
+            }
+            set
+            {
+                this.respHdrField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("grouplist")]
+        public GroupInfo[] grouplist
+        {
+            get
+            {
+                return this.grouplistField;
+            }
+            set
+            {
+                this.grouplistField = value;
+            }
+        }
+    }
+}

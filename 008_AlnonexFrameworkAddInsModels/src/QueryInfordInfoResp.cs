@@ -1,0 +1,39 @@
+namespace Alnonex.Framework.AddIns.Models {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="com:talvera:cln:dto:infoRecord:220:011:02")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="com:talvera:cln:dto:infoRecord:220:011:02", IsNullable=false)]
+    public partial class QueryInfordInfoResp {
+        
+        private RespHdr respHdrField;
+        
+        private InfordInformationRecordQuery[] infordinformationrecordquerylistField;
+        
+        /// <remarks/>
+        public RespHdr respHdr {
+            get {
+                return this.respHdrField;
+            }
+            set {
+                this.respHdrField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("infordinformationrecordquerylist")]
+        public InfordInformationRecordQuery[] infordinformationrecordquerylist {
+            get {
+                return this.infordinformationrecordquerylistField;
+            }
+            set {
+                this.infordinformationrecordquerylistField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,35 @@
+namespace Alnonex.Framework.AddIns.Models {
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="com:talvera:cln:dto:base:100:015:02")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="com:talvera:cln:dto:base:100:015:02", IsNullable=false)]
+    public class QueryMessageResp {
+        
+        private RespHdr respHdrField;
+        
+        private Message[] messagelistField;
+        
+        public RespHdr respHdr {
+            get {
+                return this.respHdrField;
+            }
+            set {
+                this.respHdrField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("messagelist")]
+        public Message[] messagelist {
+            get {
+                return this.messagelistField;
+            }
+            set {
+                this.messagelistField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,35 @@
+using System.Xml.Serialization;
+
+namespace Alnonex.Framework.AddIns.Models {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="com:talvera:cln:dto:run:110:027:02")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="com:talvera:cln:dto:run:110:027:02", IsNullable=false)]
+    public class QueryOperAccountResp {
+        
+        private RespHdr respHdrField;
+        
+        private OperAccountInfo[] trustAccountListField;
+        
+        public RespHdr respHdr {
+            get {
+                return this.respHdrField;
+            }
+            set {
+                this.respHdrField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("trustAccountList")]
+        public OperAccountInfo[] trustAccountList {
+            get {
+                return this.trustAccountListField;
+            }
+            set {
+                this.trustAccountListField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,34 @@
+namespace Alnonex.Framework.AddIns.Models {
+    using System.Xml.Serialization;
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="com:talvera:cln:dto:build:130:010:02")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="com:talvera:cln:dto:build:130:010:02", IsNullable=false)]
+    public partial class QueryOrderDetailResp {
+        
+        private RespHdr respHdrField;
+        
+        private OrderDetail[] orderDetailListField;
+        
+        public RespHdr respHdr {
+            get {
+                return this.respHdrField;
+            }
+            set {
+                this.respHdrField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("orderDetailList")]
+        public OrderDetail[] orderDetailList {
+            get {
+                return this.orderDetailListField;
+            }
+            set {
+                this.orderDetailListField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,35 @@
+namespace Alnonex.Framework.AddIns.Models {
+    
+    
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="com:talvera:cln:dto:peacock:160:211:02")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="com:talvera:cln:dto:peacock:160:211:02", IsNullable=false)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class QueryProjectResp {
+        
+        private RespHdr respHdrField;
+        
+        private PeaProject[] projectsField;
+        
+        public RespHdr respHdr {
+            get {
+                return this.respHdrField;
+            }
+            set {
+                this.respHdrField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("projects")]
+        public PeaProject[] projects {
+            get {
+                return this.projectsField;
+            }
+            set {
+                this.projectsField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,38 @@
+namespace Alnonex.Framework.AddIns.Models {
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="com:talvera:cln:dto:prepare:120:053:02")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="com:talvera:cln:dto:prepare:120:053:02", IsNullable=false)]
+    public class QueryTempBondResp {
+        
+        private RespHdr respHdrField;
+        
+        private TempBondInfo[] tempBondListField;
+        
+        /// <remarks/>
+        public RespHdr respHdr {
+            get {
+                return this.respHdrField;
+            }
+            set {
+                this.respHdrField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("tempBondList")]
+        public TempBondInfo[] tempBondList {
+            get {
+                return this.tempBondListField;
+            }
+            set {
+                this.tempBondListField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,36 @@
+namespace Alnonex.Framework.AddIns.Models {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="com:talvera:cln:dto:reqAssignment:210:104:02")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="com:talvera:cln:dto:reqAssignment:210:104:02", IsNullable=false)]
+    public class QueryTransactionIntentionListResp {
+        
+        private RespHdr respHdrField;
+        
+        private TransactionIntention[] transactionIntentionListRespField;
+        
+        public RespHdr respHdr {
+            get {
+                return this.respHdrField;
+            }
+            set {
+                this.respHdrField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("transactionIntentionListResp")]
+        public TransactionIntention[] transactionIntentionListResp {
+            get {
+                return this.transactionIntentionListRespField;
+            }
+            set {
+                this.transactionIntentionListRespField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,43 @@
+namespace Alnonex.Framework.AddIns.Models
+{
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="com:talvera:cln:dto:ppns:152:013:02")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="com:talvera:cln:dto:ppns:152:013:02", IsNullable=false)]
+    public partial class QueryTrustAccountListResp
+    {
+        
+        private RespHdr respHdrField;
+        
+        private TrustAccount trustAccountInfoField;
+        
+        public RespHdr respHdr
+        {
+            get
+            {
+                return this.respHdrField;
+            }
+            set
+            {
+                this.respHdrField = value;
+            }
+        }
+        
+        public TrustAccount trustAccountInfo
+        {
+            get
+            {
+                return this.trustAccountInfoField;
+            }
+            set
+            {
+                this.trustAccountInfoField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,47 @@
+namespace Alnonex.Framework.AddIns.Models {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="com:talvera:cln:dto:build:130:202:02")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="com:talvera:cln:dto:build:130:202:02", IsNullable=false)]
+    public partial class QuerydistresultResp {
+        
+        private RespHdr respHdrField;
+        
+        private DistResultDetail[] distresultdetaillistField;
+        
+        private DistResult distresultlistField;
+        
+        public RespHdr respHdr {
+            get {
+                return this.respHdrField;
+            }
+            set {
+                this.respHdrField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("distresultdetaillist")]
+        public DistResultDetail[] distresultdetaillist {
+            get {
+                return this.distresultdetaillistField;
+            }
+            set {
+                this.distresultdetaillistField = value;
+            }
+        }
+        
+        public DistResult distresultlist {
+            get {
+                return this.distresultlistField;
+            }
+            set {
+                this.distresultlistField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,37 @@
+namespace Alnonex.Framework.AddIns.Models
+{
+    using System;
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="com:talvera:cln:dto:base:100:904:01")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="com:talvera:cln:dto:base:100:904:01", IsNullable=false)]
+    public class QuerymemertrustaccountReq {
+        
+        private ReqHdr reqHdrField;
+        
+        private string memCodeField;
+        
+        public ReqHdr reqHdr {
+            get {
+                return this.reqHdrField;
+            }
+            set {
+                this.reqHdrField = value;
+            }
+        }
+        
+        public string memCode {
+            get {
+                return this.memCodeField;
+            }
+            set {
+                this.memCodeField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,22 @@
+namespace Alnonex.Framework.AddIns.Models {
+    using System.Xml.Serialization;
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="com:talvera:cln:dto:build:130:422:01")]
+    [System.Xml.Serialization.XmlRootAttribute("QuerypurchaseresamountlistReq", Namespace="com:talvera:cln:dto:build:130:422:01", IsNullable=false)]
+    public partial class QuerypurchaseresamountlistReq {
+        
+        private ReqHdr reqHdrField;
+        
+        public ReqHdr reqHdr {
+            get {
+                return this.reqHdrField;
+            }
+            set {
+                this.reqHdrField = value;
+            }
+        }
+    }
+}

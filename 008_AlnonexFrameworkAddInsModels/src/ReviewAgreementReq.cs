@@ -1,0 +1,86 @@
+namespace Alnonex.Framework.AddIns.Models {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="com:talvera:cln:dto:ppns:153:006:01")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="com:talvera:cln:dto:ppns:153:006:01", IsNullable=false)]
+    public partial class ReviewAgreementReq {
+        
+        private ReqHdr reqHdrField;
+        
+        private string agreementIdField;
+        
+        private string commFlagField;
+        
+        private string confirmResultField;
+        
+        private string remarkField;
+
+        private string bondIdField;
+
+        /// <remarks/>
+        public ReqHdr reqHdr {
+            get {
+                return this.reqHdrField;
+            }
+            set {
+                this.reqHdrField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string agreementId {
+            get {
+                return this.agreementIdField;
+            }
+            set {
+                this.agreementIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string commFlag {
+            get {
+                return this.commFlagField;
+            }
+            set {
+                this.commFlagField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string confirmResult {
+            get {
+                return this.confirmResultField;
+            }
+            set {
+                this.confirmResultField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string remark {
+            get {
+                return this.remarkField;
+            }
+            set {
+                this.remarkField = value;
+            }
+        }
+
+        /// <remarks/>
+        public string bondId {
+            get {
+                return this.bondIdField;
+            }
+            set {
+                this.bondIdField = value;
+            }
+        }
+    }
+}

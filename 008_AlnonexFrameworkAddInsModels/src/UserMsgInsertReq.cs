@@ -1,0 +1,35 @@
+namespace Alnonex.Framework.AddIns.Models
+{
+	using System.Xml.Serialization;
+
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+	[System.SerializableAttribute()]
+	[System.Diagnostics.DebuggerStepThroughAttribute()]
+	[System.ComponentModel.DesignerCategoryAttribute("code")]
+	[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="com:talvera:cln:dto:infodis:180:020:01")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="com:talvera:cln:dto:infodis:180:020:01", IsNullable=false)]
+	public class UserMsgInsertReq {
+        
+        private ReqHdr reqHdrField;
+        
+        private WSRequest reqField;
+
+        public ReqHdr reqHdr {
+            get {
+                return this.reqHdrField;
+            }
+            set {
+                this.reqHdrField = value;
+            }
+        }
+        
+        public WSRequest req {
+            get {
+                return this.reqField;
+            }
+            set {
+                this.reqField = value;
+            }
+        }
+    }
+}

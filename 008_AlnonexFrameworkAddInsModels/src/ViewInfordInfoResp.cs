@@ -1,0 +1,35 @@
+namespace Alnonex.Framework.AddIns.Models {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="com:talvera:cln:dto:infoRecord:220:014:02")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="com:talvera:cln:dto:infoRecord:220:014:02", IsNullable=false)]
+    public class ViewInfordInfoResp {
+        
+        private RespHdr respHdrField;
+        
+        private InfordInformationRecordQuery infordinformationrecordqueryField;
+        
+        public RespHdr respHdr {
+            get {
+                return this.respHdrField;
+            }
+            set {
+                this.respHdrField = value;
+            }
+        }
+        
+        public InfordInformationRecordQuery infordinformationrecordquery {
+            get {
+                return this.infordinformationrecordqueryField;
+            }
+            set {
+                this.infordinformationrecordqueryField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,37 @@
+namespace Alnonex.Framework.AddIns.Models {
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="com:talvera:cln:dto:infoRecord:220:005:02")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="com:talvera:cln:dto:infoRecord:220:005:02", IsNullable=false)]
+    public partial class ViewInfordProductResp {
+        
+        private RespHdr respHdrField;
+        
+        private InfordProductFullInfo infordproductfullinfoField;
+        
+        /// <remarks/>
+        public RespHdr respHdr {
+            get {
+                return this.respHdrField;
+            }
+            set {
+                this.respHdrField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public InfordProductFullInfo infordproductfullinfo {
+            get {
+                return this.infordproductfullinfoField;
+            }
+            set {
+                this.infordproductfullinfoField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,35 @@
+using System.Xml.Serialization;
+
+
+namespace Alnonex.Framework.AddIns.Models {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="com:talvera:cln:dto:run:110:020:01")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="com:talvera:cln:dto:run:110:020:01", IsNullable=false)]
+    public class WriteoffPostInfoReq {
+        
+        private ReqHdr reqHdrField;
+        
+        private long postIdField;
+        
+        public ReqHdr reqHdr {
+            get {
+                return this.reqHdrField;
+            }
+            set {
+                this.reqHdrField = value;
+            }
+        }
+        
+        public long postId {
+            get {
+                return this.postIdField;
+            }
+            set {
+                this.postIdField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,4 @@
+namespace Alnonex.Framework.AddIn.WinForms.Docking
+{
+	public delegate IDockContent DeserializeDockContent(string persistString);
+}

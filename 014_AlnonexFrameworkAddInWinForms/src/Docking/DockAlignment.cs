@@ -1,0 +1,10 @@
+namespace Alnonex.Framework.AddIn.WinForms.Docking
+{
+	public enum DockAlignment
+	{
+		Left,
+		Right,
+		Top,
+		Bottom
+	}
+}

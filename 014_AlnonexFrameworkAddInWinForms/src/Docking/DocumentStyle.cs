@@ -1,0 +1,10 @@
+namespace Alnonex.Framework.AddIn.WinForms.Docking
+{
+    public enum DocumentStyle
+    {
+        DockingMdi,
+        DockingWindow,
+        DockingSdi,
+        SystemMdi
+    }
+}

@@ -1,0 +1,8 @@
+namespace Alnonex.Framework.AddIn.WinForms.Docking
+{
+    public enum DocumentTabStripLocation
+    {
+        Top,
+        Bottom
+    }
+}

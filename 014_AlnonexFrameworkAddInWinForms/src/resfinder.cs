@@ -1,0 +1,6 @@
+/// <summary>
+/// An empty internal class with no members shown in this code.
+/// </summary>
+internal class resfinder
+{
+}
