@@ -1,0 +1,18 @@
+#!/usr/bin/env bash
+# Starts a program of the project under Mono (under xvfb-run when there is no display), building first if needed.
+#   bash start.sh            the client, with the server stand-in on 127.0.0.1
+#   bash start.sh updater    the upgrade manager (018)
+set -euo pipefail
+cd "$(dirname "$0")"
+if ! command -v mono >/dev/null || ! command -v xvfb-run >/dev/null; then
+  apt-get update -qq
+  DEBIAN_FRONTEND=noninteractive apt-get install -y -qq mono-complete xvfb xauth >/dev/null
+fi
+[ -d bin ] || dotnet build Alnonex.sln -nologo -v q -clp:ErrorsOnly
+export MONO_IOMAP=all
+run() { if [ -n "${DISPLAY:-}" ]; then mono "$@"; else xvfb-run -a -s "-screen 0 1280x1024x24" mono "$@"; fi; }
+cd bin
+case "${1:-client}" in
+  updater) run Alnonex.Framework.UpgradeManager.exe ;;
+  *) echo "the client start comes with its own issue" >&2; exit 1 ;;
+esac

@@ -1,0 +1,28 @@
+#!/usr/bin/env bash
+# Builds the solution, starts the server stand-in on loopback and runs the xunit tests under Mono and Xvfb.
+# Ends with the line "N passed, N failed"; exits non-zero when a step or a test fails.
+set -euo pipefail
+cd "$(dirname "$0")"
+if ! command -v mono >/dev/null || ! command -v xvfb-run >/dev/null; then
+  apt-get update -qq
+  DEBIAN_FRONTEND=noninteractive apt-get install -y -qq mono-complete xvfb xauth >/dev/null
+fi
+dotnet build Alnonex.sln -nologo -v q -clp:ErrorsOnly
+export MONO_IOMAP=all
+packages=$(dotnet nuget locals global-packages --list | sed 's/^[^:]*: *//')
+runner="$packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
+result=$(mktemp -d)/results.xml
+set +e
+(cd bin && timeout 1800 xvfb-run -a -s "-screen 0 1280x1024x24" mono "$runner" Alnonex.Framework.Tests.dll \
+  -noshadow -parallel none -noappdomain -xml "$result")
+set -e
+python3 - "$result" <<'PY'
+import sys, xml.etree.ElementTree as ET
+try:
+    a = ET.parse(sys.argv[1]).getroot().find('assembly')
+    total, failed, errors, skipped = (int(a.get(k)) for k in ('total', 'failed', 'errors', 'skipped'))
+except Exception:
+    total, failed, errors, skipped = 0, 1, 0, 0
+print("%d passed, %d failed" % (total - failed - skipped, failed + errors))
+sys.exit(1 if failed or errors or not total else 0)
+PY
