@@ -1,0 +1,32 @@
+namespace Alnonex.Framework.AddIns.Models {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="com:talvera:cln:dto:prepare:120:089:01")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="com:talvera:cln:dto:prepare:120:089:01", IsNullable=false)]
+    public partial class BackBondInfoReq {
+        
+        private ReqHdr reqHdrField;
+        private string bondIdField;
+        
+        public ReqHdr reqHdr { get { return this.reqHdrField; } set { this.reqHdrField = value; } }
+        public string bondId { get { return this.bondIdField; } set { this.bondIdField = value; } }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="com:talvera:cln:dto:prepare:120:089:02")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="com:talvera:cln:dto:prepare:120:089:02", IsNullable=false)]
+    public partial class BackBondInfoResp {
+        
+        private RespHdr respHdrField;
+        
+        public RespHdr respHdr { get { return this.respHdrField; } set { this.respHdrField = value; } }
+    }
+}

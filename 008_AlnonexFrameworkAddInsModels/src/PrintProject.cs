@@ -1,0 +1,37 @@
+namespace Alnonex.Framework.AddIns.Models {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="com:talvera:cln:dto:peacock:160:106:01")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="com:talvera:cln:dto:peacock:160:106:01", IsNullable=false)]
+    public partial class PrintProjectReq {
+        
+        private ReqHdr reqHdrField;
+        private long projectIdField;
+        private bool projectIdFieldSpecified;
+        
+        public ReqHdr reqHdr { get { return this.reqHdrField; } set { this.reqHdrField = value; } }
+        public long projectId { get { return this.projectIdField; } set { this.projectIdField = value; } }
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool projectIdSpecified { get { return this.projectIdFieldSpecified; } set { this.projectIdFieldSpecified = value; } }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="com:talvera:cln:dto:peacock:160:106:02")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="com:talvera:cln:dto:peacock:160:106:02", IsNullable=false)]
+    public partial class PrintProjectResp {
+        
+        private RespHdr respHdrField;
+        private string fileIdField;
+        
+        public RespHdr respHdr { get { return this.respHdrField; } set { this.respHdrField = value; } }
+        public string fileId { get { return this.fileIdField; } set { this.fileIdField = value; } }
+    }
+}

@@ -1,0 +1,33 @@
+namespace Alnonex.Framework.AddIns.Models {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="com:talvera:cln:dto:prepare:120:080:01")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="com:talvera:cln:dto:prepare:120:080:01", IsNullable=false)]
+    public partial class QueryCanAllocationBondReq {
+        
+        private ReqHdr reqHdrField;
+        
+        public ReqHdr reqHdr { get { return this.reqHdrField; } set { this.reqHdrField = value; } }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="com:talvera:cln:dto:prepare:120:080:02")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="com:talvera:cln:dto:prepare:120:080:02", IsNullable=false)]
+    public partial class QueryCanAllocationBondResp {
+        
+        private RespHdr respHdrField;
+        private BondInfo[] bondInfoListField;
+        
+        public RespHdr respHdr { get { return this.respHdrField; } set { this.respHdrField = value; } }
+        [System.Xml.Serialization.XmlElementAttribute("bondInfoList")]
+        public BondInfo[] bondInfoList { get { return this.bondInfoListField; } set { this.bondInfoListField = value; } }
+    }
+}

@@ -1,0 +1,49 @@
+namespace Alnonex.Framework.AddIns.Models {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="com:talvera:cln:dto:base:100:116:01")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="com:talvera:cln:dto:base:100:116:01", IsNullable=false)]
+    public partial class QueryErrorInfoAuditReq {
+        
+        private ReqHdr reqHdrField;
+        private string auditStatusField;
+        private string auditTypeField;
+        private long inputDateBField;
+        private bool inputDateBFieldSpecified;
+        private long inputDateEField;
+        private bool inputDateEFieldSpecified;
+        private string inputOperNameField;
+        
+        public ReqHdr reqHdr { get { return this.reqHdrField; } set { this.reqHdrField = value; } }
+        public string auditStatus { get { return this.auditStatusField; } set { this.auditStatusField = value; } }
+        public string auditType { get { return this.auditTypeField; } set { this.auditTypeField = value; } }
+        public long inputDateB { get { return this.inputDateBField; } set { this.inputDateBField = value; } }
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool inputDateBSpecified { get { return this.inputDateBFieldSpecified; } set { this.inputDateBFieldSpecified = value; } }
+        public long inputDateE { get { return this.inputDateEField; } set { this.inputDateEField = value; } }
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool inputDateESpecified { get { return this.inputDateEFieldSpecified; } set { this.inputDateEFieldSpecified = value; } }
+        public string inputOperName { get { return this.inputOperNameField; } set { this.inputOperNameField = value; } }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="com:talvera:cln:dto:base:100:116:02")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="com:talvera:cln:dto:base:100:116:02", IsNullable=false)]
+    public partial class QueryErrorInfoAuditResp {
+        
+        private RespHdr respHdrField;
+        private AuditInfo[] errorAuditInfoListField;
+        
+        public RespHdr respHdr { get { return this.respHdrField; } set { this.respHdrField = value; } }
+        [System.Xml.Serialization.XmlElementAttribute("errorAuditInfoList")]
+        public AuditInfo[] errorAuditInfoList { get { return this.errorAuditInfoListField; } set { this.errorAuditInfoListField = value; } }
+    }
+}
