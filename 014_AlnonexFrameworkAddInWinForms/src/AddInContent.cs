@@ -367,7 +367,12 @@ namespace Alnonex.Framework.AddIn.WinForms
         /// <summary>
         /// 插件主体。
         /// </summary>
-        public object AddPart
+        public UserControl AddPart
+        {
+            get { return this.addPart as UserControl; }
+        }
+
+        object IAddInContent.AddPart
         {
             get { return this.addPart; }
         }

@@ -187,7 +187,7 @@ namespace Alnonex.Framework.Communication
                 mcAdapter.Init("dbfactory");
             }
 
-            var subscriber = new Alnonex.Communication.MC.MCSubscriber(mcAdapter);
+            var subscriber = new MCSubscriber(mcAdapter);
 
             return subscriber;
         }

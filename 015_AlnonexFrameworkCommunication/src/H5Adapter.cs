@@ -486,7 +486,7 @@ namespace Alnonex.Framework.Communication
         {
             if (_onMktStatus != null)
             {
-                _onMktStatus(iMktType, iConnectID, mktStatus);
+                _onMktStatus(iMktType, iConnectID, (MarketStatus)mktStatus);
             }
             return 0;
         }

@@ -379,6 +379,7 @@ namespace Alnonex.Framework.Communication
             {
                 // 打开日志文件打印日志
                 logDate = DateTime.Now.ToString("yyyy-MM-dd");
+                logFileDir = logFileDir.Replace('\\', Path.DirectorySeparatorChar);
                 logFileName = logFileDir + logDate + logFileSuffix;
                 if (!System.IO.Directory.Exists(logFileDir))
                 {

@@ -36,7 +36,7 @@ namespace Alnonex.Framework.Communication
         /// </summary>
         public MarketStatus MarketStatus
         {
-            get { return mgrMktOverview.GetMktStatus(); }
+            get { return (MarketStatus)mgrMktOverview.GetMktStatus(); }
         }
 
         /// <summary>

@@ -5,10 +5,6 @@ namespace Alnonex.Framework.Communication
 {
     //应答事件
     internal delegate void OnMessageDoneDelegate(object sender, IT2ESBMessage esbmsg);
-    /// <summary>
-    /// LOG状态
-    /// </summary>
-    internal delegate void OnLogAddDelegate(object esbmsg);
 
     /// <summary>
     /// Delegates used by the IT2DataHandler events and callbacks.

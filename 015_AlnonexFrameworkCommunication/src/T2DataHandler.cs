@@ -12,6 +12,7 @@ using System.Collections.Generic;
 using HSLog;
 using alnonex.fileupdate;
 using Alnonex.Framework.Communication.Properties;
+using Alnonex.Security.Services;
 using System.Runtime.CompilerServices;
 
 namespace Alnonex.Framework.Communication

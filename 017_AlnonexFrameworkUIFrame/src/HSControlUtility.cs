@@ -29,7 +29,7 @@ namespace Alnonex.Framework.UIFrame
         /// <summary>
         /// 初始化组件或者控件及其子控件或子组件
         /// </summary>
-        internal static void InitAll(Component component, HSControl_THEME theme, CheckFunctions checkFunctions)
+        internal static void InitAll(Component component, HSControl_THEME theme, CheckFunctions checkFunctions = null)
         {
             // The theme is only pushed into skinned components that opt in through CustomTheme.
             if (component is IHSControlSkinBase && (component as IHSControlSkinBase).CustomTheme)

@@ -1,0 +1,287 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Globalization;
+using System.Windows.Forms;
+
+namespace Alnonex.Framework.HSControls
+{
+    /// <summary>
+    /// 表格：颜色属性写入对应的单元格样式；EnableShowRowNumber 在行头画行号；
+    /// FooterList 为各数值列的合计（FooterVisible 为真时导出合计行）。
+    /// </summary>
+    public class hsDataGridView : DataGridView, IHSControlSkinBase
+    {
+        [DefaultValue(true)] public bool CustomTheme { get; set; } = true;
+
+        [Browsable(false)]
+        public HSControl_THEME HSTheme
+        {
+            get { return theme; }
+            set
+            {
+                theme = value;
+                if (CustomTheme) DefaultCellStyle.BackColor = ControlTheme.GetDefaultTheme(value).TextBox_BackColor;
+            }
+        }
+        private HSControl_THEME theme;
+
+        public Color AlternatingBackColor
+        {
+            get { return AlternatingRowsDefaultCellStyle.BackColor; }
+            set { AlternatingRowsDefaultCellStyle.BackColor = value; }
+        }
+
+        public Color AlternatingForeColor
+        {
+            get { return AlternatingRowsDefaultCellStyle.ForeColor; }
+            set { AlternatingRowsDefaultCellStyle.ForeColor = value; }
+        }
+
+        public Color CellBackColor
+        {
+            get { return DefaultCellStyle.BackColor; }
+            set { DefaultCellStyle.BackColor = value; }
+        }
+
+        public Color CellForeColor
+        {
+            get { return DefaultCellStyle.ForeColor; }
+            set { DefaultCellStyle.ForeColor = value; }
+        }
+
+        public Color CellSelectionBackColor
+        {
+            get { return DefaultCellStyle.SelectionBackColor; }
+            set { DefaultCellStyle.SelectionBackColor = value; }
+        }
+
+        public Color CellSelectionForeColor
+        {
+            get { return DefaultCellStyle.SelectionForeColor; }
+            set { DefaultCellStyle.SelectionForeColor = value; }
+        }
+
+        public Color ColumnHeaderBackColor
+        {
+            get { return ColumnHeadersDefaultCellStyle.BackColor; }
+            set
+            {
+                EnableHeadersVisualStyles = false;
+                ColumnHeadersDefaultCellStyle.BackColor = value;
+            }
+        }
+
+        /// <summary>在行头显示行号</summary>
+        [DefaultValue(false)] public bool EnableShowRowNumber { get; set; }
+
+        /// <summary>鼠标滚轮移动当前行，而不只是滚动</summary>
+        [DefaultValue(false)] public bool EnableChangeSelectedRowOnScroll { get; set; }
+
+        [DefaultValue(false)] public bool FooterVisible { get; set; }
+
+        /// <summary>合计行：每个数值列（DataGridViewNumericColumn）的列名与合计</summary>
+        [Browsable(false)]
+        public IEnumerable<KeyValuePair<string, object>> FooterList
+        {
+            get
+            {
+                foreach (DataGridViewColumn column in Columns)
+                {
+                    if (!(column is DataGridViewNumericColumn)) continue;
+                    decimal sum = 0, v;
+                    foreach (DataGridViewRow row in Rows)
+                        if (!row.IsNewRow && decimal.TryParse(Convert.ToString(row.Cells[column.Index].Value), NumberStyles.Any, CultureInfo.CurrentCulture, out v))
+                            sum += v;
+                    yield return new KeyValuePair<string, object>(column.Name, sum);
+                }
+            }
+        }
+
+        /// <summary>Some designers call this without EndInit, so it does not enter the grid's init state.</summary>
+        public void BeginInit() { }
+
+        protected override void OnRowPostPaint(DataGridViewRowPostPaintEventArgs e)
+        {
+            base.OnRowPostPaint(e);
+            if (!EnableShowRowNumber || !RowHeadersVisible) return;
+            Rectangle r = new Rectangle(e.RowBounds.Left, e.RowBounds.Top, RowHeadersWidth, e.RowBounds.Height);
+            TextRenderer.DrawText(e.Graphics, (e.RowIndex + 1).ToString(), RowHeadersDefaultCellStyle.Font ?? Font, r,
+                RowHeadersDefaultCellStyle.ForeColor, TextFormatFlags.VerticalCenter | TextFormatFlags.Right);
+        }
+
+        protected override void OnMouseWheel(MouseEventArgs e)
+        {
+            if (!EnableChangeSelectedRowOnScroll || CurrentCell == null || Rows.Count == 0)
+            {
+                base.OnMouseWheel(e);
+                return;
+            }
+            int row = Math.Max(0, Math.Min(Rows.Count - 1, CurrentCell.RowIndex - Math.Sign(e.Delta)));
+            CurrentCell = Rows[row].Cells[CurrentCell.ColumnIndex];
+        }
+    }
+
+    /// <summary>
+    /// 日期/时间列：单元格值为 yyyyMMdd、HHmmss、yyyyMMddHHmmss 形式的数字或字符串（或 DateTime），按 Format 显示；
+    /// FormatType 说明值的种类（时间类的短数字按 HHmmss 读）。0 或空显示为空。
+    /// </summary>
+    public class DataGridViewDateTimeFormatColumn : DataGridViewTextBoxColumn
+    {
+        public enum FormatTypes
+        {
+            Date, Time, DateTime, TimeFormat, DateTimeDate, DateTimeTime, DateTimeFormat, DateFormat, DateOnlyFormat,
+            ShortDate, ShortTimeFormat, LongDateFormat, IntDate, NumberFormat, Default, DefaultType, DATE, TIME, Datetime
+        }
+
+        public DataGridViewDateTimeFormatColumn()
+        {
+            CellTemplate = new Cell();
+        }
+
+        public string Format { get; set; }
+
+        [DefaultValue(FormatTypes.Date)] public FormatTypes FormatType { get; set; }
+
+        public override object Clone()
+        {
+            DataGridViewDateTimeFormatColumn clone = (DataGridViewDateTimeFormatColumn)base.Clone();
+            clone.Format = Format;
+            clone.FormatType = FormatType;
+            return clone;
+        }
+
+        private bool IsTime
+        {
+            get
+            {
+                return FormatType == FormatTypes.Time || FormatType == FormatTypes.TIME || FormatType == FormatTypes.TimeFormat
+                    || FormatType == FormatTypes.ShortTimeFormat || FormatType == FormatTypes.DateTimeTime;
+            }
+        }
+
+        internal string FormatValue(object value)
+        {
+            DateTime d;
+            if (value is DateTime) d = (DateTime)value;
+            else
+            {
+                string s = Convert.ToString(value).Trim();
+                long n;
+                if (long.TryParse(s, out n))
+                {
+                    if (n <= 0 && !IsTime) return "";
+                    if (IsTime && s.Length <= 6) s = n.ToString("000000");
+                    if (!DateTime.TryParseExact(s, new[] { "yyyyMMddHHmmss", "yyyyMMdd", "HHmmss" }, CultureInfo.InvariantCulture, DateTimeStyles.None, out d))
+                        return s;
+                }
+                else if (!DateTime.TryParse(s, out d)) return s;
+            }
+            return d.ToString(string.IsNullOrEmpty(Format) ? (IsTime ? "HH:mm:ss" : "yyyy-MM-dd") : Format);
+        }
+
+        private class Cell : DataGridViewTextBoxCell
+        {
+            protected override object GetFormattedValue(object value, int rowIndex, ref DataGridViewCellStyle cellStyle,
+                TypeConverter valueTypeConverter, TypeConverter formattedValueTypeConverter, DataGridViewDataErrorContexts context)
+            {
+                DataGridViewDateTimeFormatColumn column = OwningColumn as DataGridViewDateTimeFormatColumn;
+                if (column == null || value == null || value == DBNull.Value)
+                    return base.GetFormattedValue(value, rowIndex, ref cellStyle, valueTypeConverter, formattedValueTypeConverter, context);
+                return column.FormatValue(value);
+            }
+        }
+    }
+
+    /// <summary>数值列：按小数位（和千分位）右对齐显示</summary>
+    public class DataGridViewNumericColumn : DataGridViewTextBoxColumn
+    {
+        private int decimalPlaces;
+        private bool thousandsSeparator;
+
+        public DataGridViewNumericColumn()
+        {
+            DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+            ApplyFormat();
+        }
+
+        [DefaultValue(0)]
+        public int DecimalPlaces
+        {
+            get { return decimalPlaces; }
+            set { decimalPlaces = value; ApplyFormat(); }
+        }
+
+        [DefaultValue(false)]
+        public bool ThousandsSeparator
+        {
+            get { return thousandsSeparator; }
+            set { thousandsSeparator = value; ApplyFormat(); }
+        }
+
+        public decimal Maximum { get; set; } = 99999999999999m;
+        public decimal Minimum { get; set; } = -99999999999999m;
+
+        private void ApplyFormat()
+        {
+            DefaultCellStyle.Format = (thousandsSeparator ? "N" : "F") + decimalPlaces;
+        }
+
+        public override object Clone()
+        {
+            DataGridViewNumericColumn clone = (DataGridViewNumericColumn)base.Clone();
+            clone.DecimalPlaces = DecimalPlaces;
+            clone.ThousandsSeparator = ThousandsSeparator;
+            clone.Maximum = Maximum;
+            clone.Minimum = Minimum;
+            return clone;
+        }
+    }
+
+    /// <summary>按单元格样式的 Format 显示的文本列</summary>
+    public class DataGridViewFormatColumn : DataGridViewTextBoxColumn { }
+
+    /// <summary>日期列（yyyy-MM-dd）</summary>
+    public class DataGridViewDateTimeColumn : DataGridViewTextBoxColumn
+    {
+        public DataGridViewDateTimeColumn()
+        {
+            DefaultCellStyle.Format = "yyyy-MM-dd";
+        }
+    }
+
+    public class hsDataGridViewCheckBoxColumn : DataGridViewCheckBoxColumn { }
+}
+
+namespace Alnonex.Framework
+{
+    /// <summary>
+    /// 单元格显示 Translate(值) 的文本列（例如把代码翻译为名称）；子类重写 Translate。
+    /// 放在 Alnonex.Framework 命名空间，子命名空间里的子类不用另加 using。
+    /// </summary>
+    public class TranslateDataGridViewTextBoxColumn : DataGridViewTextBoxColumn
+    {
+        public TranslateDataGridViewTextBoxColumn()
+        {
+            CellTemplate = new TranslateCell();
+        }
+
+        protected virtual string Translate(object value)
+        {
+            return Convert.ToString(value);
+        }
+
+        private class TranslateCell : DataGridViewTextBoxCell
+        {
+            protected override object GetFormattedValue(object value, int rowIndex, ref DataGridViewCellStyle cellStyle,
+                TypeConverter valueTypeConverter, TypeConverter formattedValueTypeConverter, DataGridViewDataErrorContexts context)
+            {
+                TranslateDataGridViewTextBoxColumn column = OwningColumn as TranslateDataGridViewTextBoxColumn;
+                if (column == null || value == null || value == DBNull.Value)
+                    return base.GetFormattedValue(value, rowIndex, ref cellStyle, valueTypeConverter, formattedValueTypeConverter, context);
+                return column.Translate(value);
+            }
+        }
+    }
+}
