@@ -8,7 +8,7 @@ using Alnonex.Framework.UIFrame;
 using Alnonex.Framework.AddIns.BaseData;
 using Alnonex.Framework.HSControls;
 using System.Text.RegularExpressions;
-using BaseUtil;
+using static Alnonex.Framework.AddIns.BaseUtil;
 using Alnonex.Framework.AddIn.WinForms;
 namespace Alnonex.Framework.AddIns
 {

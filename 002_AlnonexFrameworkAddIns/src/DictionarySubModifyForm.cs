@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using Alnonex.Framework.AddIns.Common ;
 using Alnonex.Framework.AddIns.BaseData;
-using Alnonex.Framework.AddIns.BaseUtil;
+using static Alnonex.Framework.AddIns.BaseUtil;
 using Alnonex.Framework.AddIns.Models;
 using Alnonex.Framework.Communication;
 using Entity = Alnonex.Framework.AddIns.Models;

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Alnonex.Framework.UIFrame;
+using Alnonex.Framework.AddIn;
 using Alnonex.Framework.AddIn.WinForms;
 using Alnonex.Framework.AddIns.Common;
 using Alnonex.Framework.AddIns.Common.Utility;

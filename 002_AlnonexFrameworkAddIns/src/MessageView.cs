@@ -118,8 +118,8 @@ namespace Alnonex.Framework.AddIns
         private void toolBtnQuery_Click(object sender, EventArgs e)
         {
             //判断开始日期是否大于结束日期
-            long beginDate=Utility.DateTimeUtility.DateTimeToLongDate(dtpBeginDate.Value);
-            long endDate=Utility.DateTimeUtility.DateTimeToLongDate(dtpEndDate.Value);
+            long beginDate=DateTimeUtility.DateTimeToLongDate(dtpBeginDate.Value);
+            long endDate=DateTimeUtility.DateTimeToLongDate(dtpEndDate.Value);
             if(beginDate>endDate)
             {
                 MsgBoxUtility.ShowError("开始日期不能大于结束日期!");
@@ -427,9 +427,9 @@ namespace Alnonex.Framework.AddIns
                         msgFromCode = txtMessageCode.Value,
                         bondCode = txtBondCode.Value,//产品代码
                         msgTitle = txtMsgTitle.Value,
-                        beginDate = Utility.DateTimeUtility.DateTimeToLongDate(dtpBeginDate.Value),
+                        beginDate = DateTimeUtility.DateTimeToLongDate(dtpBeginDate.Value),
                         beginDateSpecified = true,
-                        endDate = Utility.DateTimeUtility.DateTimeToLongDate(dtpEndDate.Value),
+                        endDate = DateTimeUtility.DateTimeToLongDate(dtpEndDate.Value),
                         endDateSpecified = true
                     };
                     if(request.beginDate>request.endDate)

@@ -90,8 +90,8 @@ namespace Alnonex.Framework.AddIns
             SelectMemcodeForm selectMemcodeForm = new SelectMemcodeForm();
             if (selectMemcodeForm.ShowDialog().Equals(System.Windows.Forms.DialogResult.OK))
             {
-                this.txtByMemCode.Value = selectMemcodeForm.selectOneMemInfo.memCode;
-                this.txtByMemName.Value = selectMemcodeForm.selectOneMemInfo.memFullName;
+                this.txtByMemCode.Value = selectMemcodeForm.memberList[0].memCode;
+                this.txtByMemName.Value = selectMemcodeForm.memberList[0].memFullName;
             }
         }
 
@@ -276,7 +276,7 @@ namespace Alnonex.Framework.AddIns
 
         private void btnSlBank_Click(object sender, EventArgs e)
         {
-            AddIns.purchaseAppRequest.ContactForm contact = new AddIns.purchaseAppRequest.ContactForm();
+            ContactForm contact = new ContactForm();
             if (contact.ShowDialog().Equals(System.Windows.Forms.DialogResult.OK))
             {
                 this.contactName.Value = contact.info.contactName;

@@ -316,7 +316,7 @@ namespace Alnonex.Framework.AddIns
 
             // fileId is replaced even when the upload returns blank, so the earlier id is dropped
             // and submit then refuses. The label keeps its old text in that case.
-            this.fileId = BBsDataHandler.UpLoadFile(ref fileName);
+            this.fileId = BBsDataHandler.UpLoadFile(out fileName);
             if (string.IsNullOrWhiteSpace(this.fileId))
             {
                 return;

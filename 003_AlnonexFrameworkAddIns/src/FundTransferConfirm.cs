@@ -28,7 +28,7 @@ namespace Alnonex.Framework.AddIns
             // Turning off AutoGenerateColumns keeps only the four designer columns, which
             // queryResult fills by index 0 to 3. Reordering those columns breaks the cell
             // assignments.
-            ControlDgvFunction.DesignDatagridView(dgvTransIn, showIndex: false, autoFillMode: System.Windows.Forms.DataGridViewAutoSizeColumnsMode.None);
+            ControlDgvFunction.DesignDatagridView(dgvTransIn, HasChkBox: false, SizeColumnsMode: System.Windows.Forms.DataGridViewAutoSizeColumnsMode.None);
             queryResult();
         }
 

@@ -404,7 +404,7 @@ namespace Alnonex.Framework.AddIns
         {
             // fileName is filled through ref by the upload. The attachment label changes only when
             // a non-blank id comes back.
-            fileId = BBsDataHandler.UpLoadFile(ref fileName);
+            fileId = BBsDataHandler.UpLoadFile(out fileName);
             if (string.IsNullOrWhiteSpace(fileId)) return;
             this.attachFileName.Text = fileName;
         }

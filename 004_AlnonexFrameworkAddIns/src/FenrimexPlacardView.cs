@@ -11,6 +11,7 @@ using Alnonex.Framework.HSControls;
 using Alnonex.Framework.UIFrame;
 using Alnonex.Framework.AddIns.Common;
 using Alnonex.Framework.AddIns.Models;
+using Message = Alnonex.Framework.AddIns.Models.Message;
 
 namespace Alnonex.Framework.AddIns
 {

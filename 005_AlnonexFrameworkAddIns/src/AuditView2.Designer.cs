@@ -22,7 +22,7 @@ namespace Alnonex.Framework.AddIns
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(CrmwAuditView));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(AuditView2));
             this.hsToolStrip1 = new Alnonex.Framework.HSControls.hsToolStrip();
             this.btnQuery = new Alnonex.Framework.UIFrame.hsFunctionToolStripButton();
             this.btnAudit = new Alnonex.Framework.UIFrame.hsFunctionToolStripButton();

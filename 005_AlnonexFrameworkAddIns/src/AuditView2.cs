@@ -243,7 +243,7 @@ namespace Alnonex.Framework.AddIns
 
         private void singleAudit(long auditId, string projectName)
         {
-            ViewOpenForm frm = new ViewOpenForm(auditId, projectName);
+            ViewBatchOpenForm frm = new ViewBatchOpenForm(auditId);
             frm.Text = "复核";
             frm.ShowDialog();
             // After each of these dialogs closes, the list is reloaded with the current filters,

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using Alnonex.Framework.UIFrame;
-using AddIns.Talvera.Model.AddIns.biz_model;
 using Alnonex.Framework.HSControls;
 
 namespace Alnonex.Framework.AddIns

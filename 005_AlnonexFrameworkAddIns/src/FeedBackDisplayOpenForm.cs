@@ -1,11 +1,9 @@
 using Alnonex.Framework.AddIns.Common;
 using Alnonex.Framework.AddIns.Common.Utility;
-using Alnonex.Framework.AddIns.Controls;
+using Alnonex.Framework.AddIns.Common.bean;
 using Alnonex.Framework.AddIns.Models;
-using Alnonex.Framework.AddIns.Utility;
 using Alnonex.Framework.Communication;
 using Alnonex.Framework.Entity;
-using Alnonex.Framework.Entity.Common;
 using Alnonex.Framework.Controls;
 using Alnonex.Framework.UIFrame;
 using System;

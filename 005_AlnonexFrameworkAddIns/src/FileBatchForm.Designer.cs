@@ -13,6 +13,7 @@ using Alnonex.Framework.AddIns.Common;
 using Alnonex.Framework.AddIns.Models;
 using System.IO;
 using Alnonex.Framework.AddIns.Commons.Utility;
+using FileInfo = Alnonex.Framework.AddIns.Common.bean.FileInfo;
 
 
 namespace Alnonex.Framework.AddIns

@@ -292,7 +292,7 @@ namespace Alnonex.Framework.AddIns
             string saveFile = (string)aa[1];
             OnFilePieceDoneDelegate pieceDoneCallback = (OnFilePieceDoneDelegate)aa[2];
             ProgressBar progressBar = (ProgressBar)aa[3];
-            FileService fileService = BBsDataHandler.T2.FileService;
+            T2FileService fileService = BBsDataHandler.T2.FileService;
             // Runs on the worker thread. The piece callback is passed straight through to
             // DownLoadFile.
             fileService.DownLoadFile<DownloadFileReq>(FunctionNo.BBS_BASE_DOWNLOAD_FILE, req, saveFile, pieceDoneCallback, "");

@@ -278,7 +278,7 @@ namespace Alnonex.Framework.AddIns
             string fileToSave = (string)args[1];
             OnFilePieceDoneDelegate pieceDoneCallback = (OnFilePieceDoneDelegate)args[2];
             ProgressBar progressBar = (ProgressBar)args[3];
-            BBsDataHandler.T2.FileService.DownLoadFile<DownloadFileReq>(FunctionNo.BBS_BASE_DOWNLOAD_FILE, dreq, fileToSave, pieceDoneCallback);
+            BBsDataHandler.T2.FileService.DownLoadFile<DownloadFileReq>(FunctionNo.BBS_BASE_DOWNLOAD_FILE, dreq, fileToSave, pieceDoneCallback, "");
 
         }
         //后台下载文件完成

@@ -5,7 +5,7 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using Alnonex.Framework.AddIns.Common;
-using Alnonex.Framework.AddIns.Common.Ansync;
+using Alnonex.Framework.AddIns.Common.bean;
 using Alnonex.Framework.AddIns.Models;
 using Alnonex.Framework.AddIns.Common.Utility;
 using Alnonex.Framework.Entity;

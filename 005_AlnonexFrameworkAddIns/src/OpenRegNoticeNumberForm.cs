@@ -9,6 +9,7 @@ using System.Windows.Forms;
 using Alnonex.Framework.UIFrame;
 using Alnonex.Framework.AddIns.Models;
 using Alnonex.Framework.AddIns.Common;
+using Alnonex.Framework.AddIns.Common.bean;
 using Alnonex.Framework.AddIns.Common.Utility;
 using Alnonex.Framework.Entity;
 using Alnonex.Framework.Communication;

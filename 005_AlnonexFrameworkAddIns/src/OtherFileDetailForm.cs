@@ -410,7 +410,7 @@ namespace Alnonex.Framework.AddIns
             var path = (string)param[1];
             var pieceDoneCallback = (OnFilePieceDoneDelegate)param[2];
             //--改用类库里面的下载文件
-            Alnonex.Framework.AddIns.Common.BBsDataHandler.T2.FileService.DownLoadFile(FunctionNo.BBS_BASE_DOWNLOAD_FILE, downreq, path, pieceDoneCallback);
+            Alnonex.Framework.AddIns.Common.BBsDataHandler.T2.FileService.DownLoadFile(FunctionNo.BBS_BASE_DOWNLOAD_FILE, downreq, path, pieceDoneCallback, "");
         }
 
         private void backgroundWorker1_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)

@@ -4,6 +4,7 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using Alnonex.Framework.AddIns.Common;
+using Alnonex.Framework.AddIns.Common.bean;
 using Alnonex.Framework.UIFrame;
 using Alnonex.Framework.Entity;
 using Alnonex.Framework.AddIns.Models;

@@ -6,11 +6,9 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Alnonex.Framework.AddIn;
-using Alnonex.Framework.Utility;
 using Alnonex.Framework.HSControls;
 using Alnonex.Framework.AddIns.Common;
 using Alnonex.Framework.UIFrame;
-using Alnonex.Framework.AddIns.General.Config;
 using Alnonex.Framework.AddIns.Models;
 using Alnonex.Framework.AddIns.Common.Utility;
 

@@ -90,7 +90,7 @@ namespace Alnonex.Framework.AddIns
             // 禁止dgv自动生成列
             dgvUpFileList.AutoGenerateColumns = false;
             // 文件列表设置
-            Utility.ControlDgvFunction.DesignDatagridView(this.dgvUpFileList, false);
+            Common.Utility.ControlDgvFunction.DesignDatagridView(this.dgvUpFileList, false);
 
             tlblProjectName.Value = projectName;
 

@@ -1,6 +1,6 @@
 using Alnonex.Framework.AddIns.Common.Utility;
 using Alnonex.Framework.AddIns.Models;
-using Alnonex.Framework.AddIns.SchemeApprove.ws;
+using Alnonex.Framework.AddIns.Common.bean;
 using Alnonex.Framework.Communication;
 using Alnonex.Framework.UIFrame;
 using System;

@@ -745,7 +745,6 @@ namespace Alnonex.Framework.AddIns
             this.dataGridViewLinkColumn1.Name = "dataGridViewLinkColumn1";
             this.dataGridViewLinkColumn1.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.dataGridViewLinkColumn1.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
-            this.dataGridViewLinkColumn1.Text = "下载";
             this.dataGridViewLinkColumn1.Width = 75;
             // 
             // dataGridViewTextBoxColumn1
@@ -946,6 +945,19 @@ namespace Alnonex.Framework.AddIns
 
             load();
         }
+
+        /// <summary>
+        /// 文件报送应急：明细与历史窗口以项目所属机构 memCode 的身份打开
+        /// </summary>
+        public ShowDetailForm2(long projectId, string memCode, bool isEmergency)
+            : this(new Models.institutionCreatedInfo() { projectId = projectId }, memCode)
+        {
+            this.memCode = memCode;
+            this.isEmergency = isEmergency;
+        }
+
+        private string memCode;
+        private bool isEmergency;
         #endregion
         private void ShowDetailForm_Load(object sender, EventArgs e)
         {
@@ -1187,13 +1199,13 @@ namespace Alnonex.Framework.AddIns
                             fileType = 5;
                         }
 
-                        UploadFileHostoryForm uf = new UploadFileHostoryForm(peaProject.projectId, bizType, fileType, peaProject.institutionCreatedCurrency, null, false);
+                        UploadFileHostoryForm uf = new UploadFileHostoryForm(peaProject.projectId, bizType, fileType, peaProject.institutionCreatedCurrency, null, isEmergency);
                         uf.Text = "文件查看";
                         uf.ShowDialog();
                     }
                     else
                     {
-                        UploadFileHostoryForm uf = new UploadFileHostoryForm(peaProject.projectId, bizType, 3, peaProject.institutionCreatedCurrency, null, false);
+                        UploadFileHostoryForm uf = new UploadFileHostoryForm(peaProject.projectId, bizType, 3, peaProject.institutionCreatedCurrency, null, isEmergency);
                         uf.Text = "文件查看";
                         uf.ShowDialog();
                     }
@@ -1202,13 +1214,13 @@ namespace Alnonex.Framework.AddIns
                 {
                     if (Common.Utility.CommonDataUtility.isTalvera() || Common.Utility.CommonDataUtility.isAllocation() || HsIdentityUtiliy.Identity.MemCode == peaProject.institutionCreatedCurrency)
                     {
-                        FileDetailForm f = new FileDetailForm(peaProject.projectId, detailId, bizType, false, null);
+                        FileDetailForm f = new FileDetailForm(peaProject.projectId, detailId, bizType, isEmergency, memCode);
                         f.Text = "材料明细";
                         f.ShowDialog();
                     }
                     else
                     {
-                        OtherFileDetailForm f = new OtherFileDetailForm(peaProject.projectId, detailId, bizType, false,null);
+                        OtherFileDetailForm f = new OtherFileDetailForm(peaProject.projectId, detailId, bizType, isEmergency, memCode);
                         if (f.Exception != "exception")
                         {
                             f.ShowDialog();
@@ -1331,7 +1343,7 @@ namespace Alnonex.Framework.AddIns
         /// <param name="e"></param>
         private void llbView2_Click(object sender, EventArgs e)
         {
-            viewRule vr = new viewRule();
+            viewRule1 vr = new viewRule1();
             vr.ShowDialog();
         }
 

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using Alnonex.Framework.HSControls;
 using Alnonex.Framework.UIFrame;
 using Alnonex.Framework.AddIns.Common;
+using Alnonex.Framework.AddIns.Common.bean;
 using Alnonex.Framework.AddIns.Models;
 using Alnonex.Framework.Entity;
 

@@ -1,9 +1,7 @@
 using Alnonex.Framework.AddIns.Common;
 using Alnonex.Framework.AddIns.Common.bean;
-using Alnonex.Framework.AddIns.Common.Control.MySelfMaintained;
 using Alnonex.Framework.AddIns.Common.Utility;
 using Alnonex.Framework.AddIns.Models;
-using Alnonex.Framework.AddIns.Models.BeanVo;
 using Alnonex.Framework.HSControls;
 using Alnonex.Framework.UIFrame;
 using System;

@@ -553,7 +553,6 @@ namespace Alnonex.Framework.AddIns
             this.dataGridViewLinkColumn1.Name = "dataGridViewLinkColumn1";
             this.dataGridViewLinkColumn1.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.dataGridViewLinkColumn1.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
-            this.dataGridViewLinkColumn1.Text = "";
             this.dataGridViewLinkColumn1.Width = 90;
             // 
             // dataGridViewLinkColumn2
@@ -563,8 +562,6 @@ namespace Alnonex.Framework.AddIns
             this.dataGridViewLinkColumn2.Name = "dataGridViewLinkColumn2";
             this.dataGridViewLinkColumn2.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.dataGridViewLinkColumn2.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
-            this.dataGridViewLinkColumn2.Text = "材料明细";
-            this.dataGridViewLinkColumn2.UseColumnTextForLinkValue = true;
             this.dataGridViewLinkColumn2.Width = 90;
             // 
             // dicDataGridViewTextBoxColumn1

@@ -267,7 +267,7 @@ namespace Alnonex.Framework.AddIns
                 string tempFilePath = tempFile.FilePath;
                 // An empty or whitespace id counts as a failed upload. The loop stops at the first
                 // such file, and the remaining files are not uploaded.
-                string fileId = BBsDataHandler.UpLoadFile(tempFilePath, ref filePathForUpLoad);
+                string fileId = BBsDataHandler.UpLoadFile(tempFilePath, out filePathForUpLoad);
                 if (string.IsNullOrWhiteSpace(fileId))
                 {
                     lbInfo.Text = string.Format("[{0}]上传失败。", FileUtility.GetFileName(tempFilePath, true));

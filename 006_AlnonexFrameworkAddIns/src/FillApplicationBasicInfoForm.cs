@@ -3,6 +3,7 @@ using Alnonex.Framework.AddIns.Common.Utility;
 using Alnonex.Framework.AddIns.Models;
 using Alnonex.Framework.Controls;
 using Alnonex.Framework.Tools;
+using Alnonex.Framework.Entity;
 using Alnonex.Framework.UIFrame;
 using System;
 using System.Collections.Generic;

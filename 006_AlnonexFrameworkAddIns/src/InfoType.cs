@@ -103,6 +103,7 @@ namespace Alnonex.Framework.AddIns
             CANCEL = 4,//编辑取消
             SUBMIT = 8,//提交
             SAVE = 0x10,//保存
+            DISCLOSURE_BUTTON = CANCEL | SUBMIT,//披露(取消、提交)
         }
 
         /// <summary>

@@ -1,7 +1,6 @@
 using Alnonex.Framework.AddIns.Common;
 using Alnonex.Framework.AddIns.Common.Utility;
 using Alnonex.Framework.AddIns.Models;
-using Alnonex.Framework.Application;
 using Alnonex.Framework.Common.Service;
 using Alnonex.Framework.Communication;
 using Alnonex.Framework.Entity.Service;

@@ -812,8 +812,6 @@ namespace Alnonex.Framework.AddIns
             this.dataGridViewLinkColumn1.HeaderText = "操作";
             this.dataGridViewLinkColumn1.Name = "dataGridViewLinkColumn1";
             this.dataGridViewLinkColumn1.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.dataGridViewLinkColumn1.Text = "查看";
-            this.dataGridViewLinkColumn1.UseColumnTextForLinkValue = true;
             // 
             // dataGridViewTextBoxColumn4
             // 

@@ -8,6 +8,7 @@ using Alnonex.Framework.AddIns.Common.Utility;
 using Alnonex.Framework.AddIns.Models;
 using Alnonex.Framework.Controls;
 using Alnonex.Framework.HSControls;
+using Alnonex.Framework.Entity;
 using Alnonex.Framework.UIFrame;
 using Alnonex.Framework.AddIns.SingleEnterView;
 

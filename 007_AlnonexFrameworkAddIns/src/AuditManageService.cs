@@ -8,7 +8,7 @@ namespace Alnonex.Framework.AddIns
     /// <summary>
     /// Each call blocks the calling thread while it waits up to 10000 for the back-office response.
     /// </summary>
-    class AuditManageService
+    partial class AuditManageService
     {
         /// <summary>
         /// 转换审核状态

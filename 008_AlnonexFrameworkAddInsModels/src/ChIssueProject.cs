@@ -17,6 +17,7 @@ namespace Alnonex.Framework.AddIns.Models {
         private long endTimeField;
         private bool endTimeFieldSpecified;
         private long confirmDateField;
+        private string bondCodeField;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string bondFullName { get { return this.bondFullNameField; } set { this.bondFullNameField = value; } }
@@ -34,5 +35,7 @@ namespace Alnonex.Framework.AddIns.Models {
         public bool endTimeSpecified { get { return this.endTimeFieldSpecified; } set { this.endTimeFieldSpecified = value; } }
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public long confirmDate { get { return this.confirmDateField; } set { this.confirmDateField = value; } }
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string bondCode { get { return this.bondCodeField; } set { this.bondCodeField = value; } }
     }
 }

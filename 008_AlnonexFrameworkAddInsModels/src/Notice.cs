@@ -11,6 +11,7 @@ namespace Alnonex.Framework.AddIns.Models {
         
         private long noticeIdField;
         private string noticeTitleField;
+        private string noticeContentField;
         private string bondCodeField;
         private string bondNameField;
         private long inputDateField;
@@ -20,6 +21,8 @@ namespace Alnonex.Framework.AddIns.Models {
         public long noticeId { get { return this.noticeIdField; } set { this.noticeIdField = value; } }
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string noticeTitle { get { return this.noticeTitleField; } set { this.noticeTitleField = value; } }
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string noticeContent { get { return this.noticeContentField; } set { this.noticeContentField = value; } }
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string bondCode { get { return this.bondCodeField; } set { this.bondCodeField = value; } }
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]

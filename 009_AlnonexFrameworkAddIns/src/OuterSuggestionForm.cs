@@ -1,4 +1,5 @@
 using Alnonex.Framework.AddIns.Common;
+using Alnonex.Framework.AddIns.Common.bean;
 using Alnonex.Framework.AddIns.Models;
 using Alnonex.Framework.Entity;
 using Alnonex.Framework.UIFrame;
@@ -45,7 +46,7 @@ namespace Alnonex.Framework.AddIns
         /// <param name="e"></param>
         private void btnAdd_Click(object sender, EventArgs e)
         {
-            FileBatchForm batChForm = new FileBatchForm(20, 1, null, BaseUtil.PEA_OPEN_TYPE_CALL);
+            FileBatchForm batChForm = new FileBatchForm(20, 1, null, CrmwBaseUtil.PEA_OPEN_TYPE_CALL);
             if (batChForm.ShowDialog() == DialogResult.OK)
             {
                 // Every picked entry goes into fileIdList before any row is built. Keys come from
@@ -109,7 +110,7 @@ namespace Alnonex.Framework.AddIns
             req.reqHdr = BBsDataHandler.CreateReqHdr(162002, false);
             req.projectId = project.projectId;
             req.projectIdSpecified = true;
-            req.bizType = BaseUtil.PROJECT_BIZ_TYPE_CHINABOND;
+            req.bizType = CrmwBaseUtil.PROJECT_BIZ_TYPE_CHINABOND;
             req.files = this.getFileList().ToArray();
             UploadoutersuggestionResp resp = BBsDataHandler.SynSendRequest<UploadoutersuggestionReq, UploadoutersuggestionResp>(162002, req, 10000);
             // A null response shows no message, but the form closes either way.
@@ -140,8 +141,8 @@ namespace Alnonex.Framework.AddIns
                 PeaFileDetail detail = new PeaFileDetail();
                 detail.fileName = dgvUpFileList.Rows[i].Cells["filePath"].Value.ToString();
                 detail.fileId = dgvUpFileList.Rows[i].Cells["billId"].Value.ToString();
-                detail.fileFlag = BaseUtil.COMMON_FLAG_TRUE;
-                detail.fileStatus = BaseUtil.OPER_TYPE_SAVE;
+                detail.fileFlag = CrmwBaseUtil.COMMON_FLAG_TRUE;
+                detail.fileStatus = CrmwBaseUtil.OPER_TYPE_SAVE;
                 detail.projectId = project.projectId;
                 fileList.Add(detail);
             }

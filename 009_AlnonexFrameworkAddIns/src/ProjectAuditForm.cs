@@ -21,7 +21,7 @@ namespace Alnonex.Framework.AddIns
         /// <summary>
         /// 窗体状态
         /// </summary>
-        private BaseUtil.FormState formState;
+        private CrmwBaseUtil.FormState formState;
 
         private Dictionary<string, object> fileIdList = new Dictionary<string, object>();
 
@@ -52,13 +52,22 @@ namespace Alnonex.Framework.AddIns
         /// 构造方法
         /// </summary>
         /// <param name="formState"></param>
-        public ProjectAuditForm(BaseUtil.FormState formState,String node,long projectId)
+        public ProjectAuditForm(CrmwBaseUtil.FormState formState,String node,long projectId)
             : base()
         {
             InitializeComponent();
             this.formState = formState;
             this.node = node;
             this.projectId = projectId;
+        }
+
+        /// <summary>
+        /// 构造方法：意见框预填上次的不通过原因
+        /// </summary>
+        public ProjectAuditForm(CrmwBaseUtil.FormState formState, String node, long projectId, string notThrouthCause)
+            : this(formState, node, projectId)
+        {
+            this.txtComment.Value = notThrouthCause;
         }
         #endregion
         #region 事件处理
@@ -73,7 +82,7 @@ namespace Alnonex.Framework.AddIns
             // comment panel is hidden.
             init();
             // 机构设立查看
-            if (BaseUtil.PEA_PROJECT_NODE_REGNOTICE.Equals(node))
+            if (CrmwBaseUtil.PEA_PROJECT_NODE_REGNOTICE.Equals(node))
             {
                 // For the register-notice view, the form grows and the splitter moves down so that
                 // Panel2, which holds the comment box, is hidden.
@@ -94,18 +103,18 @@ namespace Alnonex.Framework.AddIns
             // Each form state offers its own subset of results: first audit uses 0, 1 and 3, audit
             // uses 2 and 4, and sign uses 5 and 6. Any other state leaves the list empty, so
             // SelectedValue is null and the submit branches that call Equals on it throw.
-            if (formState==BaseUtil.FormState.FirstAudit)
+            if (formState==CrmwBaseUtil.FormState.FirstAudit)
             {
                 addDataTable(fileTypeDt, sysDictList, 0);
                 addDataTable(fileTypeDt, sysDictList, 1);
                 addDataTable(fileTypeDt, sysDictList, 3);
             }
-            else if (formState == BaseUtil.FormState.Audit)
+            else if (formState == CrmwBaseUtil.FormState.Audit)
             {
                 addDataTable(fileTypeDt, sysDictList, 2);
                 addDataTable(fileTypeDt, sysDictList, 4);
             }
-            else if (formState==BaseUtil.FormState.Sign)
+            else if (formState==CrmwBaseUtil.FormState.Sign)
             {
                 addDataTable(fileTypeDt, sysDictList, 5);
                 addDataTable(fileTypeDt, sysDictList, 6);
@@ -150,7 +159,7 @@ namespace Alnonex.Framework.AddIns
             // A comment is required only for the back and fail results. SelectedValue is compared
             // as an object, so it must be the same string type as the constants for the check to
             // fire.
-            if ((BaseUtil.PEA_OPEN_APPROVE_BACK.Equals(this.cmbResult.SelectedValue)|| BaseUtil.PEA_OPEN_APPROVE_FAIL.Equals(this.cmbResult.SelectedValue))&& string.IsNullOrWhiteSpace(this.txtComment.Value))
+            if ((CrmwBaseUtil.PEA_OPEN_APPROVE_BACK.Equals(this.cmbResult.SelectedValue)|| CrmwBaseUtil.PEA_OPEN_APPROVE_FAIL.Equals(this.cmbResult.SelectedValue))&& string.IsNullOrWhiteSpace(this.txtComment.Value))
             {
                 MsgBoxUtility.ShowWarning("审核不通过或终止时请填写意见！");
                 return;
@@ -162,7 +171,7 @@ namespace Alnonex.Framework.AddIns
             try
             {
                 //机构立项
-                if (BaseUtil.PEA_PROJECT_NODE_FIRST.Equals(node))
+                if (CrmwBaseUtil.PEA_PROJECT_NODE_FIRST.Equals(node))
                 {
                     UpdateInstitutioncreatedReq req = new UpdateInstitutioncreatedReq();
                     req.reqHdr = BBsDataHandler.CreateReqHdr(163003, false);
@@ -175,19 +184,19 @@ namespace Alnonex.Framework.AddIns
                     // leave regNoticeStatus unset.
                     if (this.cmbResult.SelectedValue.Equals("0"))
                     {
-                        req.regNoticeStatus = BaseUtil.INS_CREATED_STATUS_SUCCESS;
+                        req.regNoticeStatus = CrmwBaseUtil.INS_CREATED_STATUS_SUCCESS;
                         // The first-stage comment goes in reserve1, and the second stage uses
                         // reserve2, so each stage keeps its own comment.
                         req.reserve1 = txtComment.Value;
                     }
                     if (this.cmbResult.SelectedValue.Equals("1"))
                     {
-                        req.regNoticeStatus = BaseUtil.INS_CREATED_STATUS_BACK;
+                        req.regNoticeStatus = CrmwBaseUtil.INS_CREATED_STATUS_BACK;
                         req.reserve1 = txtComment.Value;
                     }
                     if (this.cmbResult.SelectedValue.Equals("3"))
                     {
-                        req.regNoticeStatus = BaseUtil.INS_CREATED_STATUS_STOP;
+                        req.regNoticeStatus = CrmwBaseUtil.INS_CREATED_STATUS_STOP;
                         req.reserve1 = txtComment.Value;
                     }
 
@@ -204,7 +213,7 @@ namespace Alnonex.Framework.AddIns
                     this.DialogResult = DialogResult.Cancel;
                 }
                 //机构预审复审
-                if (BaseUtil.PEA_PROJECT_NODE_SECOND.Equals(node))
+                if (CrmwBaseUtil.PEA_PROJECT_NODE_SECOND.Equals(node))
                 {
                     UpdateInstitutioncreatedReq req = new UpdateInstitutioncreatedReq();
                     req.reqHdr = BBsDataHandler.CreateReqHdr(163003, false);
@@ -213,17 +222,17 @@ namespace Alnonex.Framework.AddIns
 
                     if (this.cmbResult.SelectedValue.Equals("2"))
                     {
-                        req.regNoticeStatus = BaseUtil.INS_CREATED_STATUS_SUBMIT;
+                        req.regNoticeStatus = CrmwBaseUtil.INS_CREATED_STATUS_SUBMIT;
                         req.reserve2 = txtComment.Value;
                     }
                     if (this.cmbResult.SelectedValue.Equals("4"))
                     {
-                        req.regNoticeStatus = BaseUtil.INS_CREATED_RECALL;
+                        req.regNoticeStatus = CrmwBaseUtil.INS_CREATED_RECALL;
                         req.reserve2 = txtComment.Value;
                     }
                     if (this.cmbResult.SelectedValue.Equals("3"))
                     {
-                        req.regNoticeStatus = BaseUtil.INS_CREATED_STATUS_STOP;
+                        req.regNoticeStatus = CrmwBaseUtil.INS_CREATED_STATUS_STOP;
                         req.reserve2 = txtComment.Value;
                     }
 
@@ -235,7 +244,7 @@ namespace Alnonex.Framework.AddIns
                     this.Close();
                     this.DialogResult = DialogResult.Cancel;
                 }
-                if (BaseUtil.PEA_PROJECT_NODE_FINAL.Equals(node))
+                if (CrmwBaseUtil.PEA_PROJECT_NODE_FINAL.Equals(node))
                 {
                     AuditProjectReq req = new AuditProjectReq();
                     req.reqHdr = BBsDataHandler.CreateReqHdr(FunctionNo.AUDIT_PROJECT, false);
@@ -243,7 +252,7 @@ namespace Alnonex.Framework.AddIns
                     // Without this flag set, the projectId value is not treated as present in the
                     // request.
                     req.projectIdSpecified = true;
-                    req.bizType = BaseUtil.PROJECT_BIZ_TYPE_FINAL;
+                    req.bizType = CrmwBaseUtil.PROJECT_BIZ_TYPE_FINAL;
 
                     // The selected dictionary key is passed through unchanged as the audit result
                     // for the final and register-notice nodes.
@@ -258,7 +267,7 @@ namespace Alnonex.Framework.AddIns
                     this.Close();
                     this.DialogResult = DialogResult.Cancel;
                 }
-                if (BaseUtil.PEA_PROJECT_NODE_REGNOTICE.Equals(node))
+                if (CrmwBaseUtil.PEA_PROJECT_NODE_REGNOTICE.Equals(node))
                 {
                     AuditProjectReq req = new AuditProjectReq();
                     req.reqHdr = BBsDataHandler.CreateReqHdr(FunctionNo.AUDIT_PROJECT, false);
@@ -268,7 +277,7 @@ namespace Alnonex.Framework.AddIns
                     req.auditResult = (String)this.cmbResult.SelectedValue;
                     req.checkComment = this.txtComment.Value;
                     req.node = node;
-                    req.bizType = BaseUtil.PROJECT_BIZ_TYPE_REGNOTICE;
+                    req.bizType = CrmwBaseUtil.PROJECT_BIZ_TYPE_REGNOTICE;
                     var resp = BBsDataHandler.SynSendRequest<AuditProjectReq, AuditProjectResp>(FunctionNo.AUDIT_PROJECT, req);
                     if (null != resp)
                     {

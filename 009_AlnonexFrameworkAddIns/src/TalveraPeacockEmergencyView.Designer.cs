@@ -679,7 +679,7 @@ namespace Alnonex.Framework.AddIns
 
             req.bizType = bizTypeTxt.Value;
             req.currentStatus = openStatusTxt.Value;
-            req.commFlag = BaseUtil.QUERY_ROLE;
+            req.commFlag = CrmwBaseUtil.QUERY_ROLE;
             QueryReplenishFileResp resp = BBsDataHandler.SynSendRequest<QueryReplenishFileReq, QueryReplenishFileResp>(FunctionNo.QUERY_REPLENISH_FILE, req);
 
             if (resp.peaprojectinfolist != null && resp.peaprojectinfolist.Count() != 0)
@@ -717,7 +717,7 @@ namespace Alnonex.Framework.AddIns
             {
                 return;
             }
-            ShowDetailForm form = new ShowDetailForm(peaProject.projectId, peaProject.memCode, true);
+            ShowDetailForm2 form = new ShowDetailForm2(peaProject.projectId, peaProject.memCode, true);
 
             form.Text = "文件报送应急";
             form.ShowDialog();
@@ -769,7 +769,7 @@ namespace Alnonex.Framework.AddIns
 
             try
             {
-                this.projectService.validateData(peaProject.projectId, BaseUtil.VALIDATE_MODIFY_INVESTOR);
+                this.projectService.validateData(peaProject.projectId, CrmwBaseUtil.VALIDATE_MODIFY_INVESTOR);
             }
             catch (Exception ex)
             {
@@ -800,7 +800,7 @@ namespace Alnonex.Framework.AddIns
                 return;
             }
 
-            ProjectForm form = new ProjectForm(BaseUtil.FormState.Edit, peaProject.projectId, peaProject.memCode, true);
+            ProjectForm form = new ProjectForm(CrmwBaseUtil.FormState.Edit, peaProject.projectId, peaProject.memCode, true);
 
             form.Text = "修改项目";
             form.ShowDialog();
@@ -826,9 +826,9 @@ namespace Alnonex.Framework.AddIns
                 return;
             }
             //退回未成功,修改项目信息按钮按钮置不可用
-            if ((peaProject.status == BaseUtil.PEA_PROJECT_STATUS_INIT && peaProject.firstStatus == BaseUtil.INS_CREATED_STATUS_BACK)
+            if ((peaProject.status == CrmwBaseUtil.PEA_PROJECT_STATUS_INIT && peaProject.firstStatus == CrmwBaseUtil.INS_CREATED_STATUS_BACK)
                 || (!string.IsNullOrWhiteSpace(peaProject.reserve4) && peaProject.reserve4 != "0")
-                || (peaProject.status == BaseUtil.PEA_PROJECT_STATUS_TEMP))
+                || (peaProject.status == CrmwBaseUtil.PEA_PROJECT_STATUS_TEMP))
             {
                 this.benEdit.Enabled = true;
             }
@@ -838,7 +838,7 @@ namespace Alnonex.Framework.AddIns
             }
 
             //只有初稿成功的项目才支持投资者变更 
-            if ((peaProject.status == BaseUtil.PEA_PROJECT_STATUS_TEMP) || (peaProject.firstStatus != BaseUtil.INS_CREATED_STATUS_SUCCESS))
+            if ((peaProject.status == CrmwBaseUtil.PEA_PROJECT_STATUS_TEMP) || (peaProject.firstStatus != CrmwBaseUtil.INS_CREATED_STATUS_SUCCESS))
             {
                 this.modifyInvestorBtn.Enabled = false;
             }
@@ -848,7 +848,7 @@ namespace Alnonex.Framework.AddIns
             }
 
             //在项目初稿已成功的情况下，支持申请受理编号的应急关联。
-            if (peaProject.status == BaseUtil.PEA_PROJECT_STATUS_INIT && peaProject.firstStatus == BaseUtil.INS_CREATED_STATUS_SUCCESS)
+            if (peaProject.status == CrmwBaseUtil.PEA_PROJECT_STATUS_INIT && peaProject.firstStatus == CrmwBaseUtil.INS_CREATED_STATUS_SUCCESS)
             {
                 this.tsbModifyProcessNo.Enabled = true;
             }
@@ -887,7 +887,7 @@ namespace Alnonex.Framework.AddIns
             }
 
             //变更受理编号
-            LinkProcessNoForm form = new LinkProcessNoForm(peaProject.projectId, peaProject.projectName, BaseUtil.oper_type_input, "1");
+            LinkProcessNoForm form = new LinkProcessNoForm(peaProject.projectId, peaProject.projectName, CrmwBaseUtil.oper_type_input, "1");
             form.Text = "关联受理编号";
             if (form.ShowDialog() == DialogResult.Cancel)
             {

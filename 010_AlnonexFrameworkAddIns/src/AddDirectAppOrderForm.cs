@@ -1,4 +1,4 @@
-using BaseUtil;
+using static Alnonex.Framework.AddIns.BaseUtil;
 using Alnonex.Framework.AddIns.Common;
 using Alnonex.Framework.AddIns.Common.Utility;
 using Alnonex.Framework.AddIns.Models;

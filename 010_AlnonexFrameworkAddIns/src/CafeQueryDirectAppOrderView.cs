@@ -73,7 +73,7 @@ namespace Alnonex.Framework.AddIns
             {
                 // The date is sent only when its checkbox is ticked, and the Specified flag marks
                 // the field as set. Otherwise the date is not a filter.
-                req.lastUpdateDate = this.dtpLastUpdateDate.Value.DateTimeToLongDate();
+                req.lastUpdateDate = DateTimeUtility.DateTimeToLongDate(this.dtpLastUpdateDate.Value);
                 req.lastUpdateDateSpecified = true;
             }
             return req;
@@ -276,9 +276,8 @@ namespace Alnonex.Framework.AddIns
             }
             ObjectView<DirectAppOrder> row = dgvDirectAppOrder.CurrentRow.DataBoundItem as ObjectView<DirectAppOrder>;
             DirectAppOrder order = row.Object;
-            // The detail form loads the application by its code, using the same fixed role as the
-            // query.
-            ShowDirectAppOrderForm showform = new ShowDirectAppOrderForm(order.appCode, "88");
+            // The detail form loads the application by its code.
+            ShowDirectAppOrderLinkForm showform = new ShowDirectAppOrderLinkForm(order.appCode);
             showform.ShowDialog();
         }
 
@@ -419,7 +418,7 @@ namespace Alnonex.Framework.AddIns
                     //创建|更新日期
                     if (this.dtpLastUpdateDate.Checked)
                     {
-                        exportDirectAppInvestorReq.lastUpdateDate = this.dtpLastUpdateDate.Value.DateTimeToLongDate();
+                        exportDirectAppInvestorReq.lastUpdateDate = DateTimeUtility.DateTimeToLongDate(this.dtpLastUpdateDate.Value);
                         exportDirectAppInvestorReq.lastUpdateDateSpecified = true;
                     }
                     //加载分页控件的参数

@@ -185,7 +185,7 @@ namespace Alnonex.Framework.AddIns
                 String errMsg = "";
                 // The dialog result becomes OK only when the service reports success. On failure
                 // the form stays open with its selection intact.
-                if (AddInvertorsService.confirmDirectAppInverstor(req, ref errMsg))
+                if (AddInvertorsService.confirmDirectAppInverstor(req, out errMsg))
                 {
                     MsgBoxUtility.ShowTips(MsgStrUtility.TipReqSucessNeedNotAudit);
                     this.DialogResult = DialogResult.OK;

@@ -1,3 +1,5 @@
+using Alnonex.Framework.AddIns.Common;
+using static Alnonex.Framework.AddIns.BaseUtil;
 using System.Windows.Forms;
 using Alnonex.Framework.Entity;
 using Alnonex.Framework.UIFrame;

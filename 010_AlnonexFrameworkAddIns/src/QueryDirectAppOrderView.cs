@@ -434,8 +434,7 @@ namespace Alnonex.Framework.AddIns
             }
             DirectAppOrder config = selectOne();
 
-            // The second argument "1" is passed unchanged to the detail form.
-            ShowDirectAppOrderForm frm = new ShowDirectAppOrderForm(config.appCode,"1");
+            ShowDirectAppOrderPublisherForm frm = new ShowDirectAppOrderPublisherForm(config.appCode);
             frm.ShowDialog();
         }
 

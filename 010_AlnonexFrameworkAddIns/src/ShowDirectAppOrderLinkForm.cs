@@ -34,8 +34,8 @@ namespace Alnonex.Framework.AddIns
         {
             InitializeComponent();
             this.appCode = appCode;
-            this.dgvDirectAppOrder.CellFormatting += this.dgv_CellFormatting;
-            this.dgvAppOrderLog.CellFormatting += this.dgv_CellFormatting;
+            this.dgvDirectAppOrder.CellFormatting += dgv_CellFormatting;
+            this.dgvAppOrderLog.CellFormatting += dgv_CellFormatting;
         }
 
         /// <summary>

@@ -90,7 +90,8 @@ namespace Alnonex.Framework.AddIns
             /// does not shift codes that callers may store or compare.
             /// </summary>
             Add = 0, Edit = 1, View = 2, NotThrouth = 3, CancelNotThrouth = 4, FallBack = 5, UploadMaterials = 6,
-            UploadFirstDraft = 7,UploadLastDraft=8,UploadFeedBackReply=9
+            UploadFirstDraft = 7,UploadLastDraft=8,UploadFeedBackReply=9,
+            FirstAudit = 10, Audit = 11, Sign = 12, AuditF = 13, AuditS = 14, addition = 15, Modify = 16, Review = 17, Publish = 18
         }
     }
 }

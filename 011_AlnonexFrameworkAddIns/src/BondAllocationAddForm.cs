@@ -4,6 +4,7 @@ using Alnonex.Framework.HSControls;
 using Alnonex.Framework.UIFrame;
 using Alnonex.Framework.AddIns.Models;
 using System.Collections.Generic;
+using static Alnonex.Framework.AddIns.BaseUtil;
 
 namespace Alnonex.Framework.AddIns
 {

@@ -6,7 +6,8 @@ using Alnonex.Framework.AddIn;
 using Alnonex.Framework.AddIns.Common;
 using Alnonex.Framework.AddIns.Common.Utility;
 using Alnonex.Framework.AddIns.Models;
-using Alnonex.Framework.AddIns.Common.HsIdentityUtiliy;
+using static Alnonex.Framework.AddIns.Common.HsIdentityUtiliy;
+using static Alnonex.Framework.AddIns.BaseUtil;
 
 namespace Alnonex.Framework.AddIns
 {
@@ -31,10 +32,10 @@ namespace Alnonex.Framework.AddIns
             if (e.ColumnIndex < 0 || e.RowIndex < 0)
                 return;
             var dgv = ((DataGridView)sender);
-            dgv.CurrencyFormat("bondFirOrgAmount", "n6");
-            dgv.CurrencyFormat("bondSecOrgAmount", "n6");
-            dgv.CurrencyFormat("bondFirForAmount", "n6");
-            dgv.CurrencyFormat("bondSecForAmount", "n6");
+            ControlDgvFunction.CurrencyFormat(dgv, "bondFirOrgAmount", "n6");
+            ControlDgvFunction.CurrencyFormat(dgv, "bondSecOrgAmount", "n6");
+            ControlDgvFunction.CurrencyFormat(dgv, "bondFirForAmount", "n6");
+            ControlDgvFunction.CurrencyFormat(dgv, "bondSecForAmount", "n6");
         }
         
         

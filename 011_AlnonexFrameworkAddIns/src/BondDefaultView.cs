@@ -13,6 +13,7 @@ using Alnonex.Framework.AddIns.Models;
 using Alnonex.Framework.Communication;
 using Alnonex.Framework.HSControls;
 using Alnonex.Framework.UIFrame;
+using static Alnonex.Framework.AddIns.BaseUtil;
 
 namespace Alnonex.Framework.AddIns
 {

@@ -7,6 +7,7 @@ using System;
 using System.Windows.Forms;
 using Alnonex.Framework.AddIns.Models;
 using Alnonex.Framework.AddIns.BondAttrForm;
+using static Alnonex.Framework.AddIns.BaseUtil;
 
 namespace Alnonex.Framework.AddIns
 {

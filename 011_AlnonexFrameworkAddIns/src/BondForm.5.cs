@@ -14,9 +14,9 @@ using Alnonex.Framework.AddIns.DictionaryStorage;
 using Alnonex.Framework.AddIns.Common.Utility;
 using Alnonex.Framework.AddIns.Common.Services;
 using Alnonex.Framework.AddIns.Common.Secret;
-using Alnonex.Framework.AddIns.Framework;
 using Alnonex.Framework.AddIns.Common.Config;
 using Alnonex.Framework.AddIns.Authorization;
+using static Alnonex.Framework.AddIns.BaseUtil;
 namespace Alnonex.Framework.AddIns
 {
     public partial class BondForm : AddInFormBase

@@ -7,7 +7,6 @@ using Alnonex.Framework.AddIns.Models;
 using Alnonex.Framework.AddIns.Common;
 using Alnonex.Framework.AddIns.Common.Utility;
 using Alnonex.Framework.AddIns.Common.Enums;
-using Alnonex.Framework.AddIns.Common.Constants;
 using Alnonex.Framework.Entity;
 using System.ComponentModel;
 using System.Text.RegularExpressions;

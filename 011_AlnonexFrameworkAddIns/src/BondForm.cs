@@ -22,6 +22,7 @@ using System.Net.NetworkInformation;
 using Alnonex.Framework.AddIns.Models.BondMgr;
 using Alnonex.Framework.AddIns.Talvera.Models;
 using Alnonex.Framework.AddIns.ClearingPerform.Model;
+using static Alnonex.Framework.AddIns.BaseUtil;
 
 namespace Alnonex.Framework.AddIns
 {

@@ -7,6 +7,7 @@ using Alnonex.Framework.UIFrame;
 using System;
 using System.Windows.Forms;
 using Alnonex.Framework.Controls;
+using static Alnonex.Framework.AddIns.BaseUtil;
 
 namespace Alnonex.Framework.AddIns
 {

@@ -6,7 +6,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using Alnonex.Framework.AddIns.BondMgr.Interfaces;
 using Alnonex.Framework.HSControls;
-using Alnonex.Framework.AddIns.Common.Constants;
 using Alnonex.Framework.Communication.ToeLocalRule;
 using Alnonex.Framework.AddIns.Commons;
 using Alnonex.Framework.AddIns.Commons.Entity.Bond;
@@ -364,7 +363,7 @@ namespace Alnonex.Framework.AddIns
             if (bondElementInfo.firstPayDate != 0)
             {
                 this.firstPayDate.Checked = true;
-                this.firstPayDate.Value = bondElementInfo.firstPayDate.LongDateToDateTime();
+                this.firstPayDate.Value = DateTimeUtility.LongDateToDateTime(bondElementInfo.firstPayDate);
             }
             // 首次付息日至兑付日间付息频率
             irstFrequency.Value = (decimal)bondElementInfo.irstFrequency;
@@ -388,7 +387,7 @@ namespace Alnonex.Framework.AddIns
             if (bondElementInfo.firstBaseRateConfirmDate != 0)
             {
                 this.firstBaseRateConfirmDate.Checked = true;
-                this.firstBaseRateConfirmDate.Value = bondElementInfo.firstBaseRateConfirmDate.LongDateToDateTime();
+                this.firstBaseRateConfirmDate.Value = DateTimeUtility.LongDateToDateTime(bondElementInfo.firstBaseRateConfirmDate);
             }
             // 计息方式-基准利率确定规则
             baseRateConfirmRule.Value = bondElementInfo.baseRateConfirmRule;
@@ -437,37 +436,37 @@ namespace Alnonex.Framework.AddIns
             if (bondBasicInfo.saleBeginDate != 0)
             {
                 this.saleBeginDate.Checked = true;
-                this.saleBeginDate.Value = bondBasicInfo.saleBeginDate.LongDateToDateTime();
+                this.saleBeginDate.Value = DateTimeUtility.LongDateToDateTime(bondBasicInfo.saleBeginDate);
             }
             // 发行截止日期
             if (bondBasicInfo.saleEndDate != 0)
             {
                 this.saleEndDate.Checked = true;
-                this.saleEndDate.Value = bondBasicInfo.saleEndDate.LongDateToDateTime();
+                this.saleEndDate.Value = DateTimeUtility.LongDateToDateTime(bondBasicInfo.saleEndDate);
             }
             // 缴款日
             if (bondBasicInfo.paymentDate != 0)
             {
                 this.paymentDate.Checked = true;
-                this.paymentDate.Value = bondBasicInfo.paymentDate.LongDateToDateTime();
+                this.paymentDate.Value = DateTimeUtility.LongDateToDateTime(bondBasicInfo.paymentDate);
             }
             // 首次行权日
             if (bondBasicInfo.firstExerciseDate != 0)
             {
                 this.firstExerciseDate.Checked = true;
-                this.firstExerciseDate.Value = bondBasicInfo.firstExerciseDate.LongDateToDateTime();
+                this.firstExerciseDate.Value = DateTimeUtility.LongDateToDateTime(bondBasicInfo.firstExerciseDate);
             }
             // 起息日
             if (bondBasicInfo.valueDate != 0)
             {
                 this.valueDate.Checked = true;
-                this.valueDate.Value = bondBasicInfo.valueDate.LongDateToDateTime();
+                this.valueDate.Value = DateTimeUtility.LongDateToDateTime(bondBasicInfo.valueDate);
             }
             // 到期日
             if (bondBasicInfo.maturityDate != 0)
             {
                 this.maturityDate.Checked = true;
-                this.maturityDate.Value = bondBasicInfo.maturityDate.LongDateToDateTime();
+                this.maturityDate.Value = DateTimeUtility.LongDateToDateTime(bondBasicInfo.maturityDate);
             }
             // 期限
             this.bondTerm.Value = bondBasicInfo.bondTerm;

@@ -7,6 +7,7 @@ using Alnonex.Framework.AddIns.Models;
 using Alnonex.Framework.AddIns.Common.Utility;
 using Alnonex.Framework.HSControls;
 using Alnonex.Framework.UIFrame;
+using static Alnonex.Framework.AddIns.BaseUtil;
 
 namespace Alnonex.Framework.AddIns
 {

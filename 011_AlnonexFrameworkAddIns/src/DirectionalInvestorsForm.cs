@@ -8,6 +8,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using Alnonex.Framework.AddIns.Common.Utility;
+using static Alnonex.Framework.AddIns.BaseUtil;
 
 namespace Alnonex.Framework.AddIns
 {

@@ -69,13 +69,13 @@ namespace Alnonex.Framework.AddIns
             // ToArray throws on a null groupInfoList, and contactInfo is dereferenced without a
             // check, so both must be non-null.
             pack.groupInfoList = groupInfoList.ToArray();
-            pack.contactName = contactInfo.ContactName;
-            pack.contactTel = contactInfo.ContactTel;
-            pack.contactPhone = contactInfo.ContactPhone;
-            pack.contactAddress = contactInfo.ContactAddress;
-            pack.email = contactInfo.Email;
-            pack.fax = contactInfo.Fax;
-            pack.postcode = contactInfo.Postcode;
+            pack.contactName = contactInfo.contactName;
+            pack.contactTel = contactInfo.contactTel;
+            pack.contactPhone = contactInfo.contactPhone;
+            pack.contactAddress = contactInfo.contactAddress;
+            pack.email = contactInfo.email;
+            pack.fax = contactInfo.fax;
+            pack.postcode = contactInfo.postcode;
             SaveGroupResp saveGroupResp = BBsDataHandler.SynSendRequest<SaveGroupReq, SaveGroupResp>(FunctionNo.BBS_PREPARE_SAVE_GROUP, pack, 10000);
             // The returned statuses come from the save reply, and an absent list becomes an empty
             // one.

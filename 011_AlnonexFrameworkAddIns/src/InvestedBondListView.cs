@@ -19,7 +19,7 @@ namespace Alnonex.Framework.AddIns
         {
             InitializeComponent();
             this.hsPager.EventPaging += new EventPagingHandler(hsPager_EventPaging);
-            this.dgvBondList.CellFormatting += this.dgv_CellFormatting;
+            this.dgvBondList.CellFormatting += dgv_CellFormatting;
         }
 
         private void InvestedBondListView_Load(object sender, EventArgs e)
@@ -100,7 +100,7 @@ namespace Alnonex.Framework.AddIns
             var actionNumber = "0";
             // The top menu is looked up by key and its SetBondinfo is called by reflection, so
             // renaming that method or changing its two string parameters fails only at run time.
-            var fenrimexTopMenu = ((Controller)this.AddInController).WorkItem.Items.Get("FenrimexTopMenu") as FenrimexTopMenu;
+            var fenrimexTopMenu = ((Alnonex.Framework.MVP.Controller)this.AddInController).WorkItem.Items.Get("FenrimexTopMenu") as FenrimexTopMenu;
             var m = fenrimexTopMenu.GetType().GetMethod("SetBondinfo");
             m.Invoke(fenrimexTopMenu, new object[] { bond.bondCode, bond.bondShortName });
             (base.Identity as HsIdentity).OperRole = bondId;

@@ -25,7 +25,7 @@ namespace Alnonex.Framework.AddIns
         {
             InitializeComponent();
             hsPager1.EventPaging += new EventPagingHandler(pager_EventPaging);
-            Utility.ControlDgvFunction.DesignDatagridView(dgvMemInfo, false, DataGridViewAutoSizeColumnsMode.None, true);
+            Common.Utility.ControlDgvFunction.DesignDatagridView(dgvMemInfo, false, DataGridViewAutoSizeColumnsMode.None, true);
         }
         /// <summary>
         /// 带会员角色参数
@@ -36,7 +36,7 @@ namespace Alnonex.Framework.AddIns
             InitializeComponent();
             dgvMemInfo.AutoGenerateColumns = false;
             hsPager1.EventPaging += new EventPagingHandler(pager_EventPaging);
-            Utility.ControlDgvFunction.DesignDatagridView(dgvMemInfo, false, DataGridViewAutoSizeColumnsMode.None, true);
+            Common.Utility.ControlDgvFunction.DesignDatagridView(dgvMemInfo, false, DataGridViewAutoSizeColumnsMode.None, true);
             this.memRole = memRole;
         }
 

@@ -45,7 +45,7 @@ namespace Alnonex.Framework.AddIns
             // fileId is overwritten on every upload, including with null or "" when no file is
             // chosen; in that case the previous file name stays in regNotice, while submit sends
             // the new fileId.
-            fileId = BBsDataHandler.UpLoadFile(ref fileName);
+            fileId = BBsDataHandler.UpLoadFile(out fileName);
             if (fileId != null && fileId != "")
             {
                 regNotice.Value = fileName;
@@ -238,7 +238,7 @@ namespace Alnonex.Framework.AddIns
         /// </summary>
         private void btnAddPublisher_Click(object sender, EventArgs e)
         {
-            SelectInvestorForm selectInvestorForm = new SelectInvestorForm("6");
+            SelectInvestorForm selectInvestorForm = new SelectInvestorForm("6", null);
             selectInvestorForm.Text = "选择融资人";
             if (selectInvestorForm.ShowDialog().Equals(DialogResult.OK))
             {
@@ -286,7 +286,7 @@ namespace Alnonex.Framework.AddIns
         {
             // The picker code "1" selects the organization category offered for joint lead
             // underwriters.
-            SelectInvestorForm selectInvestorForm = new SelectInvestorForm("1");
+            SelectInvestorForm selectInvestorForm = new SelectInvestorForm("1", null);
             selectInvestorForm.Text = "选择联席主承销";
             if (selectInvestorForm.ShowDialog().Equals(DialogResult.OK))
             {

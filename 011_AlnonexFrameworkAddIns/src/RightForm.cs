@@ -8,6 +8,7 @@ using Alnonex.Framework.AddIns.Common;
 using Alnonex.Framework.Communication;
 using Alnonex.Framework.Entity;
 using Alnonex.Framework.UIFrame;
+using static Alnonex.Framework.AddIns.BaseUtil;
 
 namespace Alnonex.Framework.AddIns
 {

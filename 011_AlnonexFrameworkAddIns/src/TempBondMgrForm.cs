@@ -13,6 +13,7 @@ using Alnonex.Framework.AddIns.Common.Utility;
 using Alnonex.Framework.AddIns.Models;
 using Alnonex.Framework.HSControls;
 using AddIns_Talvera_Prepare;
+using static Alnonex.Framework.AddIns.BaseUtil;
 
 
 namespace Alnonex.Framework.AddIns
@@ -25,7 +26,7 @@ namespace Alnonex.Framework.AddIns
         /// digits plus 6 decimals.
         /// </summary>
         private decimal maxAmount = 9999999999999999999.999999M;
-        private TempBondService tempBondService;
+        private AddIns_Talvera_Prepare.TempBondService tempBondService;
         private FormState formState;
         private string tempBondCode;
 
@@ -79,7 +80,7 @@ namespace Alnonex.Framework.AddIns
         public TempBondMgrForm(FormState formState, string tempBondCode)
         {
             InitializeComponent();
-            tempBondService = new TempBondService();
+            tempBondService = new AddIns_Talvera_Prepare.TempBondService();
             this.formState = formState;
             this.tempBondCode = tempBondCode;
         }

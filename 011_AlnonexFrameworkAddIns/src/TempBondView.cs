@@ -12,6 +12,7 @@ using Alnonex.Framework.AddIns.Models;
 using Alnonex.Framework.HSControls;
 using Alnonex.Framework.AddIns.Common.Capital;
 using Alnonex.Framework.AddIns.Disclosure.Utils;
+using static Alnonex.Framework.AddIns.BaseUtil;
 
 namespace Alnonex.Framework.AddIns
 {

@@ -208,11 +208,11 @@ namespace Alnonex.Framework.AddIns
 
         private Assignment getAssignment()
         {
-            ObjectView<Assignment> model = Utility.ControlDgvFunction.GetDgvSelectedFirstRowObject<ObjectView<Assignment>>(this.dgvRequireAssign);
+            ObjectView<Assignment> model = Common.Utility.ControlDgvFunction.GetDgvSelectedFirstRowObject<ObjectView<Assignment>>(this.dgvRequireAssign);
 
             if (model == null)
             {
-                Utility.ControlDgvFunction.ShowDgvNotSelectedMsg();
+                Common.Utility.ControlDgvFunction.ShowDgvNotSelectedMsg();
                 return null;
             }
             Assignment item = model.Object as Assignment;
@@ -222,11 +222,11 @@ namespace Alnonex.Framework.AddIns
         //删除
         private void btnDelete_Click(object sender, EventArgs e)
         {
-            ObjectView<Assignment> model = Utility.ControlDgvFunction.GetDgvSelectedFirstRowObject<ObjectView<Assignment>>(this.dgvRequireAssign);
+            ObjectView<Assignment> model = Common.Utility.ControlDgvFunction.GetDgvSelectedFirstRowObject<ObjectView<Assignment>>(this.dgvRequireAssign);
 
             if (model == null)
             {
-                Utility.ControlDgvFunction.ShowDgvNotSelectedMsg();
+                Common.Utility.ControlDgvFunction.ShowDgvNotSelectedMsg();
                 return;
             }
             Assignment item = model.Object as Assignment;
@@ -256,11 +256,11 @@ namespace Alnonex.Framework.AddIns
         /// </summary>
         private void btnSubmit_Click(object sender, EventArgs e)
         {
-            ObjectView<Assignment> model = Utility.ControlDgvFunction.GetDgvSelectedFirstRowObject<ObjectView<Assignment>>(this.dgvRequireAssign);
+            ObjectView<Assignment> model = Common.Utility.ControlDgvFunction.GetDgvSelectedFirstRowObject<ObjectView<Assignment>>(this.dgvRequireAssign);
 
             if (model == null)
             {
-                Utility.ControlDgvFunction.ShowDgvNotSelectedMsg();
+                Common.Utility.ControlDgvFunction.ShowDgvNotSelectedMsg();
                 return;
             }
             Assignment item = model.Object as Assignment;
@@ -303,11 +303,11 @@ namespace Alnonex.Framework.AddIns
 
         private void btnRevoke_Click(object sender, EventArgs e)
         {
-            ObjectView<Assignment> model = Utility.ControlDgvFunction.GetDgvSelectedFirstRowObject<ObjectView<Assignment>>(this.dgvRequireAssign);
+            ObjectView<Assignment> model = Common.Utility.ControlDgvFunction.GetDgvSelectedFirstRowObject<ObjectView<Assignment>>(this.dgvRequireAssign);
 
             if (model == null)
             {
-                Utility.ControlDgvFunction.ShowDgvNotSelectedMsg();
+                Common.Utility.ControlDgvFunction.ShowDgvNotSelectedMsg();
                 return;
             }
             Assignment item = model.Object as Assignment;
@@ -424,7 +424,7 @@ namespace Alnonex.Framework.AddIns
             {
                 return;
             }
-            ObjectView<Assignment> model = Utility.ControlDgvFunction.GetDgvSelectedFirstRowObject<ObjectView<Assignment>>(this.dgvRequireAssign);
+            ObjectView<Assignment> model = Common.Utility.ControlDgvFunction.GetDgvSelectedFirstRowObject<ObjectView<Assignment>>(this.dgvRequireAssign);
          if (model==null)
          {
              return;

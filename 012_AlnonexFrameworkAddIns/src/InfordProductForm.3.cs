@@ -5,8 +5,6 @@ using Alnonex.Framework.Entity.DataTransferObjects;
 using Alnonex.Framework.AddInLibrary.BizService.Module_InfordProduct;
 using Alnonex.Framework.HSControls;
 using System;
-using Alnonex.Framework.Common;
-using Alnonex.Framework.Utility;
 using Alnonex.Framework.Components.Pub.DatasourceDescriptors;
 using Alnonex.Framework.UIFrame;
 using Alnonex.Framework.AddInLibrary.Service.WebServiceProxys;

@@ -9,7 +9,7 @@ using System.Text.RegularExpressions;
 
 namespace Alnonex.Framework.AddIns
 {
-	public class RequireAssEdit : AddInFormBase
+	public partial class RequireAssEdit : AddInFormBase
 	{
 		private string productId;
 		/// <summary>

@@ -80,7 +80,7 @@ namespace Alnonex.Framework.AddIns
             // Only a request sent back for rework can be edited or voided. In that state the name,
             // remark and account controls stay editable. Every other status hides both actions and
             // locks account selection.
-            if (operAuditInfo.auditStatus.Equals(BaseUtil.AUDIT_STATUS_BACK))
+            if (operAuditInfo.auditStatus.Equals(CrmwBaseUtil.AUDIT_STATUS_BACK))
             {
                 hfbDelete.Visible = true;
                 hfbMyAudit.Visible = true;

@@ -137,7 +137,7 @@ namespace Alnonex.Framework.AddIns
 
             // Only a request in the sent-back status can be voided, so the void button is hidden
             // for every other status.
-            if (tmpOperatorAuditInfo.auditStatus.Equals(BaseUtil.AUDIT_STATUS_BACK))
+            if (tmpOperatorAuditInfo.auditStatus.Equals(CrmwBaseUtil.AUDIT_STATUS_BACK))
             {
                 this.hfbDelete.Visible = true;
             }

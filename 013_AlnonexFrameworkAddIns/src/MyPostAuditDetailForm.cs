@@ -58,7 +58,7 @@ namespace Alnonex.Framework.AddIns
             this.dicAuditType.Enabled = false;
 
             //只有退回状态可以进行作废
-            if (auditInfo.auditStatus.Equals(BaseUtil.AUDIT_STATUS_BACK))
+            if (auditInfo.auditStatus.Equals(CrmwBaseUtil.AUDIT_STATUS_BACK))
             {
                 // Voiding is offered only for a returned request.
                 hfbDelete.Visible = true;
@@ -229,7 +229,7 @@ namespace Alnonex.Framework.AddIns
         private void hfbDelete_Click(object sender, EventArgs e)
         {
             // Nothing is sent unless the user answers Yes.
-            if (! MsgBoxUtility.ShowConfirmYesNo(MsgStrUtility.TipInvalidComfirm, null, false, FocusedButtonYesNo.YesFocused))
+            if (! MsgBoxUtility.ShowConfirmYesNo(MsgStrUtility.TipInvalidComfirm, null, false, FocusedButtonYesNo.Yes))
             {
                 return;
             }

@@ -72,7 +72,7 @@ namespace Alnonex.Framework.AddIns
             // Approve and return are offered only while the review is still waiting and the
             // current operator is not the one who entered it, so no one can review their own
             // entry.
-            if (dataInfo.auditStatus.Equals(BaseUtil.AUDIT_STATUS_WAIT_AUDIT)
+            if (dataInfo.auditStatus.Equals(CrmwBaseUtil.AUDIT_STATUS_WAIT_AUDIT)
                 && !dataInfo.inputOperId.Equals(HsIdentityUtiliy.Identity.OperId))
             {
                 hfbBack.Visible = true;

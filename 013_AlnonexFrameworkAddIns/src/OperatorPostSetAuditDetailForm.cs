@@ -60,7 +60,7 @@ namespace Alnonex.Framework.AddIns
             // Approve and return are shown only while the change is waiting for review and was
             // entered by someone other than the signed-in operator, so nobody reviews their own
             // entry. In every other case both buttons stay hidden.
-            if (info.auditStatus.Equals(BaseUtil.AUDIT_STATUS_WAIT_AUDIT) && !info.inputOperId.Equals(HsIdentityUtiliy.Identity.OperId))
+            if (info.auditStatus.Equals(CrmwBaseUtil.AUDIT_STATUS_WAIT_AUDIT) && !info.inputOperId.Equals(HsIdentityUtiliy.Identity.OperId))
             {
                 hfbBack.Visible = true;
                 hfbSubmit.Visible = true;

@@ -109,7 +109,7 @@ namespace Alnonex.Framework.AddIns
             dicAuditStatus.Enabled = false;
             dicAuditType.Enabled = false;
             //根据复核状态设置按钮是否可见
-            if (resInfo.auditStatus.Equals(BaseUtil.AUDIT_STATUS_WAIT_AUDIT) && !resInfo.inputOperId.Equals(HsIdentityUtiliy.Identity.OperId))
+            if (resInfo.auditStatus.Equals(CrmwBaseUtil.AUDIT_STATUS_WAIT_AUDIT) && !resInfo.inputOperId.Equals(HsIdentityUtiliy.Identity.OperId))
             {
                 this.hfbBack.Visible = true;
                 this.hfbSubmit.Visible = true;

@@ -12,7 +12,7 @@ using Alnonex.Framework.AddIn;
 using Alnonex.Framework.Entity;
 using Alnonex.Framework.AddIn.Common;
 using System.Windows.Forms;
-using BaseUtil;
+using static Alnonex.Framework.AddIns.BaseUtil;
 
 namespace Alnonex.Framework.AddIns
 {
@@ -492,9 +492,9 @@ namespace Alnonex.Framework.AddIns
                 txtMemName.Value = BbsHelpConstant.MEM_CLEAN_HOUSE_NAME;
                 txtMemCode.Value = memCode;
             }
-            else if (BbsHelpConstant.MEM_JALROZO.Equals(memCode))
+            else if (BbsHelpConstant.MEM_CHINARATINGS.Equals(memCode))
             {
-                txtMemName.Value = BbsHelpConstant.MEM_JALROZO_NAME;
+                txtMemName.Value = BbsHelpConstant.MEM_CHINARATINGS_NAME;
                 txtMemCode.Value = memCode;
             }
             else

@@ -1058,7 +1058,11 @@ namespace Alnonex.Framework.AddIn.WinForms
         /// <summary>
         /// 公用信息
         /// </summary>
-        Common
+        Common,
+        /// <summary>System store (BizCache: Personal.db3)</summary>
+        Classify_System,
+        /// <summary>Client store (BizCache: Cache.db3)</summary>
+        Classify_Client
     }
     #endregion
 
@@ -1092,7 +1096,11 @@ namespace Alnonex.Framework.AddIn.WinForms
         /// <summary>
         /// 登录时自动加载数据
         /// </summary>
-        AutomaticByLogin
+        AutomaticByLogin,
+        /// <summary>Loaded by its own Set_ method, not by DoLoginTask (BizCache: Global_Dictionary)</summary>
+        Completed,
+        /// <summary>Loaded by its own Set_ method, not by DoLoginTask (BizCache: Global_MenuLists)</summary>
+        Sequence
     }
     #endregion
     /// <summary>

@@ -76,6 +76,8 @@ namespace Alnonex.Framework.Communication
     {
         /// <summary>Operator number, written into log entries.</summary>
         long OperId { get; }
+        /// <summary>Operator password, sent in each request header (004 FenrimexPlacardView).</summary>
+        string OperPwd { get; }
         /// <summary>UI language name (e.g. "zh-CN"); chooses the T2 language.</summary>
         string Language { get; }
     }

@@ -36,6 +36,8 @@ namespace Alnonex.Framework.Communication
         /// </summary>
         public SQLiteDataHandler(string connectionString)
         {
+            // The callers build Windows paths ("\\System\\"); the native library takes the path as given.
+            connectionString = connectionString.Replace('\\', System.IO.Path.DirectorySeparatorChar);
             this.connectionString = connectionString.IndexOf("Data Source", StringComparison.OrdinalIgnoreCase) >= 0
                 ? connectionString
                 : new SQLiteConnectionStringBuilder { DataSource = connectionString }.ConnectionString;

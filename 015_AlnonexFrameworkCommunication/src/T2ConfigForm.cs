@@ -178,7 +178,7 @@ namespace Alnonex.Framework.Communication
             txtProxyPort.TextChanged += new EventHandler(txtProxyPort_TextChanged);
 
             t2Config = t2config;
-            cfgRecordFile = (this.currentDirectory + "\\crl.xml");
+            cfgRecordFile = Path.Combine(this.currentDirectory, "crl.xml");
 
             licenseDir = t2Config.LicenseDir;
             licenseFullDir = Application.StartupPath + "\\" + licenseDir;

@@ -548,7 +548,7 @@ namespace Alnonex.Framework.UIFrame
             DataGridViewExportFileFormat exportFileFormat = 
                 (DataGridViewExportFileFormat)System.Enum.Parse(typeof(DataGridViewExportFileFormat), Convert.ToString(((KeyValuePair<string,string>)this.cmbExportFormat.SelectedItem).Key));
 
-            this.txtExportPath.Text = this.saveTmpPath + "\\" + this.fileName+ this.GetFileFormat();
+            this.txtExportPath.Text = Path.Combine(this.saveTmpPath, this.fileName + this.GetFileFormat());
         }
 
         #region 控件事件
@@ -791,7 +791,7 @@ namespace Alnonex.Framework.UIFrame
         {
             // Rebuilds the path from the remembered folder, the default name and the new
             // extension, replacing any file picked in the save dialog.
-            this.txtExportPath.Text = this.saveTmpPath + "\\" + this.fileName + this.GetFileFormat();
+            this.txtExportPath.Text = Path.Combine(this.saveTmpPath, this.fileName + this.GetFileFormat());
         }
 
         /// <summary>
@@ -919,10 +919,9 @@ namespace Alnonex.Framework.UIFrame
         /// <param name="fileName"></param>
         private void SaveCurrentPath(string fileName)
         {
-            // Keeps everything before the last backslash, so "D:\\Reports\\sales.xls" becomes
-            // "D:\\Reports". The caller has already required an existing directory part. A path
-            // with no backslash would make LastIndexOf return -1 and Substring throw.
-            fileName = fileName.Substring(0, fileName.LastIndexOf("\\"));
+            // Keeps the folder part, so "D:\\Reports\\sales.xls" becomes "D:\\Reports". The caller
+            // has already required an existing directory part.
+            fileName = Path.GetDirectoryName(fileName);
             this.saveTmpPath = fileName;
         }
 

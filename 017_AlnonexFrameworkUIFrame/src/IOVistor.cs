@@ -187,7 +187,7 @@ namespace Alnonex.Framework.UIFrame
             // Each UI culture has its own file, e.g. culture "zh-CN" reads
             // BaseDirectory\System\zh-CN\ColumnLayout.xml.
             string culture = Thread.CurrentThread.CurrentUICulture.Name;
-            string folder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "System\\" + culture);
+            string folder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "System", culture);
             folder = Path.Combine(folder, configFile);
             return folder;
         }

@@ -192,8 +192,8 @@ namespace Alnonex.Framework.UIFrame
                     throw new ArgumentException("目前不支持该图标类型。", "icon");
             }
 
-            // The sound plays at construction, before the form is shown.
-            MessageBeep(iType);
+            // The sound plays at construction, before the form is shown; Mono's user32 has no MessageBeep.
+            try { MessageBeep(iType); } catch (EntryPointNotFoundException) { }
 
             switch (buttons)
             {

@@ -1,5 +1,5 @@
 // Stand-in for AxAcroPDFLib.AxAcroPDF, the Adobe Reader ActiveX control's wrapper (not available here).
-// 010 PpnInofDisAuditForm places it, sets its OcxState (kept, not used) and calls LoadFile; this control
+// 010 PpnInofDisAuditForm places it, sets its OcxState (ignored) and calls LoadFile; this control
 // keeps the loaded path and shows the file name as its text.
 using System.ComponentModel;
 using System.IO;
@@ -11,7 +11,7 @@ namespace AxAcroPDFLib
     {
         public string src { get; private set; }
 
-        public AxHost.State OcxState { get; set; }
+        public AxHost.State OcxState { get { return null; } set { } }
 
         public bool LoadFile(string fileName)
         {

@@ -1,6 +1,6 @@
 // Stand-in for the business server that the client's T2 layer talks to; the real server is not part of this
 // repository. A console program: listens on the address and port of its config (BizServer.exe.config, default
-// 127.0.0.1:8001) and answers the frames of the T2 SDK stand-in (stubs/T2Sdk): a 4-byte little-endian length,
+// 127.0.0.1:8001; a port given as the first argument replaces the config's) and answers the frames of the T2 SDK stand-in (stubs/T2Sdk): a 4-byte little-endian length,
 // then one ESB message. Its data files are in BizServerData next to the exe.
 using System;
 using System.Configuration;
@@ -16,7 +16,7 @@ namespace BizServer
         public static void Main(string[] args)
         {
             string address = ConfigurationManager.AppSettings["Address"] ?? "127.0.0.1";
-            int port = int.Parse(ConfigurationManager.AppSettings["Port"] ?? "8001");
+            int port = int.Parse(args.Length > 0 ? args[0] : ConfigurationManager.AppSettings["Port"] ?? "8001");
             var server = new Server(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "BizServerData"));
             var listener = new TcpListener(IPAddress.Parse(address), port);
             listener.Start();

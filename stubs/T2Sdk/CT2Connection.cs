@@ -2,7 +2,8 @@
 // CClbT2sdk). One TCP link to the first address of the config's [t2sdk] servers entry
 // ("host:port;host:port"). Each frame on the link is a 4-byte little-endian length followed by a
 // CT2Esbmsg buffer. A reply is matched to its request by the PacketID tag (11).
-// No licence is accepted: a licence number, or a licence file that exists, makes Connect refuse.
+// No licence is accepted: a licence number, or a licence file that exists, makes Connect refuse
+// once the server is reached.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -80,8 +81,6 @@ namespace alnonex.t2sdk
 
         public int Connect(uint uiTimeout)
         {
-            if (LicenseHanded())
-                return ERR_LICENSE;
             if (host.Length == 0 || port <= 0)
                 return ERR_ADDRESS;
             lock (stateLock)
@@ -101,6 +100,12 @@ namespace alnonex.t2sdk
                         return ERR_CONNECT;
                     }
                     tcp.EndConnect(ar);
+                    if (LicenseHanded())
+                    {
+                        tcp.Close();
+                        status = 0;
+                        return ERR_LICENSE;
+                    }
                 }
                 catch (Exception ex)
                 {

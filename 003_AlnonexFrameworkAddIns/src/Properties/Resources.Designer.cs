@@ -130,5 +130,17 @@ namespace Alnonex.Framework.AddIns.Properties {
                 return ResourceManager.GetString("PurchaseRequestView", resourceCulture);
             }
         }
+        
+        internal static string DictionaryPullFailed {
+            get {
+                return ResourceManager.GetString("DictionaryPullFailed", resourceCulture);
+            }
+        }
+        
+        internal static string PermissionAcquisitionFailed {
+            get {
+                return ResourceManager.GetString("PermissionAcquisitionFailed", resourceCulture);
+            }
+        }
     }
 }

@@ -126,8 +126,4 @@ namespace Alnonex.Framework.AddIns.Common
     /// Signature for events raised by a check box in a grid header cell.
     /// </summary>
     public delegate void DataGridviewCheckboxHeaderCellEventHander(object sender, DataGridviewCheckboxHeaderEventHander e);
-    /// <summary>
-    /// isOut signals that the USB key was removed.
-    /// </summary>
-    public delegate void USBKeyEventHander(bool isOut);
 }

@@ -181,7 +181,7 @@ namespace Alnonex.Framework.AddIns.Common
         }
     }
 
-    private void Trim(List<Models.MenuInfo> menus)
+    public void Trim(List<Models.MenuInfo> menus)
     {
       for (int i = 0; i < menus.Count; i++)
       {
@@ -203,7 +203,7 @@ namespace Alnonex.Framework.AddIns.Common
         menus[i].toolBtn = menus[i].toolBtn == null ? null : menus[i].toolBtn.Trim();
       }
     }
-    private NavigationItem[] SetNavigation(List<Models.MenuInfo> menuInfos, long parentId, string culture)
+    public NavigationItem[] SetNavigation(List<Models.MenuInfo> menuInfos, long parentId, string culture)
     {
       List<NavigationItem> itemResult = new List<NavigationItem>();
       List<Models.MenuInfo> parent = new List<Models.MenuInfo>();
@@ -288,7 +288,7 @@ namespace Alnonex.Framework.AddIns.Common
         fs.Dispose();
       }
     }
-    private void AddFixMenuItems()
+    public void AddFixMenuItems()
     {
       string filePath = System.AppDomain.CurrentDomain.BaseDirectory + "\\System\\MainFixMenuStrip.xml";
       System.Xml.XmlDocument xDMenuSys = new System.Xml.XmlDocument();
@@ -450,7 +450,7 @@ namespace Alnonex.Framework.AddIns.Common
       string sql = string.Format("INSERT INTO CacheList (keyName,valueData,updateDate,serialNumber) values (@0,@1,@2,@3)");
       // Parameters are passed as name, value pairs. The timestamp is the login date and time, not
       // the clock, and serialNumber starts at 0.
-      connection.ExecuteNonQuerys(sql, "0", key, "1", valueBte, "2", DataUtility.ToDateTime(Identity.LoginDate, Identity.LoginTime), "3", 0);
+      connection.ExecuteNonQuerys(sql, "0", key, "1", valueBte, "2", HsIdentity.ToDateTime(Identity.LoginDate, Identity.LoginTime), "3", 0);
 
     }
     public override void Delete(string key)
@@ -468,7 +468,7 @@ namespace Alnonex.Framework.AddIns.Common
       // Refreshes the value and timestamp but leaves serialNumber unchanged; no row is added if
       // the key is absent.
       string sql = string.Format("Update CacheList Set valueData=@1,updateDate=@2 where keyName = @0");
-      connection.ExecuteNonQuerys(sql, "0", key, "1", valueBte, "2", DataUtility.ToDateTime(Identity.LoginDate, Identity.LoginTime));
+      connection.ExecuteNonQuerys(sql, "0", key, "1", valueBte, "2", HsIdentity.ToDateTime(Identity.LoginDate, Identity.LoginTime));
     }
     public override GlobalCacheSave Select(string key)
     {

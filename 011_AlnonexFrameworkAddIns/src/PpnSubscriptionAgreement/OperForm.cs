@@ -514,7 +514,7 @@ namespace Alnonex.Framework.AddIns.PpnSubscriptionAgreement
                     continue;
                 }
                 string filePath = fileInfo.FilePath;
-                string fileId = BBsDataHandler.UpLoadFile(filePath, ref message);
+                string fileId = BBsDataHandler.UpLoadFile(filePath, out message);
                 // An empty id means the upload failed. The loop stops at the first failure, names
                 // the file in lbInfo and marks the whole batch as failed.
                 if (string.IsNullOrWhiteSpace(fileId))
@@ -549,7 +549,7 @@ namespace Alnonex.Framework.AddIns.PpnSubscriptionAgreement
                 string message = "";
                 // The returned id is stored only in the fileId field. Neither the grid nor the
                 // submit path reads it.
-                string billId = BBsDataHandler.UpLoadFile(File_Dialog.FileName, ref message);
+                string billId = BBsDataHandler.UpLoadFile(File_Dialog.FileName, out message);
                 if (string.IsNullOrWhiteSpace(billId))
                     return;
                 fileId = billId;
@@ -599,8 +599,8 @@ namespace Alnonex.Framework.AddIns.PpnSubscriptionAgreement
                 DialogResult result = form.ShowDialog();
                 if (result == DialogResult.OK)
                 {
-                    regNoticeNumber = form.selectregs.regNoticeNumber;
-                    txtRegNoticeNumber.Value = form.selectregs.regNoticeNumber;
+                    regNoticeNumber = form.selectRegNotice.regNoticeNumber;
+                    txtRegNoticeNumber.Value = form.selectRegNotice.regNoticeNumber;
                 }
                 else
                 {

@@ -53,7 +53,7 @@ namespace Alnonex.Framework.MVP.SmartParts
 
         public ReadOnlyCollection<object> SmartParts
         {
-            get { return smartParts.AsReadOnly(); }
+            get { return new List<object>(smartParts).AsReadOnly(); }
         }
 
         public void Show(object smartPart)
@@ -95,6 +95,10 @@ namespace Alnonex.Framework.MVP.SmartParts
             if (page == null)
                 return;
             smartParts.Remove(smartPart);
+            // The active control leaves the page first: Mono's TabControl fails when the page it removes holds it.
+            ContainerControl container = GetContainerControl() as ContainerControl;
+            if (container != null && page.Contains(container.ActiveControl))
+                container.ActiveControl = this;
             TabPages.Remove(page);
             page.Dispose();
         }

@@ -17,7 +17,7 @@ namespace Alnonex.Framework.AddIns.Common.Utility
     /// <summary>
     /// DataGridView功能类
     /// </summary>
-    public class ControlDgvFunction
+    public static class ControlDgvFunction
     {
         #region 设计数据表格
 
@@ -26,7 +26,7 @@ namespace Alnonex.Framework.AddIns.Common.Utility
         /// </summary>
         /// <param name="dgv"> DataGridView </param>
         /// <param name="HasChkBox">带复选框</param>
-        public static void DesignDatagridView(hsDataGridView dgv, bool HasChkBox = false, DataGridViewAutoSizeColumnsMode SizeColumnsMode = DataGridViewAutoSizeColumnsMode.None, bool unitySetAutoSizeMode = true)
+        public static void DesignDatagridView(this hsDataGridView dgv, bool HasChkBox = false, DataGridViewAutoSizeColumnsMode SizeColumnsMode = DataGridViewAutoSizeColumnsMode.None, bool unitySetAutoSizeMode = true)
         {
             // Any DataError handler, even this empty one, stops the grid from showing its default
             // error dialog, so bad cell values are dropped silently. Each call adds one more
@@ -96,7 +96,7 @@ namespace Alnonex.Framework.AddIns.Common.Utility
         /// <param name="colName"></param>
         /// <param name="srcFormat"></param>
         /// <param name="desFormat"></param>
-        public static void FormatDateTimeData(DataGridView dgv, DataGridViewCellFormattingEventArgs e, string colName, string srcFormat, string desFormat)
+        public static void FormatDateTimeData(this DataGridView dgv, DataGridViewCellFormattingEventArgs e, string colName, string srcFormat, string desFormat)
         {
 
             // Call this from a CellFormatting handler. A null value in any column, not only
@@ -178,7 +178,7 @@ namespace Alnonex.Framework.AddIns.Common.Utility
         /// <param name="dgv"></param>
         /// <param name="colName"></param>
         /// <param name="format"></param>
-        public static void CurrencyFormat(DataGridView dgv, string colName,string format="n")
+        public static void CurrencyFormat(this DataGridView dgv, string colName,string format="n")
         {
             if (dgv.Columns[colName] == null) return;
             // "n" gives group separators and the culture's default decimals, e.g. 1234567.5 shows

@@ -1,5 +1,5 @@
 using Alnonex.Framework.AddIns;
-using Alnonex.Framework.AddIns.InfoDicEntry;
+using static Alnonex.Framework.AddIns.InfoDicEntry;
 using Alnonex.Framework.Communication;
 
 using System;

@@ -7,6 +7,7 @@ using Alnonex.Framework.Entity;
 using Alnonex.Framework.Communication;
 using Alnonex.Framework.UIFrame;
 using Alnonex.Framework.AddIns.Common.ConstantAndEnum;
+using Constants = Alnonex.Framework.AddIns.Common.ConstantAndEnum.Constants;
 using System.Windows.Forms;
 
 namespace Alnonex.Framework.AddIns.Common.FunctionTool
@@ -122,7 +123,7 @@ namespace Alnonex.Framework.AddIns.Common.FunctionTool
                     try
                     {
 
-                        BBsDataHandler.T2.FileService.DownLoadFile<FileDownloadServiceReq>(FileDownloadFunctionId, fdsReq, tmpFileName, new OnFilePieceDoneDelegate(FilePieceDoneCallback));
+                        BBsDataHandler.T2.FileService.DownLoadFile<FileDownloadServiceReq>(FileDownloadFunctionId, fdsReq, tmpFileName, new OnFilePieceDoneDelegate(FilePieceDoneCallback), "");
                     }
                     catch (FileServiceException ex)
                     {
@@ -221,7 +222,7 @@ namespace Alnonex.Framework.AddIns.Common.FunctionTool
                 try
                 {
 
-                    BBsDataHandler.T2.FileService.DownLoadFile<FileDownloadServiceReq>(FileDownloadFunctionId, fdsReq, tmpFileName, new OnFilePieceDoneDelegate(FilePieceDoneCallback));
+                    BBsDataHandler.T2.FileService.DownLoadFile<FileDownloadServiceReq>(FileDownloadFunctionId, fdsReq, tmpFileName, new OnFilePieceDoneDelegate(FilePieceDoneCallback), "");
 
                     if (isDownLoad)
                         MsgBoxUtility.ShowTips("下载成功！");
@@ -291,7 +292,7 @@ namespace Alnonex.Framework.AddIns.Common.FunctionTool
 
                 try
                 {
-                    BBsDataHandler.T2.FileService.DownLoadFile<FileDownloadServiceReq>(FileDownloadFunctionId, fdsReq, tmpFileName, new OnFilePieceDoneDelegate(FilePieceDoneCallback));
+                    BBsDataHandler.T2.FileService.DownLoadFile<FileDownloadServiceReq>(FileDownloadFunctionId, fdsReq, tmpFileName, new OnFilePieceDoneDelegate(FilePieceDoneCallback), "");
                     MsgBoxUtility.ShowTips("下载成功！");
                 }
                 catch (FileServiceException ex)
@@ -360,7 +361,7 @@ namespace Alnonex.Framework.AddIns.Common.FunctionTool
 
                 try
                 {
-                    BBsDataHandler.T2.FileService.DownLoadFile<FileDownloadServiceReq>(FileDownloadFunctionId, fdsReq, tmpFileName, new OnFilePieceDoneDelegate(FilePieceDoneCallback));
+                    BBsDataHandler.T2.FileService.DownLoadFile<FileDownloadServiceReq>(FileDownloadFunctionId, fdsReq, tmpFileName, new OnFilePieceDoneDelegate(FilePieceDoneCallback), "");
                     if (isDownload)
                     {
                         MessageBox.Show("下载成功！");

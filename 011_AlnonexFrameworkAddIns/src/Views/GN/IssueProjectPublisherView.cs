@@ -835,7 +835,7 @@ namespace Alnonex.Framework.AddIns.Views.GN
                     }
                     else
                     {
-                        string fileID = BBsDataHandler.UpLoadFile(open.FileName, ref errorMsg);
+                        string fileID = BBsDataHandler.UpLoadFile(open.FileName, out errorMsg);
 
                         // A blank file id returns without a message.
                         if (String.IsNullOrWhiteSpace(fileID))
