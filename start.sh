@@ -8,11 +8,11 @@ if ! command -v mono >/dev/null || ! command -v xvfb-run >/dev/null; then
   apt-get update -qq
   DEBIAN_FRONTEND=noninteractive apt-get install -y -qq mono-complete xvfb xauth >/dev/null
 fi
-[ -d bin ] || dotnet build Alnonex.sln -nologo -v q -clp:ErrorsOnly
+[ -f bin/Alnonex.Framework.Client.exe ] || dotnet build Alnonex.sln -nologo -v q -clp:ErrorsOnly
 export MONO_IOMAP=all
 run() { if [ -n "${DISPLAY:-}" ]; then mono "$@"; else xvfb-run -a -s "-screen 0 1280x1024x24" mono "$@"; fi; }
 cd bin
 case "${1:-client}" in
   updater) run Alnonex.Framework.UpgradeManager.exe ;;
-  *) echo "the client start comes with its own issue" >&2; exit 1 ;;
+  *) mono BizServer.exe >BizServer.log 2>&1 & trap "kill $!" EXIT; run Alnonex.Framework.Client.exe ;;
 esac

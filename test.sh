@@ -7,14 +7,21 @@ if ! command -v mono >/dev/null || ! command -v xvfb-run >/dev/null; then
   apt-get update -qq
   DEBIAN_FRONTEND=noninteractive apt-get install -y -qq mono-complete xvfb xauth >/dev/null
 fi
+# Mono prints only through CUPS (the print preview too): a queue that prints to /dev/null stands for the printer.
+if ! command -v cupsd >/dev/null; then
+  DEBIAN_FRONTEND=noninteractive apt-get install -y -qq --no-install-recommends cups-daemon cups-client >/dev/null
+fi
+pgrep -x cupsd >/dev/null || cupsd
+lpstat -p Preview >/dev/null 2>&1 || lpadmin -p Preview -E -v file:///dev/null
 dotnet build Alnonex.sln -nologo -v q -clp:ErrorsOnly
 export MONO_IOMAP=all
-packages=$(dotnet nuget locals global-packages --list | sed 's/^[^:]*: *//')
-runner="$packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
+# The runner is copied beside the program, whose code reads its files from the folder of the running exe.
+runner=$(dotnet nuget locals global-packages --list | sed 's/^[^:]*: *//')/xunit.runner.console/2.9.3/tools/net48
+cp "$runner"/xunit.console.exe* "$runner"/xunit.runner.*.dll bin/
 result=$(mktemp -d)/results.xml
 set +e
-(cd bin && timeout 1800 xvfb-run -a -s "-screen 0 1280x1024x24" mono "$runner" Alnonex.Framework.Tests.dll \
-  -noshadow -parallel none -noappdomain -xml "$result")
+(cd bin && timeout 1800 xvfb-run -a -s "-screen 0 1280x1024x24" mono xunit.console.exe Alnonex.Framework.Tests.dll \
+  -noshadow -parallel none -xml "$result")
 set -e
 python3 - "$result" <<'PY'
 import sys, xml.etree.ElementTree as ET

@@ -232,6 +232,7 @@ namespace Alnonex.Framework.AddIns
             this.receiveBox.Includes = null;
             this.receiveBox.InsertNullItem = true;
             this.receiveBox.KeyName = "0";
+            this.receiveBox.VisibleColumnIndexs = "0,1";
             this.receiveBox.LabelForeColor = System.Drawing.Color.Black;
             this.receiveBox.LabelText = "承销商";
             this.receiveBox.LabelWidth = 130;
@@ -254,6 +255,7 @@ namespace Alnonex.Framework.AddIns
             this.combox.Includes = null;
             this.combox.InsertNullItem = true;
             this.combox.KeyName = "0";
+            this.combox.VisibleColumnIndexs = "0,1";
             this.combox.LabelForeColor = System.Drawing.Color.Black;
             this.combox.LabelText = "申购托管账号";
             this.combox.LabelWidth = 130;

@@ -618,13 +618,13 @@ namespace Alnonex.Framework.AddIns
         /// <param name="e"></param>
         private void toolBtnQueryDetail_Click(object sender, EventArgs e)
         {
-            ObjectView<institutionCreatedInfo> dgvObject = ControlDgvFunction.GetDgvSelectedFirstRowObject<ObjectView<institutionCreatedInfo>>(projectInfoDgv);
+            ObjectView<PeaProject> dgvObject = ControlDgvFunction.GetDgvSelectedFirstRowObject<ObjectView<PeaProject>>(projectInfoDgv);
             if (dgvObject == null)
             {
                 ControlDgvFunction.ShowDgvNotSelectedMsg();
                 return;
             }
-            institutionCreatedInfo itemInfo = dgvObject.Object;
+            institutionCreatedInfo itemInfo = new institutionCreatedInfo { projectId = dgvObject.Object.projectId };
             #region 验证当前操作员是否有权限查看
             // Access is refused only when all three hold: the project is not among the operator's
             // assigned projects, operType is "2" and operFlag is "1". Every other operator,
@@ -891,10 +891,10 @@ namespace Alnonex.Framework.AddIns
             if (fileDialog.ShowDialog() == DialogResult.OK)
             {
                 path = fileDialog.FileName.ToString();
-                // Splits the chosen path at the last backslash. For example, C:\out\list.xls gives
+                // Splits the chosen path at the last directory separator. For example, C:\out\list.xls gives
                 // fileName "list.xls" and filePath "C:\out".
-                fileName = path.Substring(path.LastIndexOf("\\") + 1);
-                filePath = path.Substring(0, path.LastIndexOf("\\"));
+                fileName = path.Substring(path.LastIndexOf(Path.DirectorySeparatorChar) + 1);
+                filePath = path.Substring(0, path.LastIndexOf(Path.DirectorySeparatorChar));
                 DirectoryInfo folder = new DirectoryInfo(filePath);
                 // If a file of that name already exists in the folder, export stops. The warning
                 // only appears when File.Exists also confirms it, so otherwise the click ends

@@ -196,8 +196,8 @@ namespace Alnonex.Framework.AddIns
                 object ck = this.projectInfoDgv.Rows[i].Cells[0].Value;
                 if (ck != null && (bool)ck)
                 {
-                    ObjectView<institutionCreatedInfo> ov = projectInfoDgv.Rows[i].DataBoundItem as ObjectView<institutionCreatedInfo>;
-                    listObj.Add(ov.Object);
+                    ObjectView<PeaProject> ov = projectInfoDgv.Rows[i].DataBoundItem as ObjectView<PeaProject>;
+                    listObj.Add(new institutionCreatedInfo { projectId = ov.Object.projectId });
                 }
             }
             return listObj;

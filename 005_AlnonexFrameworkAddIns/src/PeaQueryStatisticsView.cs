@@ -162,10 +162,10 @@ namespace Alnonex.Framework.AddIns
             if (SaveFileDialog.ShowDialog() == DialogResult.OK)
             {
                 sfilepath = SaveFileDialog.FileName.ToString();
-                // The chosen path is split at the last backslash. For example, "D:\out\a.xls"
+                // The chosen path is split at the last directory separator. For example, "D:\out\a.xls"
                 // gives the file name "a.xls" and the folder "D:\out".
-                sFileName = sfilepath.Substring(sfilepath.LastIndexOf("\\") + 1);
-                filePath = sfilepath.Substring(0, sfilepath.LastIndexOf("\\"));
+                sFileName = sfilepath.Substring(sfilepath.LastIndexOf(Path.DirectorySeparatorChar) + 1);
+                filePath = sfilepath.Substring(0, sfilepath.LastIndexOf(Path.DirectorySeparatorChar));
 
                 DirectoryInfo dir = new DirectoryInfo(filePath);
                 FileInfo[] files = dir.GetFiles(sFileName);

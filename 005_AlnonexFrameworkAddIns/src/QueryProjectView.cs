@@ -69,13 +69,13 @@ namespace Alnonex.Framework.AddIns
         /// <param name="e"></param>
         private void tsbView_Click(object sender, EventArgs e)
         {
-            ObjectView<institutionCreatedInfo> institution = ControlDgvFunction.GetDgvSelectedFirstRowObject<ObjectView<institutionCreatedInfo>>(projectInfoDgv);
+            ObjectView<PeaProject> institution = ControlDgvFunction.GetDgvSelectedFirstRowObject<ObjectView<PeaProject>>(projectInfoDgv);
             if (institution == null)
             {
                 ControlDgvFunction.ShowDgvNotSelectedMsg();
                 return;
             }
-            viewOpenProjectDetailForm viewfrom = new viewOpenProjectDetailForm(institution.Object);
+            viewOpenProjectDetailForm viewfrom = new viewOpenProjectDetailForm(new institutionCreatedInfo { projectId = institution.Object.projectId });
             viewfrom.Text = "备案审核";
             DialogResult result = viewfrom.ShowDialog();
             // The list is refreshed only when the review dialog closes with Cancel.
@@ -169,10 +169,10 @@ namespace Alnonex.Framework.AddIns
             if (saveFileDialog.ShowDialog() == DialogResult.OK)
             {
                 openFilePath = saveFileDialog.FileName.ToString();
-                // Splits the chosen path at the last backslash. For example, C:\out\a.xls gives
+                // Splits the chosen path at the last directory separator. For example, C:\out\a.xls gives
                 // fileName "a.xls" and filePath "C:\out".
-                fileName = openFilePath.Substring(openFilePath.LastIndexOf("\\") + 1); //获取选择的文件名
-                filePath = openFilePath.Substring(0, openFilePath.LastIndexOf("\\")); //获取文件路径
+                fileName = openFilePath.Substring(openFilePath.LastIndexOf(Path.DirectorySeparatorChar) + 1); //获取选择的文件名
+                filePath = openFilePath.Substring(0, openFilePath.LastIndexOf(Path.DirectorySeparatorChar)); //获取文件路径
                 DirectoryInfo root = new DirectoryInfo(filePath);
                 FileInfo[] files = root.GetFiles(fileName);
                 // If a file of that name already exists in the folder, only a warning is shown and

@@ -514,7 +514,6 @@ namespace Alnonex.Framework.AddIns
         /// <param name="e"></param>
         private void toolBtnSave_Click(object sender, EventArgs e)
         {
-            this.formState = CrmwBaseUtil.FormState.UploadFirstDraft;
             // EndEdit commits a value still being edited, for example a combo choice, so
             // getFileList sees it.
             this.dgvUpFileList.EndEdit();   //先结束当前编辑
@@ -562,7 +561,6 @@ namespace Alnonex.Framework.AddIns
         /// <param name="e"></param>
         private void toolBtnSubmit_Click(object sender, EventArgs e)
         {
-            this.formState = CrmwBaseUtil.FormState.UploadFirstDraft;
             this.dgvUpFileList.EndEdit();   //先结束当前编辑
             // Submitting requires at least one row; saving has no such check here.
             if (this.dgvUpFileList.RowCount == 0)

@@ -110,7 +110,9 @@ namespace Alnonex.Framework.AddIns
                 // TryParse sets the out value to 0 on failure, so the -1 above never survives;
                 // unparsable sizes show as "0 B".
                 long.TryParse(fileSize, out tryfileSize);
-                dgvAttachList.Rows[i].Cells["customFileSize"].Value = getCustomFileSize(tryfileSize);
+                // Set only when changed: Mono repaints a cell on every set, which would paint again without end.
+                if (!Equals(dgvAttachList.Rows[i].Cells["customFileSize"].Value, getCustomFileSize(tryfileSize)))
+                    dgvAttachList.Rows[i].Cells["customFileSize"].Value = getCustomFileSize(tryfileSize);
             }
 
         }

@@ -205,7 +205,9 @@ namespace Alnonex.Framework.AddIns
                 // A non-numeric size leaves sizeTemp at 0, since TryParse zeroes its output on
                 // failure, so the row shows "0 B".
                 long.TryParse(s, out sizeTemp);
-                this.dgvAttachList.Rows[i].Cells["customFileSize"].Value = getCustomFileSize(sizeTemp);
+                // Set only when changed: Mono repaints a cell on every set, which would paint again without end.
+                if (!Equals(this.dgvAttachList.Rows[i].Cells["customFileSize"].Value, getCustomFileSize(sizeTemp)))
+                    this.dgvAttachList.Rows[i].Cells["customFileSize"].Value = getCustomFileSize(sizeTemp);
             }
         }
 

@@ -743,7 +743,9 @@ namespace Alnonex.Framework.AddIns
                 long fileSize = -1;
                 string sizeStr = dgvAttachList.Rows[i].Cells["fileSize"].Value.ToString();
                 long.TryParse(sizeStr, out fileSize);
-                dgvAttachList.Rows[i].Cells["customFileSize"].Value = getCustomFileSize(fileSize);
+                // Set only when changed: Mono repaints a cell on every set, which would paint again without end.
+                if (!Equals(dgvAttachList.Rows[i].Cells["customFileSize"].Value, getCustomFileSize(fileSize)))
+                    dgvAttachList.Rows[i].Cells["customFileSize"].Value = getCustomFileSize(fileSize);
             }
 
         }

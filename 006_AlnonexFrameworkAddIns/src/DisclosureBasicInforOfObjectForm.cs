@@ -173,7 +173,8 @@ namespace Alnonex.Framework.AddIns
                 bool ischeck = false;
                 for (int i = 0; i < this.dgvBondQueryGrid.Rows.Count; i++)
                 {
-                    if ((Boolean)this.dgvBondQueryGrid.Rows[i].Cells["ischeck"].EditedFormattedValue == true)
+                    // Converted, not cast: Mono gives a check box bound to text ("True") its text as the edited value.
+                    if (Convert.ToBoolean(this.dgvBondQueryGrid.Rows[i].Cells["ischeck"].EditedFormattedValue) == true)
                     {
                         ischeck = true;
                         break;
@@ -182,7 +183,7 @@ namespace Alnonex.Framework.AddIns
 
                 for (int i = 0; i < this.dgvBookQueryGrid.Rows.Count; i++)
                 {
-                    if ((Boolean)this.dgvBookQueryGrid.Rows[i].Cells["ischeck1"].EditedFormattedValue == true)
+                    if (Convert.ToBoolean(this.dgvBookQueryGrid.Rows[i].Cells["ischeck1"].EditedFormattedValue) == true)
                     {
                         ischeck = true;
                         break;
@@ -200,7 +201,7 @@ namespace Alnonex.Framework.AddIns
 
                 for (int i = 0; i < this.dgvBondQueryGrid.Rows.Count; i++)
                 {
-                    if ((Boolean)this.dgvBondQueryGrid.Rows[i].Cells["ischeck"].EditedFormattedValue == true)
+                    if (Convert.ToBoolean(this.dgvBondQueryGrid.Rows[i].Cells["ischeck"].EditedFormattedValue) == true)
                     {
                         string bondName = this.dgvBondQueryGrid.Rows[i].Cells["bondFullName"].Value.ToString();
                         bondNameList.Add(bondName);
@@ -210,7 +211,7 @@ namespace Alnonex.Framework.AddIns
                 string xml2 = "";
                 for (int i = 0; i < this.dgvBookQueryGrid.Rows.Count; i++)
                 {
-                    if ((Boolean)this.dgvBookQueryGrid.Rows[i].Cells["ischeck1"].EditedFormattedValue == true)
+                    if (Convert.ToBoolean(this.dgvBookQueryGrid.Rows[i].Cells["ischeck1"].EditedFormattedValue) == true)
                     {
                         string noticeNo = this.dgvBookQueryGrid.Rows[i].Cells["noticeNo"].Value.ToString();
                         bookIdList.Add(noticeNo);

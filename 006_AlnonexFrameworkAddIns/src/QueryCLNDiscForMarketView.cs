@@ -175,7 +175,9 @@ namespace Alnonex.Framework.AddIns
             {
                 // idx has no DataPropertyName, so it is filled here as 1-based row numbers within
                 // the current page. For example, row index 0 shows 1.
-                row.Cells["idx"].Value = row.Index + 1;
+                // Set only when changed: Mono repaints a cell on every set, which would paint again without end.
+                if (!Equals(row.Cells["idx"].Value, row.Index + 1))
+                    row.Cells["idx"].Value = row.Index + 1;
             }
         }
     }

@@ -10,10 +10,12 @@ using Alnonex.Framework.AddIns.Models;
 using Alnonex.Framework.AddIns.Common;
 using Alnonex.Framework.HSControls;
 using Alnonex.Framework.Entity;
+using Alnonex.Framework.AddIn;
 
 
 namespace Alnonex.Framework.AddIns
 {
+    [AddInPart("融资人信息披露查询", "", "", "1", "1", "Customer")]
     public class QueryInfoDiscView : AddInPartBase
     {
         private string orgCode;

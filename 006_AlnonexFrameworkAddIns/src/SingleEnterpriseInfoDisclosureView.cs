@@ -2,6 +2,7 @@ using Alnonex.Framework.AddIns.Common;
 using Alnonex.Framework.AddIns.Models;
 using Alnonex.Framework.Controls.GroupPanel;
 using Alnonex.Framework.Entity;
+using Alnonex.Framework.AddIn;
 using Alnonex.Framework.HSControls;
 using Alnonex.Framework.UIFrame;
 using System;
@@ -15,6 +16,7 @@ namespace Alnonex.Framework.AddIns
     /// <summary>
     /// 单笔企业信息披露主界面
     /// </summary>
+    [AddInPart("单笔企业信息披露主界面", "", "", "1", "1", "Customer")]
     public partial class SingleEnterpriseInfoDisclosureView : AddInPartBase
     {
         /// <summary>

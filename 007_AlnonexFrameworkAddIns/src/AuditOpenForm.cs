@@ -112,7 +112,7 @@ namespace Alnonex.Framework.AddIns
                 // A new row starts at i = 0, cycle - 1, 2 * (cycle - 1) and so on, so each rating
                 // gets cycle - 1 values in list order. For example, with realTerm "4" there are 3
                 // term columns, rows start at i = 0, 3, 6, and i = 4 lands in row 1, column 2.
-                if ((i + 1) % (cycle - 1) == 1)
+                if (i % (cycle - 1) == 0)
                 {
                     rowIndex = dgvPricingValuationFileList.Rows.Add();
                     // The rating name is taken from the first entry of each run; later entries in

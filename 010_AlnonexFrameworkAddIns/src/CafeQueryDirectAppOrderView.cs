@@ -387,8 +387,8 @@ namespace Alnonex.Framework.AddIns
                 resFile = sfd_save.FileName.ToString();
                 // For example, "C:\out\list.xls" gives the name "list.xls" and the directory
                 // "C:\out".
-                exportFileName = resFile.Substring(resFile.LastIndexOf("\\")+1);
-                filePath = resFile.Substring(0,resFile.LastIndexOf("\\"));//文件路径(文件储存目录)
+                exportFileName = Path.GetFileName(resFile);
+                filePath = Path.GetDirectoryName(resFile);//文件路径(文件储存目录)
 
                 //判断文件是否存在的时候，需要用目录对象
                 DirectoryInfo di = new DirectoryInfo(filePath);

@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Drawing;
 using System.Linq;
 using System.Text;
@@ -419,10 +419,9 @@ namespace Alnonex.Framework.AddIns
             if (objSFD.ShowDialog() == DialogResult.OK)
             {
                 strPath = objSFD.FileName.ToString(); //获得文件路径 
-                // The file name is split on the last backslash. For C:\out\发行方案_x.xls this gives
-                // the name 发行方案_x.xls and the folder C:\out.
-                strFile = strPath.Substring(strPath.LastIndexOf("\\") + 1); //获取文件名，不带路径 
-                newPath = strPath.Substring(0, strPath.LastIndexOf("\\")); //获取文件路径，不带文件名 
+                // For C:\out\发行方案_x.xls this gives the name 发行方案_x.xls and the folder C:\out.
+                strFile = Path.GetFileName(strPath); //获取文件名，不带路径 
+                newPath = Path.GetDirectoryName(strPath); //获取文件路径，不带文件名 
                 DirectoryInfo dir = new DirectoryInfo(newPath);
                 //在指定的文件目录中查询文件
                 FileInfo[] chazhaowenjian = dir.GetFiles(strFile);

@@ -290,7 +290,7 @@ namespace Alnonex.Framework.AddIns
             this.dataGridViewLinkColumn2.HeaderText = "产品代码";
             this.dataGridViewLinkColumn2.Name = "dataGridViewLinkColumn2";
             this.dataGridViewLinkColumn2.ReadOnly = true;
-            this.dataGridViewLinkColumn2.UseColumnTextForLinkValue = true;
+            // (UseColumnTextForLinkValue = true left out: this column is in no grid, and Mono's setter throws outside a grid.)
             // 
             // dataGridViewTextBoxColumn2
             // 

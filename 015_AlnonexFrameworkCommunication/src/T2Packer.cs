@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Globalization;
+using System.Linq;
 using System.Text;
 using alnonex.t2sdk;
 
@@ -101,8 +102,8 @@ namespace Alnonex.Framework.Communication
                     for (int i = 0; i < ds.Fields.Count; i++)
                     {
                         object value = i < row.Length ? row[i] : null;
-                        if (value is byte[])
-                            mgrPacker.AddRaw((byte[])value);
+                        if (value is byte[]) // a raw field's width is its length: a reused buffer (a file piece) holds more
+                            mgrPacker.AddRaw(((byte[])value).Take(ds.Fields[i].FieldWidth).ToArray());
                         else
                             mgrPacker.AddStr((string)value);
                     }

@@ -532,9 +532,10 @@ namespace Alnonex.Framework.UIFrame
         /// <param name="e"></param>
         private void MessageBoxForm_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
         {
-            // Only a user close, such as the title-bar close box, counts. ShowDialog then returns
-            // defaultResult instead of the form's own result.
-            isUserClosed = e.CloseReason == CloseReason.UserClosing;
+            // Only a user close, such as the title-bar close box (it leaves the result Cancel), counts.
+            // ShowDialog then returns defaultResult instead of the form's own result. Mono reports a
+            // close by a button's DialogResult as UserClosing too.
+            isUserClosed = e.CloseReason == CloseReason.UserClosing && DialogResult == DialogResult.Cancel;
 
             if (this._dialogShownAction != null)
             {

@@ -10,9 +10,24 @@ namespace Alnonex.Framework.HSControls
     /// <summary>
     /// 表格：颜色属性写入对应的单元格样式；EnableShowRowNumber 在行头画行号；
     /// FooterList 为各数值列的合计（FooterVisible 为真时导出合计行）。
+    /// 行只由程序添加（“增加”按钮），默认没有供用户输入的新行：调用方按 RowCount 逐行读取。默认整行选择。
     /// </summary>
     public class hsDataGridView : DataGridView, IHSControlSkinBase
     {
+        public hsDataGridView()
+        {
+            AllowUserToAddRows = false;
+            // 行选择：各界面按 SelectedRows 取选中的记录
+            SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+        }
+
+        [DefaultValue(false)]
+        public new bool AllowUserToAddRows
+        {
+            get { return base.AllowUserToAddRows; }
+            set { base.AllowUserToAddRows = value; }
+        }
+
         [DefaultValue(true)] public bool CustomTheme { get; set; } = true;
 
         [Browsable(false)]

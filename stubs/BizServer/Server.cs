@@ -8,7 +8,10 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Net;
 using System.Reflection;
+using System.Text.RegularExpressions;
+using System.Xml.Linq;
 using alnonex.t2sdk;
 
 namespace BizServer
@@ -39,6 +42,9 @@ namespace BizServer
             dictionary = Wire.Load(Path.Combine(dataDir, "dictionary.txt"));
             foreach (Row f in Wire.Load(Path.Combine(dataDir, "functions.txt")))
                 functions[int.Parse(f.Str("fn"))] = f;
+            foreach (string file in Directory.GetFiles(Path.Combine(dataDir, "store"), "*.txt"))
+                foreach (Row record in store[Path.GetFileNameWithoutExtension(file)] = Wire.Load(file))
+                    record["id"] = record.Str("id") == "" ? ++lastId : long.Parse(record.Str("id")); // a seed's own id column is kept
             foreach (string file in Directory.GetFiles(Path.Combine(dataDir, "files")))
                 Keep(Path.GetFileNameWithoutExtension(file), Path.GetFileName(file), File.ReadAllBytes(file));
         }
@@ -61,7 +67,7 @@ namespace BizServer
                 catch (Exception ex)
                 {
                     Console.WriteLine("{0}: {1}", fn, ex);
-                    answer = Typed(new Row(), -1, ex.Message);
+                    answer = Typed(new Row(), -1, refused = ex.Message);
                 }
                 msg.ChangeReq2AnsMessage();
                 msg.GetItem(CT2Esbmsg.TAG_RETURN_CODE).SetInt(0, 0);
@@ -91,6 +97,7 @@ namespace BizServer
                     return Typed(new Row());
                 case 100003: return Typed(new Row { { "menuList", menus } });
                 case 100126: return Typed(new Row { { "curServerDate", Date(now) }, { "curServerTime", Time(now) } });
+                case 130000: return Typed(new Row { { "inputDate", Date(now) }, { "inputTime", Time(now) } });
                 case 100127:
                     var entries = dictionary.GroupBy(d => d.Str("dictEntry")).Select(g => new Row {
                         { "dictEntry", g.Key }, { "dictName", g.First().Str("dictName") }, { "dictType", "" }, { "subSysDictInfoList", g.ToList() } });
@@ -100,6 +107,12 @@ namespace BizServer
                 case 909994: return Typed(new Row { { "fileId", file == null ? "" : file.Id }, { "filePath", file == null ? "" : file.Path } });
                 case 180015: return Typed(new Row { { "filesize", file == null ? 0L : file.Data.LongLength } });
                 case 109011: return Typed(new Row { { "progress", 100L } });
+                case 100021: // a notice's attachments: the "fileId,fileName" entries of the fileName list it was sent with (SetNoticeReq)
+                    List<Row> notices;
+                    store.TryGetValue("notice", out notices);
+                    var sent = (notices ?? new List<Row>()).Where(n => n.Str("noticeId") == req.Str("noticeId") && n.ContainsKey("fileName") && n["fileName"] is List<Row>);
+                    return Typed(new Row { { "noticfilelist", sent.SelectMany(n => (List<Row>)n["fileName"]).Select(r => r.Str("fileName").Split(new[] { ',' }, 2))
+                        .Select(p => new Row { { "fileId", p[0] }, { "fileName", p.Length > 1 ? p[1] : "" } }).ToList() } });
             }
             return f == null || f.Str("verb") == "session" || f.Str("verb") == "file" ? Typed(new Row()) : Store(f, req);
         }
@@ -189,7 +202,11 @@ namespace BizServer
             return file;
         }
 
-        /// <summary>The generic store: add, modify, delete, audit/confirm/withdraw and query on the records of one family.</summary>
+        /// <summary>The generic store: add, modify, delete, audit/confirm/withdraw and query on the records of one family.
+        /// reqHdr.bondId names the bond being worked on: a new record belongs to it, a query sees no other bond's records,
+        /// and a change that names no record acts on that bond's records. Replace makes the rows of the request's lists the family's
+        /// records; a key column in functions.txt names the fields that pick the records a change acts on. A new record keeps the operator who entered it.
+        /// Export writes the records a query would give to a file and answers its filePath; a change answers a count the Resp declares.</summary>
         private byte[] Store(Row f, Row req)
         {
             string verb = f.Str("verb");
@@ -198,43 +215,123 @@ namespace BizServer
                 store[f.Str("family")] = records = new List<Row>();
             Row fields = Flatten(req, Model(f.Str("request")));
             Type resp = Model(f.Str("response"));
+            string bond = req.Child("reqHdr").Str("bondId");
             if (verb == "query")
-                return Query(records, fields, req.Child("reqHdr").Child("pageInfo"), resp);
+                return Query(records.Where(r => bond == "" || r.Str("bondId") == "" || r.Str("bondId") == bond).Select(r => Lacking(f, r)).ToList(), fields,
+                    req.Child("reqHdr").Child("pageInfo"), resp, Bond(fields.Str("bondId") == "" ? bond : fields.Str("bondId")));
             var answer = new Row();
+            if (verb == "ws")
+            {
+                // A web-service change: data holds tables (<tb name="TBL_X">) whose <row COLUMN="value" .../> rows become records
+                // of family x (a time yyyy-MM-dd HH:mm:ss as yyyyMMddHHmmss, as the tables give it back), while under <cmd type="del">
+                // a <row>COLUMN='value'</row> removes the records it names.
+                foreach (XElement tb in XDocument.Parse(fields.Str("data")).Descendants("tb"))
+                {
+                    string family = Regex.Replace(tb.Attribute("name").Value.ToLowerInvariant(), "^tbl_|_", "");
+                    if (!store.TryGetValue(family, out records))
+                        store[family] = records = new List<Row>();
+                    foreach (XElement row in tb.Elements("row"))
+                    {
+                        if (row.Ancestors("cmd").Any(c => (string)c.Attribute("type") == "del"))
+                            records.RemoveAll(r => Matches(r, Where(row.Value).ToList(), true));
+                        else
+                            records.Add(new Row(row.Attributes().ToDictionary(a => Field(a.Name.LocalName),
+                                a => (object)Regex.Replace(a.Value, @"^(\d{4})-(\d\d)-(\d\d) (\d\d):(\d\d):(\d\d)$", "$1$2$3$4$5$6"))) { ["id"] = ++lastId });
+                    }
+                }
+                foreach (PropertyInfo p in Props(resp).Where(p => p.PropertyType.Name == "ReturnMessage"))
+                    answer[p.Name] = new List<Row> { new Row { { "flag", "0" }, { "message", "" } } };
+                return Typed(answer);
+            }
+            if (verb == "replace")
+            {
+                records.Clear();
+                foreach (Row row in fields.Values.OfType<List<Row>>().SelectMany(rows => rows))
+                    records.Add(new Row(row) { ["id"] = ++lastId });
+                return Typed(answer);
+            }
             if (verb == "add")
             {
                 long id = ++lastId;
                 var record = new Row(fields) { ["id"] = id };
-                foreach (string name in Props(resp).Where(p => IsId(p.Name)).Select(p => p.Name))
+                if (bond != "" && record.Str("bondId") == "")
+                    record["bondId"] = bond;
+                if (record.Str("inputOperId") == "")
+                    record["inputOperId"] = req.Child("reqHdr").Str("operId");
+                // the keys the answer or a delete of the family names a record by (*Id, *Code, a *Num) are made here when not given
+                var deletes = functions.Values.Where(g => g.Str("family") == f.Str("family") && g.Str("verb") == "delete");
+                foreach (string name in Props(resp).Concat(deletes.SelectMany(g => Props(Model(g.Str("request"))))).Select(p => p.Name)
+                    .Where(n => IsId(n) || n.EndsWith("Code") || n.EndsWith("Num")).Distinct())
                 {
                     if (!record.ContainsKey(name) || Row.IsEmpty(record[name]))
                         record[name] = id;
                     answer[name] = record[name];
                 }
+                Preset(f, record, req);
                 records.Add(record);
                 return Typed(answer);
             }
-            var keys = Criteria(fields, true);
-            foreach (Row record in records.Where(r => Matches(r, keys, true)).ToList())
+            if (verb == "export")
+            {
+                // the rows a query with the same fields gives, as a tab-separated file the client downloads by its path
+                var criteria = Criteria(fields, false);
+                List<Row> rows = records.Where(r => Matches(r, criteria, false)).ToList();
+                var names = rows.SelectMany(r => r.Keys).Where(k => k != "id").Distinct().ToList();
+                var lines = new[] { string.Join("\t", names) }.Concat(rows.Select(r => string.Join("\t", names.Select(r.Str))));
+                string fileId = (++lastId).ToString();
+                byte[] data = System.Text.Encoding.UTF8.GetBytes(string.Join("\r\n", lines));
+                return Typed(new Row { { "filePath", Keep(fileId, fileId + "/" + fields.Str("fileName") + ".xls", data).Path } });
+            }
+            var keys = f.Str("key") == "" ? Criteria(fields, true) : Criteria(fields, false).Where(k => f.Str("key").Split(',').Contains(k.Key)).ToList();
+            if (bond != "" && keys.Count == 0)
+                keys.Add(new KeyValuePair<string, HashSet<string>>("bondId", new HashSet<string> { bond }));
+            List<Row> matched = records.Where(r => Matches(r, keys, true)).ToList();
+            foreach (Row record in matched)
             {
                 if (verb == "delete")
                 {
                     records.Remove(record);
                     continue;
                 }
-                foreach (var kv in fields.Where(kv => kv.Value != null && !"".Equals(kv.Value)))
+                // a list of keys (operId[]) picks the records; it is not written into them
+                foreach (var kv in fields.Where(kv => kv.Value != null && !"".Equals(kv.Value) && !(kv.Value is List<Row> && keys.Any(k => k.Key == kv.Key))))
                     record[kv.Key] = kv.Value;
                 if (verb != "modify" && !fields.Keys.Any(k => k.IndexOf("status", StringComparison.OrdinalIgnoreCase) >= 0))
                     record["status"] = verb;
+                Preset(f, record, req);
             }
+            if (Props(resp).Any(p => p.Name == "count"))
+                answer["count"] = (long)matched.Count;
             return Typed(answer);
         }
 
-        /// <summary>Filters by the non-empty request fields, pages by reqHdr.pageInfo, fills the response's lists with the records.</summary>
-        private byte[] Query(List<Row> records, Row fields, Row page, Type resp)
+        /// <summary>The values the set column of functions.txt gives each record an add or a change writes (name=value,...;
+        /// @id is the record's id, @name the request header's field of that name, $name the record's own field, as the request gave it).</summary>
+        private static void Preset(Row f, Row record, Row req)
+        {
+            foreach (string[] pair in f.Str("set").Split(',').Select(s => s.Split('=')).Where(p => p.Length == 2))
+                record[pair[0]] = pair[1] == "@id" ? record["id"] : pair[1].StartsWith("@") ? req.Child("reqHdr").Str(pair[1].Substring(1))
+                    : pair[1].StartsWith("$") ? record[pair[1].Substring(1)] : pair[1];
+        }
+
+        /// <summary>A record as a query answers it: the set column of a query gives the fields the record lacks.</summary>
+        private static Row Lacking(Row f, Row record)
+        {
+            var row = new Row(record);
+            foreach (string[] pair in f.Str("set").Split(',').Select(s => s.Split('=')).Where(p => p.Length == 2 && !record.ContainsKey(p[0])))
+                row[pair[0]] = pair[1];
+            return row;
+        }
+
+        /// <summary>Filters by the non-empty request fields, pages by reqHdr.pageInfo, fills the response's lists with the records
+        /// (or the rows they nest under a name of the same stem), its objects with the first (a Bond... object with the bond
+        /// asked for) and a *Count value the records lack with the number of hits; the web-service replies' ReturnMessage says
+        /// success and their TableInfo counts the hits.</summary>
+        private byte[] Query(List<Row> records, Row fields, Row page, Type resp, Row bond)
         {
             var criteria = Criteria(fields, false);
-            List<Row> hits = records.Where(r => Matches(r, criteria, false)).ToList();
+            var web = Web(fields.Str("data"));
+            List<Row> hits = records.Where(r => Matches(r, criteria, false) && web.All(c => !r.ContainsKey(c.Key) || c.Value.Contains(r.Str(c.Key)))).ToList();
             int start = page.Str("start") == "" ? 0 : int.Parse(page.Str("start"));
             int limit = page.Str("limit") == "" ? 0 : int.Parse(page.Str("limit"));
             List<Row> shown = hits.Skip(start).Take(limit > 0 ? limit : int.MaxValue).ToList();
@@ -242,12 +339,17 @@ namespace BizServer
             foreach (PropertyInfo p in Props(resp).Where(p => p.Name != "respHdr"))
             {
                 Type t = p.PropertyType;
+                Row source = bond != null && t.Name.StartsWith("Bond") ? bond : shown.FirstOrDefault();
                 if (t != typeof(string) && t != typeof(byte[]) && typeof(IEnumerable).IsAssignableFrom(t))
-                    answer[p.Name] = shown.Select(r => AsElement(r, t.IsArray ? t.GetElementType() : t.GetGenericArguments().FirstOrDefault())).ToList();
-                else if (shown.Count > 0 && t.IsClass && t != typeof(string) && t != typeof(byte[]))
-                    answer[p.Name] = new List<Row> { AsElement(shown[0], t) };
+                    answer[p.Name] = Nested(shown, p.Name).Select(r => AsElement(r, t.IsArray ? t.GetElementType() : t.GetGenericArguments().FirstOrDefault())).ToList();
+                else if (t.Name == "ReturnMessage" || t.Name == "TableInfo")
+                    answer[p.Name] = new List<Row> { new Row { { "flag", "0" }, { "message", "" }, { "totalcount", (long)hits.Count } } };
+                else if (source != null && t.IsClass && t != typeof(string) && t != typeof(byte[]))
+                    answer[p.Name] = new List<Row> { AsElement(source, t) };
                 else if (shown.Count > 0 && shown[0].ContainsKey(p.Name))
                     answer[p.Name] = shown[0][p.Name];
+                else if (p.Name.EndsWith("Count"))
+                    answer[p.Name] = (long)hits.Count;
             }
             return Typed(answer, 0, "", new Row { { "count", (long)hits.Count }, { "start", (long)start }, { "limit", (long)limit } });
         }
@@ -258,7 +360,7 @@ namespace BizServer
             var record = new Row();
             foreach (var kv in req.Where(kv => !kv.Key.Equals("reqHdr", StringComparison.OrdinalIgnoreCase)))
             {
-                PropertyInfo p = type == null ? null : type.GetProperty(kv.Key, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase);
+                PropertyInfo p = type == null ? null : type.GetProperties().OrderBy(q => q.Name != kv.Key).FirstOrDefault(q => q.Name.Equals(kv.Key, StringComparison.OrdinalIgnoreCase));
                 var rows = kv.Value as List<Row>;
                 if (rows != null && p != null && p.PropertyType.IsClass && !typeof(IEnumerable).IsAssignableFrom(p.PropertyType))
                 {
@@ -271,11 +373,11 @@ namespace BizServer
             return record;
         }
 
-        /// <summary>Non-empty request values by field (a list of one-column rows gives several); keysOnly keeps *Id and *Code fields.</summary>
+        /// <summary>Non-empty request values by field (a list of one-column rows gives several); keysOnly keeps *Id and *Code fields and text *Num fields (a record number such as requireNum).</summary>
         private static List<KeyValuePair<string, HashSet<string>>> Criteria(Row fields, bool keysOnly)
         {
             var criteria = new List<KeyValuePair<string, HashSet<string>>>();
-            foreach (var kv in fields.Where(kv => !keysOnly || IsId(kv.Key) || kv.Key.EndsWith("Code")))
+            foreach (var kv in fields.Where(kv => !keysOnly || IsId(kv.Key) || kv.Key.EndsWith("Code") || kv.Key.EndsWith("Num") && kv.Value is string))
             {
                 var rows = kv.Value as List<Row>;
                 IEnumerable<object> values = rows == null ? new[] { kv.Value } : rows.Where(r => r.Count == 1).Select(r => r.Values.First());
@@ -284,6 +386,29 @@ namespace BizServer
                     criteria.Add(new KeyValuePair<string, HashSet<string>>(kv.Key, set));
             }
             return criteria;
+        }
+
+        /// <summary>The criteria of a web-service query: the filter of its data (<root><db><tb name=..><row>filter</row>) or the
+        /// values it names (<para name="COLUMN">value</para> of a command); a record is held to those of its own fields only.</summary>
+        private static List<KeyValuePair<string, HashSet<string>>> Web(string data)
+        {
+            return Where(Regex.Match(data, "<row>(.*?)</row>", RegexOptions.Singleline).Groups[1].Value).Concat(Regex.Matches(data, "<para name=\"(\\w+)\">([^<]+)</para>")
+                .Cast<Match>().Select(m => new KeyValuePair<string, HashSet<string>>(Field(m.Groups[1].Value), new HashSet<string> { WebUtility.HtmlDecode(m.Groups[2].Value) }))).ToList();
+        }
+
+        /// <summary>The criteria of a web-service filter: each COLUMN = 'value' of a filter without "or", on the field of that
+        /// column (APPLY_ID: applyId); the rest of the filter is not read.</summary>
+        private static IEnumerable<KeyValuePair<string, HashSet<string>>> Where(string filter)
+        {
+            return Regex.Matches(Regex.IsMatch(filter, @"\bor\b", RegexOptions.IgnoreCase) ? "" : filter, @"(\w+)\s*=\s*'((?:[^']|'')*)'").Cast<Match>()
+                .Select(m => new KeyValuePair<string, HashSet<string>>(Field(m.Groups[1].Value), new HashSet<string> { m.Groups[2].Value.Replace("''", "'") }));
+        }
+
+        /// <summary>The field named by a table column: APPLY_ID is applyId.</summary>
+        private static string Field(string column)
+        {
+            string[] words = column.ToLowerInvariant().Split(new[] { '_' }, StringSplitOptions.RemoveEmptyEntries);
+            return words[0] + string.Concat(words.Skip(1).Select(w => char.ToUpperInvariant(w[0]) + w.Substring(1)));
         }
 
         /// <summary>Every criterion the record holds must agree; an *Id field the record lacks is compared with its id.</summary>
@@ -302,19 +427,47 @@ namespace BizServer
             return !needOne || compared > 0;
         }
 
-        /// <summary>A record as a row of the element type; its first field, when an *Id the record lacks, takes the record's id.</summary>
-        private static Row AsElement(Row record, Type element)
+        /// <summary>A record as a row of the element type; its first field, when an *Id the record lacks, takes the record's id;
+        /// the element's nested objects and lists the record does not hold are filled from the same record; a list where the
+        /// element has a single value is left out.</summary>
+        private static Row AsElement(Row record, Type element, int depth = 0)
         {
             var row = new Row(record);
             PropertyInfo first = Props(element).FirstOrDefault();
-            if (first != null && IsId(first.Name) && !record.ContainsKey(first.Name))
+            if (first != null && IsId(first.Name) && !record.ContainsKey(first.Name) && record.ContainsKey("id"))
                 row[first.Name] = record["id"];
+            foreach (PropertyInfo p in Props(element).Where(p => depth < 3 && !(record.ContainsKey(p.Name) && record[p.Name] is List<Row>)))
+            {
+                Type t = p.PropertyType.IsArray ? p.PropertyType.GetElementType() : p.PropertyType;
+                if (t.IsClass && t != typeof(string) && t != typeof(byte[]) && !typeof(IEnumerable).IsAssignableFrom(t))
+                    row[p.Name] = new List<Row> { AsElement(record, t, depth + 1) };
+            }
+            // a list of keys the record was written with (projectId[] of a batch) is no single value of the element
+            foreach (PropertyInfo p in Props(element).Where(p => (p.PropertyType.IsValueType || p.PropertyType == typeof(string)) && row.ContainsKey(p.Name) && row[p.Name] is List<Row>))
+                row.Remove(p.Name);
             return row;
+        }
+
+        /// <summary>The rows the records nest under a name of the same stem as name (purchaseResDetails for resDetailList), else the records.</summary>
+        private static List<Row> Nested(List<Row> records, string name)
+        {
+            Func<string, string> stem = n => n.EndsWith("List", StringComparison.OrdinalIgnoreCase) ? n.Substring(0, n.Length - 4) : n.TrimEnd('s');
+            var rows = records.SelectMany(r => r.Where(kv => kv.Value is List<Row> && (stem(kv.Key).EndsWith(stem(name), StringComparison.OrdinalIgnoreCase)
+                || stem(name).EndsWith(stem(kv.Key), StringComparison.OrdinalIgnoreCase)))
+                .SelectMany(kv => (List<Row>)kv.Value)).ToList();
+            return rows.Count > 0 ? rows : records;
+        }
+
+        /// <summary>The record of the bond with this bondId, if the store holds one.</summary>
+        private Row Bond(string bondId)
+        {
+            List<Row> bonds;
+            return bondId != "" && store.TryGetValue("bond", out bonds) ? bonds.FirstOrDefault(b => b.Str("bondId") == bondId) : null;
         }
 
         private static bool IsId(string name)
         {
-            return name == "id" || name.EndsWith("Id");
+            return name == "id" || name == "sn" || name.EndsWith("Id");
         }
 
         private Type Model(string name)

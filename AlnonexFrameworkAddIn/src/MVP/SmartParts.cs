@@ -48,7 +48,8 @@ namespace Alnonex.Framework.MVP.SmartParts
 
         public object ActiveSmartPart
         {
-            get { return SelectedTab == null ? null : SelectedTab.Tag; }
+            // Mono keeps the old selected index when the last page is removed, and SelectedTab then throws.
+            get { return TabCount == 0 || SelectedTab == null ? null : SelectedTab.Tag; }
         }
 
         public ReadOnlyCollection<object> SmartParts

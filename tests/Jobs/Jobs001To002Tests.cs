@@ -1,0 +1,644 @@
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
+using System.Reflection;
+using Thread = System.Threading.Thread;
+using System.Windows.Forms;
+using Alnonex.Framework.AddIns;
+using Alnonex.Framework.AddIns.BaseData;
+using Alnonex.Framework.AddIns.Models;
+using Alnonex.Framework.Entity;
+using Alnonex.Framework.HSControls;
+using Xunit;
+using FormState = Alnonex.Framework.AddIns.BaseUtil.FormState;
+
+namespace Alnonex.Framework.Tests
+{
+    /// <summary>Jobs 1-14 (parts 001 and 002): each screen opened as a menu opens it and driven through its own controls.</summary>
+    [Collection("Client")]
+    public class Jobs001To002Tests : IDisposable
+    {
+        private readonly ClientFixture client;
+        private readonly Ui guard = new Ui();
+        private readonly CultureInfo culture = Thread.CurrentThread.CurrentUICulture;
+
+        public Jobs001To002Tests(ClientFixture client)
+        {
+            this.client = client;
+            // As AddIn.config's Language gives it (GlobalCache.SetLanguage); the grid layouts are kept per UI culture.
+            Thread.CurrentThread.CurrentUICulture = new CultureInfo("zh-CN");
+        }
+
+        public void Dispose()
+        {
+            Thread.CurrentThread.CurrentUICulture = culture;
+            guard.Dispose();
+        }
+
+        [Fact]
+        public void SubjectConfigIsAddedModifiedAndQueried()
+        {
+            Control view = client.Open("产品科目管理");
+            string code = Ui.Unique(8);
+            using (var ui = new Ui(f => { Ui.Set(f, "txtSubjectCode", code); Ui.Set(f, "txtSubjectName", "应收账款"); Ui.Set(f, "cmbSubjectDc", "0", "Data"); Ui.Click(f, "toolBtnSave"); }, DialogResult.OK))
+            {
+                Ui.Click(view, "toolBtnAdd");
+                Assert.Contains(ui.Texts, t => t.Contains("操作成功"));
+            }
+            Ui.Set(view, "txtSubjectConfigCode", code);
+            Ui.Click(view, "toolBtnQuery");
+            DataGridView grid = Ui.Get<DataGridView>(view, "dgvSubjectConfig");
+            Assert.Equal(new[] { "应收账款" }, Ui.Column(grid, "subjectConfigName"));
+
+            Ui.Select(grid, 0);
+            using (new Ui(f => { Ui.Set(f, "txtSubjectName", "预收账款"); Ui.Click(f, "toolBtnSave"); }, DialogResult.OK))
+                Ui.Click(view, "toolBtnModify");
+            Assert.Equal(new[] { "预收账款" }, Ui.Column(grid, "subjectConfigName"));
+        }
+
+        [Fact]
+        public void ProductMenuIsBuiltFromTheServersOperationsAndOpensThem()
+        {
+            // a product is chosen in a product list, which opens 产品管理 on it (BizServerData/store/bond.txt, group.txt)
+            ClosePage("产品管理");
+            client.Open("北金所顶部菜单");
+            Control list = client.Open("已参团的产品");
+            Ui.Click(list, "toolBtnQuery");
+            DataGridView bonds = Ui.Get<DataGridView>(list, "dgvBondList");
+            Ui.Select(bonds, bonds.Rows.Cast<DataGridViewRow>().First(r => ((BondInfo)r.DataBoundItem).bondCode == "260001").Index);
+            Ui.Click(list, "showBtn");
+            Control view = (Control)client.Controller.GetAddInPart(client.Workspace, "产品管理");
+            try
+            {
+                MenuStrip strip = Ui.Get<MenuStrip>(view, "hsMenuStrip");
+                // BizServerData/store/operatebond.txt: the page's own first entry, then the server's top menus with their entries
+                Assert.Equal(new[] { "产品操作默认首页", "申购配售", "分销确认" }, strip.Items.Cast<ToolStripItem>().Select(i => i.Text));
+                Control panel = Ui.Get<Control>(view, "hsPl");
+                Assert.Equal("BondDefaultView", panel.Controls[0].GetType().Name);
+                ((ToolStripMenuItem)strip.Items[1]).DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == "配售结果查看").PerformClick();
+                Assert.Equal("PlacingResultView", panel.Controls[0].GetType().Name);
+            }
+            finally
+            {
+                ClosePage("产品管理");
+            }
+        }
+
+        /// <summary>Closes an open page as its close button does (the page is asked first: CloseAddInPart).</summary>
+        private void ClosePage(string name)
+        {
+            Control page = (Control)client.Controller.GetAddInPart(client.Workspace, name);
+            if (page != null)
+                page.FindForm().Close();
+            Application.DoEvents();
+        }
+
+        [Fact]
+        public void BankAccountIsAddedAndModified()
+        {
+            // no page hosts the dialog: it is opened as its host would, and the service's query shows the result
+            string account = "6222" + Ui.Unique(8);
+            using (var ui = new Ui(f => { Ui.Set(f, "bankNo", "102100099997"); Ui.Set(f, "bankName", "示例银行上海分行"); Ui.Set(f, "bankAccountNo", account);
+                Ui.Set(f, "bankAccountName", "示例机构"); Ui.Click(f, "toolBtnPostAudit"); }, DialogResult.OK))
+            using (var form = new BankInfoForm(null, "add"))
+                Assert.Equal(DialogResult.OK, form.ShowDialog());
+            BankInfo info = Banks().Single(b => b.bankAccountNo == account);
+            Assert.Equal("示例银行上海分行", info.bankName);
+
+            using (new Ui(f => { Ui.Set(f, "bankName", "示例银行深圳分行"); Ui.Click(f, "toolBtnPostAudit"); }, DialogResult.OK))
+            using (var form = new BankInfoForm(info, "mod"))
+                Assert.Equal(DialogResult.OK, form.ShowDialog());
+            Assert.Equal("示例银行深圳分行", Banks().Single(b => b.bankAccountNo == account).bankName);
+        }
+
+        /// <summary>The institution's accounts as the (internal) bank service's query gives them.</summary>
+        private static BankInfo[] Banks()
+        {
+            var resp = (QueryOrgcodeBankinfoResp)typeof(BankInfoForm).Assembly.GetType("Alnonex.Framework.AddIns.BankService")
+                .GetMethod("queryOrgcodeBankInfoService").Invoke(null, new object[] { new QueryOrgcodeBankinfoReq { orgCode = ClientFixture.MemCode } });
+            return resp.bankInfoList;
+        }
+
+        [Fact]
+        public void DictionaryEntryAndSubEntryAreAddedAndModified()
+        {
+            string entry = Ui.Unique(6);
+            using (var ui = new Ui(f => { Ui.Set(f, "txtDicId", entry); Ui.Set(f, "txtDicCnName", "测试字典"); Ui.Set(f, "txtDicEnName", "test dict");
+                Ui.Set(f, "txtDicType", "1"); Ui.Click(f, "toolBtnPostAudit"); }, DialogResult.OK))
+            using (var form = new DictionaryManagerForm(FormState.Add, null))
+            {
+                Assert.Equal(DialogResult.OK, form.ShowDialog());
+                Assert.Contains(ui.Texts, t => t.Contains("新增数据字典成功"));
+            }
+            long count;
+            DictEntryInfo info = BaseDateService.queryBbsDictEntry(new QueryDictEntryReq(), out count).Single(d => d.dictEntry == entry);
+            Assert.Equal("1", info.dictType);
+            using (new Ui(f => { Ui.Set(f, "txtDicCnName", "测试字典二"); Ui.Click(f, "toolBtnPostAudit"); }, DialogResult.OK))
+            using (var form = new DictionaryManagerForm(FormState.Edit, info))
+                form.ShowDialog();
+            Assert.Equal("测试字典二", BaseDateService.queryBbsDictEntry(new QueryDictEntryReq(), out count).Single(d => d.dictEntry == entry).dictName);
+
+            using (new Ui(f => { Ui.Set(f, "txtDicSubId", "1"); Ui.Set(f, "txtDicSubCnExplain", "是"); Ui.Set(f, "txtDicSubEnExplain", "yes"); Ui.Click(f, "toolBtnPostAudit"); }, DialogResult.OK))
+            using (var form = new DictionarySubModifyForm(FormState.Add, null, entry))
+                Assert.Equal(DialogResult.OK, form.ShowDialog());
+            SubEntryInfo sub = BaseDateService.queryBbsSubEntry(new QuerySubEntryReq { dictEntry = entry }, out count).subEntryInfoList.Single();
+            Assert.Equal("是", sub.subEntryName);
+            using (new Ui(f => { Ui.Set(f, "txtDicSubCnExplain", "否"); Ui.Click(f, "toolBtnPostAudit"); }, DialogResult.OK))
+            using (var form = new DictionarySubModifyForm(FormState.Edit, sub, entry))
+                Assert.Equal(DialogResult.OK, form.ShowDialog());
+            Assert.Equal("否", BaseDateService.queryBbsSubEntry(new QuerySubEntryReq { dictEntry = entry }, out count).subEntryInfoList.Single().subEntryName);
+        }
+
+        /// <summary>Adds an error number through its dialog, as its list page would.</summary>
+        private static long AddError(string info)
+        {
+            long errorNo = long.Parse(Ui.Unique(9));
+            using (var ui = new Ui(f => { Ui.Set(f, "txtErrorId", errorNo.ToString()); Ui.Set(f, "txtSysConfiglevel", "2", "Data");
+                Ui.Set(f, "txtErrorMsg", info, "Text"); Ui.Set(f, "txtErrorEnMsg", "error", "Text"); Ui.Click(f, "toolBtnPostAudit"); }, DialogResult.OK))
+            using (var form = new ErrorInfoManagerForm(BaseUtil.FormState.Add, null))
+            {
+                Assert.Equal(DialogResult.OK, form.ShowDialog());
+                Assert.Contains(ui.Texts, t => t.Contains("成功提交信息至复核表"));
+            }
+            return errorNo;
+        }
+
+        [Fact]
+        public void ErrorNumberIsAddedAndModified()
+        {
+            long errorNo = AddError("余额不足");
+            long count;
+            ErrorInfo info = BaseDateService.queryBbsErrorInfoInner(new QueryErrorInfoReq(), out count).Single(i => i.errorNo == errorNo);
+            Assert.Equal(2, info.errorLevel);
+            using (new Ui(f => { Ui.Set(f, "txtErrorMsg", "可用余额不足", "Text"); Ui.Click(f, "toolBtnPostAudit"); }, DialogResult.OK))
+            using (var form = new ErrorInfoManagerForm(BaseUtil.FormState.Edit, info))
+                Assert.Equal(DialogResult.OK, form.ShowDialog());
+            Assert.Equal("可用余额不足", BaseDateService.queryBbsErrorInfoInner(new QueryErrorInfoReq(), out count).Single(i => i.errorNo == errorNo).errorInfo);
+        }
+
+        [Fact]
+        public void ErrorNumberChangeIsReviewedOnce()
+        {
+            AddError("额度不足");
+            Control view = client.Open("系统错误号复核管理");
+            Review(view, "dgvSysConfigAudit");
+        }
+
+        /// <summary>Queries a review page, reviews its first unreviewed row (status 3 after), and sees a second review refused.</summary>
+        private static void Review(Control view, string gridName)
+        {
+            Ui.Click(view, "toolBtnQuery");
+            DataGridView grid = Ui.Get<DataGridView>(view, gridName);
+            int row = grid.Rows.Cast<DataGridViewRow>().First(r => Audit(r).auditStatus != "3").Index;
+            long auditId = Audit(grid.Rows[row]).auditId;
+            Ui.Select(grid, row);
+            using (var ui = new Ui(DialogResult.Yes, DialogResult.OK))
+            {
+                Ui.Click(view, "toolBtnAudit");
+                Assert.Contains(ui.Texts, t => t.Contains("操作成功"));
+            }
+            row = grid.Rows.Cast<DataGridViewRow>().Single(r => Audit(r).auditId == auditId).Index;
+            Assert.Equal("3", Audit(grid.Rows[row]).auditStatus);
+            Ui.Select(grid, row);
+            using (var ui = new Ui(DialogResult.OK))
+            {
+                Ui.Click(view, "toolBtnAudit");
+                Assert.Contains(ui.Texts, t => t.Contains("状态为已复核，不能再次复核"));
+            }
+        }
+
+        private static AuditInfo Audit(DataGridViewRow row)
+        {
+            return ((ObjectView<AuditInfo>)row.DataBoundItem).Object;
+        }
+
+        /// <summary>Adds a system setting through its dialog, as its list page would.</summary>
+        private static long AddSysConfig(string value)
+        {
+            long configNo = long.Parse(Ui.Unique(9));
+            using (var ui = new Ui(f => { Ui.Set(f, "txtSysConfigId", configNo.ToString()); Ui.Set(f, "txtSysConfigName", "单笔上限"); Ui.Set(f, "txtSysConfigValue", value);
+                Ui.Set(f, "txtSysConfiglevel", "1", "Data"); Ui.Set(f, "dataType", "2", "Data"); Ui.Click(f, "toolBtnSysConfigAudit"); }, DialogResult.OK))
+            using (var form = new SysConfigManagerForm(BaseUtil.FormState.Add, null))
+                Assert.Equal(DialogResult.OK, form.ShowDialog());
+            return configNo;
+        }
+
+        [Fact]
+        public void SystemConfigIsAddedAndModified()
+        {
+            long configNo = AddSysConfig("100");
+            long count;
+            SysConfigInfo info = BaseDateService.queryBbsSysConfig(new QueryBbsSysConfigReq(), out count).Single(c => c.configNo == configNo);
+            Assert.Equal("2", info.dataType);
+            using (new Ui(f => { Ui.Set(f, "txtSysConfigValue", "200"); Ui.Click(f, "toolBtnSysConfigAudit"); }, DialogResult.OK))
+            using (var form = new SysConfigManagerForm(BaseUtil.FormState.Edit, info))
+                Assert.Equal(DialogResult.OK, form.ShowDialog());
+            Assert.Equal("200", BaseDateService.queryBbsSysConfig(new QueryBbsSysConfigReq(), out count).Single(c => c.configNo == configNo).strConfig);
+        }
+
+        [Fact]
+        public void SystemConfigChangeIsReviewedOnce()
+        {
+            AddSysConfig("300");
+            Control view = client.Open("系统配置复核管理");
+            Review(view, "dgvSysConfigAudit");
+        }
+
+        [Fact]
+        public void FileRightsAreSetAndClearedFromTheGrid()
+        {
+            Control view = client.Open("文件权限配置");
+            DataGridView grid = Ui.Get<DataGridView>(view, "dgvFileRights");
+            // dictionary 110069 gives the rows (roles 3 and 5 only), 110062 the columns (bill types)
+            Assert.Equal(new[] { "主承销商", "承销商" }, Ui.Column(grid, "bondRule"));
+            Assert.Equal(new[] { "bondRule", "col1", "col2", "col3" }, grid.Columns.Cast<DataGridViewColumn>().Select(c => c.Name));
+            grid.Rows[0].Cells["col2"].Value = true;
+            grid.Rows[1].Cells["col3"].Value = true;
+            using (new Ui(DialogResult.Yes, DialogResult.OK))
+                Ui.Click(view, "btnSet");
+            Assert.Equal(new[] { "3:2", "5:3" }, FileRightService.queryFileRights().Select(r => r.bondRule + ":" + r.billType).OrderBy(r => r));
+
+            grid.Rows[0].Cells["col2"].Value = false;
+            using (new Ui(DialogResult.Yes, DialogResult.OK))
+                Ui.Click(view, "btnSet");
+            Assert.Equal(new[] { "5:3" }, FileRightService.queryFileRights().Select(r => r.bondRule + ":" + r.billType));
+        }
+
+        [Fact]
+        public void OperationLogPagesAndShowsItsDetail()
+        {
+            Control view = client.Open("系统操作日志");
+            hsPager pager = Ui.Get<hsPager>(view, "hsPager");
+            pager.PageSize = 2;
+            Ui.Click(view, "toolBtnQuery");
+            DataGridView grid = Ui.Get<DataGridView>(view, "dgvOperLogs");
+            // BizServerData/store/operatelog.txt holds three entries
+            Assert.Equal(new[] { "新增产品科目", "发送公告" }, Ui.Column(grid, "functionName"));
+            Assert.Equal(3, pager.RecordCount);
+            pager.GoToPage(2);
+            Assert.Equal(new[] { "新增错误号" }, Ui.Column(grid, "functionName"));
+
+            Ui.Select(grid, 0);
+            using (new Ui(f => { Assert.Equal("100113", Ui.Get<Control>(f, "txtFuncNo").Text); Ui.Click(f, "btnClose"); }))
+                Ui.Click(view, "toolBtnView");
+        }
+
+        [Fact]
+        public void MessageIsReadThenDeleted()
+        {
+            Control view = client.Open("系统消息");
+            Ui.Set(view, "txtMsgTitle", "科目调整通知");
+            Ui.Click(view, "toolBtnQuery");
+            DataGridView grid = Ui.Get<DataGridView>(view, "dgvMessage");
+            // BizServerData/store/message.txt: 9101 unread, 9102 read
+            Assert.Equal(new[] { "9101", "9102" }, Ui.Column(grid, "msgCode"));
+            Assert.Equal(new[] { "0", "1" }, Ui.Column(grid, "msgStatus"));
+            Assert.True(grid.Rows[0].DefaultCellStyle.Font.Bold);
+
+            grid.Rows[0].Cells[0].Value = true;
+            using (var ui = new Ui(DialogResult.Cancel))
+            {
+                Ui.Click(view, "toolBtnView");
+                Assert.Contains(ui.Texts, t => t.Contains("产品科目1001的余额方向已调整为贷。"));
+            }
+            Assert.Equal(new[] { "1", "1" }, Ui.Column(grid, "msgStatus"));
+
+            grid.Rows[1].Cells[0].Value = true;
+            using (new Ui(DialogResult.Yes, DialogResult.OK))
+                Ui.Click(view, "toolBtnDelete");
+            Assert.Equal(new[] { "9101" }, Ui.Column(grid, "msgCode"));
+        }
+
+        [Fact]
+        public void ContactUsTextAndContactAreUpdated()
+        {
+            Control view = client.Open("联系我们信息管理");
+            // BizServerData/store/contactu.txt and requirecontact.txt hold the one record (id 1) of each
+            Assert.Equal("1", Ui.Get<Control>(view, "contactInfoId").Text);
+            Ui.Get<Control>(view, "hsTextBox1").Text = "客服电话：010-00000002";
+            Ui.Get<Control>(view, "contactPeople").Text = "李四";
+            Ui.Get<Control>(view, "contactTel").Text = "010-00000003";
+            using (var ui = new Ui(DialogResult.OK))
+            {
+                Ui.Click(view, "btnModify");
+                Assert.Contains(ui.Texts, t => t.Contains("提交成功！"));
+            }
+            Ui.Get<Control>(view, "contactPeople").Text = "";
+            Ui.Get<Control>(view, "hsTextBox1").Text = "";
+            Dialogs.Call(view, "InfordAccountQueryView_Load", view, EventArgs.Empty);
+            Assert.Equal("客服电话：010-00000002", Ui.Get<Control>(view, "hsTextBox1").Text);
+            Assert.Equal("李四", Ui.Get<Control>(view, "contactPeople").Text);
+            Assert.Equal("010-00000003", Ui.Get<Control>(view, "contactTel").Text);
+        }
+
+        /// <summary>Sends a notice to all institutions through the send page, with one attachment uploaded by its upload dialog.</summary>
+        private string SendNotice(string title)
+        {
+            Control view = client.Open("发送公告");
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "公告附件" + Ui.Unique(6) + ".txt");
+            System.IO.File.WriteAllText(file, "附件内容 " + title);
+            using (new Ui(f => { Ui.Get<ListBox>(f, "lstFiles").Items.Add(file); Ui.Button(f, "上传").PerformClick(); }))
+                Ui.Click(view, "btnUp");
+            Assert.Equal(file, Ui.Column(Ui.Get<DataGridView>(view, "dgvUpFileList"), 0).Last());
+            Ui.Set(view, "txtNoticeTitle", title);
+            Ui.Set(view, "cmbNoticeType", "0");
+            Ui.Get<CheckBox>(view, "hsCheckBoxAllMem").Checked = true;
+            Ui.Set(view, "rhNoticeContent", "平台将于周日停机维护。");
+            using (var ui = new Ui(DialogResult.Yes, DialogResult.OK))
+            {
+                Ui.Click(view, "btnSentNotice");
+                Assert.Contains(ui.Texts, t => t.Contains("发送成功"));
+            }
+            return file;
+        }
+
+        /// <summary>Queries the notice page by title and returns its grid.</summary>
+        private DataGridView QueryNotices(Control view, string title)
+        {
+            Ui.Set(view, "txtNoticeTitle", title);
+            Ui.Click(view, "btnQuery");
+            return Ui.Get<DataGridView>(view, "dgvNotice");
+        }
+
+        [Fact]
+        public void NoticeIsSentAndListed()
+        {
+            string title = "停机维护公告" + Ui.Unique(6);
+            SendNotice(title);
+            DataGridView grid = QueryNotices(client.Open("系统公告"), title);
+            Assert.Equal(new[] { title }, Ui.Column(grid, "colNoticeTitle"));
+        }
+
+        [Fact]
+        public void NoticeIsViewedWithItsAttachmentAndDeleted()
+        {
+            string title = "升级公告" + Ui.Unique(6);
+            string file = SendNotice(title);
+            Control view = client.Open("系统公告");
+            DataGridView grid = QueryNotices(view, title);
+            grid.Rows[0].Cells["lb"].Value = true;
+            // the detail lists the notice's attachments; the chosen one is downloaded into a folder picked in the folder dialog
+            string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "notice" + Ui.Unique(6));
+            System.IO.Directory.CreateDirectory(folder);
+            using (new Ui(new Action<Form>[] { f => { DataGridView files = Ui.Get<DataGridView>(f, "dgvFiles"); Assert.Contains(file, Ui.Column(files, "fileName"));
+                Ui.Select(files, Array.IndexOf(Ui.Column(files, "fileName"), file)); Ui.Button(f, "下载附件").PerformClick(); f.Close(); },
+                f => { ((FolderBrowserDialog)Ui.Dialog(f)).SelectedPath = folder; f.DialogResult = DialogResult.OK; } }, DialogResult.OK))
+                Ui.Click(view, "btnView");
+            Assert.Equal(System.IO.File.ReadAllText(file), System.IO.File.ReadAllText(System.IO.Path.Combine(folder, System.IO.Path.GetFileName(file))));
+
+            using (new Ui(DialogResult.Yes, DialogResult.OK))
+                Ui.Click(view, "btnDelete");
+            Assert.Empty(Ui.Column(QueryNotices(view, title), "colNoticeTitle"));
+        }
+
+        // Rules and error paths the jobs rest on
+
+        [Fact]
+        public void SubjectConfigNeedsEveryFieldAndModifyNeedsARow()
+        {
+            Control view = client.Open("产品科目管理");
+            string code = Ui.Unique(8);
+            using (var ui = new Ui(f => { Ui.Set(f, "txtSubjectCode", code); Ui.Click(f, "toolBtnSave"); f.Close(); }, DialogResult.OK))
+            {
+                Ui.Click(view, "toolBtnAdd");
+                Assert.Contains(ui.Texts, t => t.Contains("科目代码、科目名称、余额方向必填"));
+            }
+            Ui.Set(view, "txtSubjectConfigCode", code);
+            Ui.Click(view, "toolBtnQuery");
+            Assert.Empty(Ui.Column(Ui.Get<DataGridView>(view, "dgvSubjectConfig"), "subjectConfigCode"));
+            using (var ui = new Ui(DialogResult.OK))
+            {
+                Ui.Click(view, "toolBtnModify");
+                Assert.Contains(ui.Texts, t => t.Contains("请选择一条记录！"));
+            }
+        }
+
+        [Fact]
+        public void BankAccountNeedsTheBankNumberWithinFourteenCharacters()
+        {
+            string account = "6222" + Ui.Unique(8);
+            using (var ui = new Ui(f => { Ui.Set(f, "bankName", "示例银行"); Ui.Set(f, "bankAccountNo", account); Ui.Set(f, "bankAccountName", "示例机构");
+                Ui.Click(f, "toolBtnPostAudit"); Ui.Set(f, "bankNo", "123456789012345"); Ui.Click(f, "toolBtnPostAudit"); f.Close(); }, DialogResult.OK, DialogResult.OK))
+            using (var form = new BankInfoForm(null, "add"))
+            {
+                Assert.Equal(DialogResult.Cancel, form.ShowDialog());
+                Assert.Contains(ui.Texts, t => t.Contains("开户行行号必填"));
+                Assert.Contains(ui.Texts, t => t.Contains("开户行行号长度超长，不得超过14个字符，请删减"));
+            }
+            Assert.DoesNotContain(Banks(), b => b.bankAccountNo == account);
+        }
+
+        [Fact]
+        public void ErrorNumberAndSystemConfigNeedALevelAndAPositiveNumber()
+        {
+            using (var ui = new Ui(f => { Ui.Set(f, "txtErrorId", "12"); Ui.Set(f, "txtErrorMsg", "余额不足", "Text"); Ui.Set(f, "txtErrorEnMsg", "error", "Text");
+                Ui.Click(f, "toolBtnPostAudit"); Ui.Set(f, "txtSysConfiglevel", "1", "Data"); Ui.Set(f, "txtErrorId", "0"); Ui.Click(f, "toolBtnPostAudit"); f.Close(); },
+                DialogResult.OK, DialogResult.OK))
+            using (var form = new ErrorInfoManagerForm(BaseUtil.FormState.Add, null))
+            {
+                Assert.Equal(DialogResult.Cancel, form.ShowDialog());
+                Assert.Contains(ui.Texts, t => t.Contains("请选择错误级别"));
+                Assert.Contains(ui.Texts, t => t.Contains("错误号格式不正确。必须是大于0的数字,且长度最大为10位!"));
+            }
+            using (var ui = new Ui(f => { Ui.Set(f, "txtSysConfigId", "12"); Ui.Set(f, "txtSysConfigName", "单笔上限"); Ui.Set(f, "txtSysConfigValue", "100");
+                Ui.Click(f, "toolBtnSysConfigAudit"); f.Close(); }, DialogResult.OK))
+            using (var form = new SysConfigManagerForm(BaseUtil.FormState.Add, null))
+            {
+                Assert.Equal(DialogResult.Cancel, form.ShowDialog());
+                Assert.Contains(ui.Texts, t => t.Contains("请选择管理级别"));
+            }
+        }
+
+        [Fact]
+        public void QueriesRefuseABeginDateAfterTheEndDate()
+        {
+            foreach (string name in new[] { "系统操作日志", "系统消息" })
+            {
+                Control view = client.Open(name);
+                Ui.Set(view, "dtpBeginDate", DateTime.Today);
+                Ui.Set(view, "dtpEndDate", DateTime.Today.AddDays(-1));
+                using (var ui = new Ui(DialogResult.OK))
+                {
+                    Ui.Click(view, "toolBtnQuery");
+                    Assert.Contains(ui.Texts, t => t.Contains("开始日期不能大于结束日期!"));
+                }
+                Assert.Null(Ui.Get<DataGridView>(view, name == "系统消息" ? "dgvMessage" : "dgvOperLogs").DataSource);
+                Ui.Set(view, "dtpBeginDate", DateTime.Today.AddDays(-1));
+            }
+        }
+
+        [Fact]
+        public void ContactUsKeepsTheContactWhenNameOrPhoneIsEmpty()
+        {
+            Control view = client.Open("联系我们信息管理");
+            string name = Ui.Get<Control>(view, "contactPeople").Text;
+            Ui.Get<Control>(view, "contactPeople").Text = "";
+            using (var ui = new Ui(DialogResult.OK, DialogResult.OK))
+            {
+                Ui.Click(view, "btnModify");
+                Assert.Contains(ui.Texts, t => t.Contains("联系人或联系方式不能为空"));
+            }
+            Assert.Equal(name, Ui.Get<Control>(view, "contactPeople").Text);
+        }
+
+        [Fact]
+        public void NoticeNeedsATitleAndAProductNoticeAProduct()
+        {
+            string title = "产品公告" + Ui.Unique(6);
+            Control view = client.Open("发送公告");
+            Ui.Set(view, "txtNoticeTitle", "");
+            Ui.Set(view, "cmbNoticeType", "0");
+            Ui.Get<CheckBox>(view, "hsCheckBoxAllMem").Checked = true;
+            Ui.Click(view, "btnSentNotice"); // refused by the page's check: no confirmation is asked
+            Ui.Set(view, "txtNoticeTitle", title);
+            Ui.Set(view, "cmbNoticeType", "1");
+            Assert.True(Ui.Get<Control>(view, "btnSelectBond").Visible);
+            using (var ui = new Ui(DialogResult.OK))
+            {
+                Ui.Click(view, "btnSentNotice");
+                Assert.Contains(ui.Texts, t => t.Contains("指定产品不能为空"));
+            }
+            Assert.Empty(Ui.Column(QueryNotices(client.Open("系统公告"), title), "colNoticeTitle"));
+        }
+    }
+
+    /// <summary>
+    /// Acts on the modal forms a call opens, one step per form in the order they appear: an Action fills in and clicks,
+    /// a DialogResult answers as Dialogs does. Only the innermost Ui acts; a form no step is left for is closed and fails
+    /// the test, so nothing waits forever. Records every form's texts; an action's exception is rethrown on Dispose.
+    /// </summary>
+    internal sealed class Ui : IDisposable
+    {
+        private static readonly List<Ui> active = new List<Ui>();
+        private static readonly HashSet<Form> seen = new HashSet<Form>();
+        private static int counter;
+        private readonly Timer timer = new Timer { Interval = 50 };
+        private readonly Queue<object> steps;
+        private Exception error;
+        public readonly List<string> Texts = new List<string>();
+
+        public Ui(params object[] steps)
+        {
+            this.steps = new Queue<object>(steps);
+            active.Add(this);
+            timer.Tick += delegate { Next(); };
+            timer.Start();
+        }
+
+        public Ui(Action<Form> act, params DialogResult[] answers)
+            : this(new object[] { act }.Concat(answers.Cast<object>()).ToArray())
+        {
+        }
+
+        public Ui(Action<Form>[] acts, params DialogResult[] answers)
+            : this(acts.Cast<object>().Concat(answers.Cast<object>()).ToArray())
+        {
+        }
+
+        private void Next()
+        {
+            Form form = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible && !seen.Contains(f));
+            if (form == null || active.Last() != this) return;
+            seen.Add(form);
+            string text = string.Join(" ", All(form).Select(c => c.Text));
+            Texts.Add(text);
+            object step = steps.Count > 0 ? steps.Dequeue() : null;
+            if (step == null && error == null) error = new Exception("unexpected dialog: " + text);
+            // Run after the tick: Mono does not tick a timer again while its handler runs, and a click may open the next form.
+            form.BeginInvoke((MethodInvoker)delegate
+            {
+                try
+                {
+                    if (step is Action<Form>) ((Action<Form>)step)(form);
+                    else Answer(form, step == null ? DialogResult.Cancel : (DialogResult)step);
+                }
+                catch (Exception ex)
+                {
+                    error = ex;
+                    form.Close();
+                }
+            });
+        }
+
+        private static void Answer(Form form, DialogResult answer)
+        {
+            Button button = All(form).OfType<Button>().FirstOrDefault(b => b.DialogResult == answer);
+            if (button != null) button.PerformClick();
+            else form.DialogResult = answer;
+        }
+
+        public void Dispose()
+        {
+            timer.Dispose();
+            active.Remove(this);
+            if (error != null) throw new Exception("in a dialog: " + error.Message, error);
+        }
+
+        private static IEnumerable<Control> All(Control parent)
+        {
+            yield return parent;
+            foreach (Control c in parent.Controls)
+                foreach (Control d in All(c)) yield return d;
+        }
+
+        /// <summary>A value no earlier run of the fixture's server has seen, at most length characters long.</summary>
+        public static string Unique(int length)
+        {
+            string s = DateTime.Now.ToString("HHmmss") + (++counter);
+            return s.Substring(Math.Max(0, s.Length - length));
+        }
+
+        public static T Get<T>(object owner, string field)
+        {
+            FieldInfo info = owner.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+            if (info == null) throw new MissingFieldException(owner.GetType().Name, field);
+            return (T)info.GetValue(owner);
+        }
+
+        /// <summary>Sets a control's Value (or the named property), as the user's typing or choosing does.</summary>
+        public static void Set(object owner, string field, object value, string property = "Value")
+        {
+            object control = Get<object>(owner, field);
+            control.GetType().GetProperty(property).SetValue(control, value, null);
+        }
+
+        /// <summary>Clicks a tool strip item or a button by its field name.</summary>
+        public static void Click(object owner, string field)
+        {
+            object item = Get<object>(owner, field);
+            if (item is ToolStripItem) ((ToolStripItem)item).PerformClick();
+            else ((Button)item).PerformClick();
+            Application.DoEvents();
+        }
+
+        /// <summary>Makes a row the current and only selected one, as a click on it does.</summary>
+        public static void Select(DataGridView grid, int row)
+        {
+            grid.ClearSelection();
+            grid.CurrentCell = grid.Rows[row].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+            grid.Rows[row].Selected = true;
+        }
+
+        public static string[] Column(DataGridView grid, object column)
+        {
+            return grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow)
+                .Select(r => Convert.ToString(column is int ? r.Cells[(int)column].Value : r.Cells[(string)column].Value)).ToArray();
+        }
+
+        /// <summary>The common dialog (file or folder dialog) whose window a form is.</summary>
+        public static CommonDialog Dialog(Form form)
+        {
+            for (Type t = form.GetType(); t != null; t = t.BaseType)
+                foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public))
+                    if (typeof(CommonDialog).IsAssignableFrom(f.FieldType) && f.GetValue(form) != null) return (CommonDialog)f.GetValue(form);
+            throw new InvalidOperationException(form.GetType().Name + " is no common dialog");
+        }
+
+        /// <summary>A tool strip button of a form by its text.</summary>
+        public static ToolStripItem Button(Control form, string text)
+        {
+            return All(form).OfType<ToolStrip>().SelectMany(s => s.Items.Cast<ToolStripItem>()).Single(i => i.Text == text);
+        }
+    }
+}

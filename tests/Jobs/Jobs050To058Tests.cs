@@ -1,0 +1,739 @@
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Alnonex.Framework.AddIns;
+using Alnonex.Framework.AddIns.Common;
+using Alnonex.Framework.AddIns.Models;
+using Alnonex.Framework.Entity;
+using Alnonex.Framework.HSControls;
+using Xunit;
+
+namespace Alnonex.Framework.Tests
+{
+    /// <summary>Jobs 50-58 (part 011, product lifecycle): each screen opened as a menu or a product page opens it and driven through its own controls.</summary>
+    [Collection("Client")]
+    public class Jobs050To058Tests : IDisposable
+    {
+        private readonly ClientFixture client;
+        private readonly CultureInfo culture = Thread.CurrentThread.CurrentUICulture;
+
+        public Jobs050To058Tests(ClientFixture client)
+        {
+            this.client = client;
+            // As AddIn.config's Language gives it (GlobalCache.SetLanguage); the grid layouts are kept per UI culture.
+            Thread.CurrentThread.CurrentUICulture = new CultureInfo("zh-CN");
+        }
+
+        public void Dispose()
+        {
+            Thread.CurrentThread.CurrentUICulture = culture;
+        }
+
+        /// <summary>Job 50: a product entered on 新增产品 and submitted is kept; 暂存产品管理 finds it by its code.</summary>
+        [Fact]
+        public void NewProductIsSubmittedAndListed()
+        {
+            string code = Replies.Unique(8);
+            List<string> texts = NewBond(code, "产品" + code);
+            Replies.Expect(texts, "确认提交产品创建？", "产品创建成功！");
+            Assert.Equal("", Replies.Get<hsLabelTextBox>(client.Open("新增产品"), "bondCode").Value);
+
+            DataGridView grid = Replies.Get<DataGridView>(QueryBondList(code), "hsDataGridView1");
+            Assert.Equal(new[] { "产品" + code }, Replies.Column(grid, "bondShortName"));
+        }
+
+        /// <summary>
+        /// 新增产品 sends nothing (no confirmation is asked) while a required field is empty or an "other" choice lacks its
+        /// description.
+        /// </summary>
+        [Fact]
+        public void NewProductIsRefusedWhileARequiredFieldOrAnOtherDescriptionIsEmpty()
+        {
+            string code = Replies.Unique(8);
+            Control view = FillNewBond(code, "拒" + code);
+            try
+            {
+                Replies.Set(view, "bondCode", "");
+                using (var replies = new Replies())
+                {
+                    Replies.Click(view, "btnQuery");
+                    Assert.Empty(replies.Texts);
+                }
+                Replies.Set(view, "bondCode", code);
+                Replies.Set(view, "creatingCurrency", CreatingCurrency.OTHER);
+                Assert.Equal(CreatingCurrency.OTHER, Replies.Get<hsLabelComboBox>(view, "creatingCurrency").Value);
+                using (var replies = new Replies())
+                {
+                    Replies.Click(view, "btnQuery");
+                    Assert.Empty(replies.Texts);
+                }
+            }
+            finally
+            {
+                ClosePages("新增产品");
+            }
+            Assert.Empty(Replies.Column(Replies.Get<DataGridView>(QueryBondList(code), "hsDataGridView1"), "bondCode"));
+        }
+
+        /// <summary>
+        /// Job 51: on 暂存产品管理 a new product (editable) is modified through 修改, passed through 复核, after which 准备完成
+        /// opens for it and is confirmed.
+        /// </summary>
+        [Fact]
+        public void SavedProductIsModifiedReviewedAndPrepared()
+        {
+            string code = Replies.Unique(8);
+            NewBond(code, "产品" + code);
+            Control view = QueryBondList(code);
+            DataGridView grid = Replies.Get<DataGridView>(view, "hsDataGridView1");
+            grid.CurrentCell = grid.Rows[0].Cells["bondCode"];
+
+            using (new Replies(new Action<Form>(f => { Replies.Set(f, "bondShortName", "改" + code); Replies.Click(f, "btnQuery"); }), DialogResult.Yes, DialogResult.OK))
+                Replies.Click(view, "benEdit");
+            Assert.Equal(new[] { "改" + code }, Replies.Column(grid, "bondShortName"));
+
+            using (var replies = new Replies(new Action<Form>(f => Replies.Click(f, "btnAuditPass")), DialogResult.Yes, DialogResult.OK))
+            {
+                Replies.Click(view, "auditBtn");
+                Replies.Expect(replies.Texts, "复核", "确定复核通过吗？", "产品复核成功！");
+            }
+            grid.CurrentCell = grid.Rows[0].Cells["bondCode"];
+            Assert.False(Replies.Get<ToolStripItem>(view, "benEdit").Enabled);
+            using (var replies = new Replies(DialogResult.Yes, DialogResult.OK))
+            {
+                Replies.Click(view, "prepareCompleteBtn");
+                Replies.Expect(replies.Texts, "确认产品及参与机构相关信息准确、完整、真实、有效", "挂牌准备完成确认成功！");
+            }
+        }
+
+        /// <summary>
+        /// Job 54: the four product lists by role show the bonds the institution may work on; on 本方已发行的产品 a product
+        /// and its underwriting group are shown; 查看 on 已参团的产品 makes the chosen bond the current product (top menu and
+        /// identity) and opens its 产品管理 page.
+        /// </summary>
+        [Fact]
+        public void ProductListsByRoleShowTheBondsAndOpenTheChosenOne()
+        {
+            foreach (string name in new[] { "计划发行项目", "已参团的产品", "已投资产品列表", "本方已发行的产品" })
+            {
+                Control list = client.Open(name);
+                Replies.Click(list, "toolBtnQuery");
+                Assert.Contains("260001", Replies.Get<DataGridView>(list, "dgvBondList").Rows.Cast<DataGridViewRow>().Select(r => ((BondInfo)r.DataBoundItem).bondCode));
+            }
+            // 本方已发行的产品: 查看 shows the product, 查看承销团 its underwriting group
+            Control published = client.Open("本方已发行的产品");
+            DataGridView bonds = Replies.Get<DataGridView>(published, "dgvBondList");
+            bonds.CurrentCell = bonds.Rows.Cast<DataGridViewRow>().First(r => ((BondInfo)r.DataBoundItem).bondCode == "260001").Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+            Replies.Click(published, "showBtn");
+            using (Form shown = Application.OpenForms.OfType<BondSimpleShowForm>().Single())
+                Assert.Equal("260001", Replies.Get<Control>(shown, "bondCode").Text);
+            string[] group = null;
+            using (new Replies(new Action<Form>(f => { group = Replies.Column(Replies.Get<DataGridView>(f, "groupListGrid"), "memName"); f.Close(); })))
+                Replies.Click(published, "showGroupBtn");
+            Assert.Equal(new[] { "示例证券股份有限公司" }, group);
+
+            Control product = ChooseProduct("260001");
+            try
+            {
+                Assert.Equal("BondCommonManager", product.GetType().Name);
+                Assert.Equal("260001", Identity.OperRole);
+                Assert.Equal("凭证代码：260001", Replies.Get<Control>(client.Open("北金所顶部菜单"), "lbBondCode").Text);
+            }
+            finally
+            {
+                ClosePages("产品管理");
+            }
+            Assert.Null(Identity.OperRole);
+        }
+
+        /// <summary>
+        /// Job 53: 产品管理 opens on 产品操作默认首页, which shows the chosen product and the institution's role in it; 查看产品信息
+        /// shows the whole product.
+        /// </summary>
+        [Fact]
+        public void ProductHomePageShowsTheChosenProduct()
+        {
+            Control product = ChooseProduct("260001");
+            try
+            {
+                Control home = Replies.Get<Control>(product, "hsPl").Controls[0];
+                Assert.Equal("BondDefaultView", home.GetType().Name);
+                Assert.Equal("260001", Replies.Get<Control>(home, "lbBondCode").Text);
+                Assert.Equal("26示例SCP001", Replies.Get<Control>(home, "lbBondShortName").Text);
+                Assert.Equal("50,000.00", Replies.Get<Control>(home, "lbBondScale").Text);
+                Assert.Equal("簿记", Replies.Get<Control>(home, "lbRoles").Text);
+                string shown = null;
+                using (new Replies(new Action<Form>(f => { shown = Replies.Get<hsLabelTextBox>(f, "bondCode").Value; f.Close(); })))
+                    Replies.Click(home, "btnViewBond");
+                Assert.Equal("260001", shown);
+            }
+            finally
+            {
+                ClosePages("产品管理");
+            }
+        }
+
+        /// <summary>Job 52: 产品补录 shows the chosen product; what is entered and submitted there shows when it is opened again.</summary>
+        [Fact]
+        public void ProductBackEntryIsSubmittedAndShownAgain()
+        {
+            ChooseProduct("260001");
+            try
+            {
+                ClosePages("产品补录");
+                Control entry = client.Open("产品补录");
+                Assert.Equal("260001", Replies.Get<hsLabelTextBox>(entry, "bondCode").Value);
+                Replies.Set(entry, "contactName", "李四");
+                Replies.FillRequired(entry, "btnQuery_BeforeAutoValidate");
+                using (var replies = new Replies(DialogResult.Yes, DialogResult.OK))
+                {
+                    Replies.Click(entry, "btnQuery");
+                    Replies.Expect(replies.Texts, "确认提交产品补录？", "产品补录成功！");
+                }
+                ClosePages("产品补录");
+                Assert.Equal("李四", Replies.Get<hsLabelTextBox>(client.Open("产品补录"), "contactName").Value);
+            }
+            finally
+            {
+                ClosePages("产品补录", "产品管理");
+            }
+        }
+
+        /// <summary>
+        /// Job 55: an underwriter's operator adds a planned issuance project on 计划发行项目管理, its issuer picked from the
+        /// institutions; the project shows in the list and is modified through 修改.
+        /// </summary>
+        [Fact]
+        public void PlannedIssuanceProjectIsAddedListedAndModified()
+        {
+            string name = "计划" + Replies.Unique(8);
+            AsMember("0000001", "示例证券", () =>
+            {
+                ClosePages("计划发行项目管理");
+                Control view = client.Open("计划发行项目管理");
+                using (var replies = new Replies(new Action<Form>(f => FillPlannedProject(f, name)), new Action<Form>(PickIssuer), DialogResult.OK))
+                {
+                    Replies.Click(view, "btnAdd");
+                    Replies.Expect(replies.Texts, "新增计划发行项目", "选择融资人", "新增计划发行项目成功");
+                }
+                DataGridView grid = Replies.Get<DataGridView>(view, "tempBondGridView");
+                Assert.True(Replies.Wait(() => Replies.Column(grid, "产品全称").Contains(name)));
+
+                grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells["产品全称"].Value == name).Cells["产品全称"];
+                using (var replies = new Replies(new Action<Form>(f => { Replies.Set(f, "bondFullName", name + "改"); Replies.Click(f, "hsFunctionToolStripButton1"); }), DialogResult.OK))
+                {
+                    Replies.Click(view, "benEdit");
+                    Replies.Expect(replies.Texts, "修改计划发行项目", "修改计划发行项目成功");
+                }
+                Assert.True(Replies.Wait(() => Replies.Column(grid, "产品全称").Contains(name + "改")));
+            });
+        }
+
+        /// <summary>Job 56: on 回拨管理 of the chosen product a callback with another bond is added (产品回拨), modified and deleted.</summary>
+        [Fact]
+        public void CallbackIsAddedModifiedAndDeleted()
+        {
+            ChooseProduct("260001");
+            try
+            {
+                ClosePages("回拨管理");
+                Control view = client.Open("回拨管理");
+                DataGridView grid = Replies.Get<DataGridView>(view, "hsDataGridView2");
+                using (var replies = new Replies(new Action<Form>(f => EnterCallback(f, true, 45000m)), new Action<Form>(PickFirstRow)))
+                {
+                    Replies.Click(view, "hsFunctionToolStripButton2");
+                    Replies.Expect(replies.Texts, "产品回拨", "选择回拨产品");
+                }
+                Assert.Equal(new[] { "45000" }, Replies.Column(grid, "bondFirForAmount"));
+                grid.CurrentCell = grid.Rows[0].Cells["bondSecForAmount"];
+                Assert.False(Replies.Get<ToolStripItem>(view, "hsFunctionToolStripButton1").Enabled);
+
+                grid.CurrentCell = grid.Rows[0].Cells["bondFirForAmount"];
+                using (new Replies(new Action<Form>(f => EnterCallback(f, false, 40000m))))
+                    Replies.Click(view, "tbcNew");
+                Assert.Equal(new[] { "40000" }, Replies.Column(grid, "bondFirForAmount"));
+
+                grid.CurrentCell = grid.Rows[0].Cells["bondFirForAmount"];
+                using (var replies = new Replies(DialogResult.Yes, DialogResult.OK))
+                {
+                    Replies.Click(view, "tbcEdit");
+                    Replies.Expect(replies.Texts, "您确定要删除该行记录", "删除回拨指令成功！");
+                }
+                Assert.Empty(Replies.Column(grid, "bondFirForAmount"));
+            }
+            finally
+            {
+                ClosePages("回拨管理", "产品管理");
+            }
+        }
+
+        /// <summary>产品回拨 takes no amounts and submits nothing before the other bond of the callback is picked.</summary>
+        [Fact]
+        public void CallbackNeedsTheOtherBond()
+        {
+            ChooseProduct("260001");
+            try
+            {
+                ClosePages("回拨管理");
+                Control view = client.Open("回拨管理");
+                bool amountsOpen = true;
+                Action<Form> submit = f =>
+                {
+                    amountsOpen = Replies.Get<Control>(f, "bondFirForAmount").Enabled;
+                    Replies.Click(f, "tbcQuery");
+                    f.Close();
+                };
+                using (var replies = new Replies(submit, DialogResult.OK))
+                {
+                    Replies.Click(view, "hsFunctionToolStripButton2");
+                    Replies.Expect(replies.Texts, "产品回拨", "请先选择可回拨产品");
+                }
+                Assert.False(amountsOpen);
+                Assert.Empty(Replies.Column(Replies.Get<DataGridView>(view, "hsDataGridView2"), "bondFirForAmount"));
+            }
+            finally
+            {
+                ClosePages("回拨管理", "产品管理");
+            }
+        }
+
+        /// <summary>产品回拨: picks the other bond (when adding), enters the current bond's amount after the callback and submits.</summary>
+        private static void EnterCallback(Form form, bool pick, decimal amount)
+        {
+            if (pick)
+                Replies.Click(form, "hsFunctionToolStripButton2");
+            Replies.Set(form, "bondFirForAmount", amount);
+            Replies.Set(form, "bondSecForAmount", 80000m - amount);
+            Replies.Click(form, "tbcQuery");
+        }
+
+        /// <summary>A list to pick from (SelectRowForm): selects its first row and clicks 确定.</summary>
+        private static void PickFirstRow(Form form)
+        {
+            DataGridView grid = Replies.Get<DataGridView>(form, "grid");
+            grid.CurrentCell = grid.Rows[0].Cells[0];
+            form.Controls.OfType<FlowLayoutPanel>().SelectMany(p => p.Controls.OfType<Button>()).First(b => b.Text == "确定").PerformClick();
+        }
+
+        /// <summary>Job 57: 创建发行方案 for the chosen product is filled in and submitted; the page then shows the plan, submitted.</summary>
+        [Fact]
+        public void IssuancePlanIsCreatedAndShown()
+        {
+            string code = Replies.Unique(8);
+            NewBond(code, "方案" + code);
+            ChooseProduct(code);
+            try
+            {
+                Control plan = CreateIssuePlan("发行基本情况" + code);
+                Assert.Equal("发行基本情况" + code, Replies.Get<Control>(plan, "basicInfo").Text);
+                Assert.False(Replies.Get<Control>(plan, "save").Visible);
+                Assert.True(Replies.Get<TextBoxBase>(plan, "basicInfo").ReadOnly);
+            }
+            finally
+            {
+                ClosePages("创建发行方案", "产品管理");
+            }
+        }
+
+        /// <summary>Job 58: a submitted plan is listed on 发行方案审核, shown by 查看发行方案 and passed through 审核发行方案.</summary>
+        [Fact]
+        public void IssuancePlanIsListedViewedAndReviewed()
+        {
+            string code = Replies.Unique(8);
+            NewBond(code, "审核" + code);
+            ChooseProduct(code);
+            string bondId = Identity.OperRole;
+            try
+            {
+                CreateIssuePlan("待审核方案" + code);
+            }
+            finally
+            {
+                ClosePages("创建发行方案", "产品管理");
+            }
+            Control view = client.Open("发行方案审核");
+            Replies.Click(view, "toolBtnQuery");
+            DataGridView grid = Replies.Get<DataGridView>(view, "dgvIssueProject");
+            DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single(r => ((ObjectView<TempBond>)r.DataBoundItem).Object.tempBondCode == bondId);
+            Assert.Equal("3", ((ObjectView<TempBond>)row.DataBoundItem).Object.status);
+
+            grid.CurrentCell = row.Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+            string shown = null;
+            using (new Replies(new Action<Form>(f => { shown = Replies.Get<Control>(f, "basicInfo").Text; f.Close(); })))
+                Replies.Click(view, "toolBtnView");
+            Assert.Equal("待审核方案" + code, shown);
+
+            using (var replies = new Replies(new Action<Form>(f => { Replies.Get<Control>(f, "checkComment").Text = "同意"; Replies.Click(f, "yes"); }), DialogResult.Yes, DialogResult.OK))
+            {
+                Replies.Click(view, "checkIssueProject");
+                Replies.Expect(replies.Texts, "审核发行方案", "确定要审核通过该产品发行方案吗？", MsgStrUtility.TipReqSucessNeedNotAudit);
+            }
+            row = grid.Rows.Cast<DataGridViewRow>().Single(r => ((ObjectView<TempBond>)r.DataBoundItem).Object.tempBondCode == bondId);
+            Assert.Equal("4", ((ObjectView<TempBond>)row.DataBoundItem).Object.status);
+
+            // a plan no longer awaiting review is not reviewed again
+            grid.CurrentCell = row.Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+            using (var replies = new Replies(DialogResult.OK))
+            {
+                Replies.Click(view, "checkIssueProject");
+                Replies.Expect(replies.Texts, MsgStrUtility.statusIncorrect);
+            }
+        }
+
+        /// <summary>Opens 创建发行方案 afresh for the chosen product, fills in its parts and submits it (Yes, OK).</summary>
+        private Control CreateIssuePlan(string basicInfo)
+        {
+            ClosePages("创建发行方案");
+            Control plan = client.Open("创建发行方案");
+            foreach (string part in new[] { "decisionCourse", "relatedPlan", "riskResource", "publisherCommitLetter", "bookerCommitLetter" })
+                Replies.Get<Control>(plan, part).Text = "说明";
+            Replies.Get<Control>(plan, "basicInfo").Text = basicInfo;
+            using (var replies = new Replies(DialogResult.Yes, DialogResult.OK))
+            {
+                Replies.Click(plan, "save");
+                Replies.Expect(replies.Texts, "确定要提交吗？", MsgStrUtility.TipReqSucessNeed);
+            }
+            return plan;
+        }
+
+        /// <summary>新增计划发行项目 is not saved without an issuer, nor with an issuer whose planned amount is 0.</summary>
+        [Fact]
+        public void PlannedIssuanceProjectNeedsAnIssuerWithAnAmount()
+        {
+            string name = "缺" + Replies.Unique(8);
+            AsMember("0000001", "示例证券", () =>
+            {
+                ClosePages("计划发行项目管理");
+                Control view = client.Open("计划发行项目管理");
+                Action<Form> fill = f =>
+                {
+                    FillPlannedFields(f, name);
+                    Replies.Click(f, "hsFunctionToolStripButton1");
+                    Replies.Click(f, "btnAdd");
+                    Replies.Click(f, "hsFunctionToolStripButton1");
+                    f.Close();
+                };
+                using (var replies = new Replies(fill, DialogResult.OK, new Action<Form>(PickIssuer), DialogResult.OK))
+                {
+                    Replies.Click(view, "btnAdd");
+                    Replies.Expect(replies.Texts, "新增计划发行项目", "至少需录入一条融资人记录", "选择融资人", "计划发行金额不能为0");
+                }
+                DataGridView grid = Replies.Get<DataGridView>(view, "tempBondGridView");
+                Replies.Wait(() => false, 500);
+                Assert.DoesNotContain(name, Replies.Column(grid, "产品全称"));
+            });
+        }
+
+        /// <summary>Fills in 新增计划发行项目, adds an issuer (选择融资人) with its planned amount and saves.</summary>
+        private static void FillPlannedProject(Form form, string name)
+        {
+            FillPlannedFields(form, name);
+            Replies.Click(form, "btnAdd");
+            Replies.Get<DataGridView>(form, "publisherGridView").Rows[0].Cells["planPublishAmount"].Value = 50000;
+            Replies.Click(form, "hsFunctionToolStripButton1");
+        }
+
+        private static void FillPlannedFields(Form form, string name)
+        {
+            Replies.Set(form, "bondFullName", name);
+            Replies.Set(form, "bondType", "1");
+            Replies.Set(form, "bondStatus", "1");
+            Replies.Set(form, "regNoticeNumber", "注" + name);
+            Replies.Set(form, "planRegAmntLimit", 100000m);
+            Replies.Set(form, "thisPlanIssue", 50000m);
+            Replies.Set(form, "thisPlanIssueDeadline", "1");
+            Replies.Set(form, "termUnit", "2");
+            Replies.Set(form, "mainRating", "AAA");
+            Replies.Set(form, "bondRating", "AAA");
+            Replies.Set(form, "publishModel", "1");
+        }
+
+        /// <summary>选择融资人: queries the institutions and confirms the first.</summary>
+        private static void PickIssuer(Form form)
+        {
+            Replies.Click(form, "hsFunctionToolStripButton2");
+            DataGridView grid = Replies.Get<DataGridView>(form, "hsDataGridView1");
+            grid.CurrentCell = grid.Rows[0].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+            Replies.Click(form, "hsFunctionToolStripButton1");
+        }
+
+        /// <summary>Runs an action with the screens as an operator of another institution sees them (the identity's member).</summary>
+        private void AsMember(string memCode, string memName, Action action)
+        {
+            string code = Identity.MemCode, name = Identity.MemName;
+            Identity.MemCode = memCode;
+            Identity.MemName = memName;
+            try
+            {
+                action();
+            }
+            finally
+            {
+                Identity.MemCode = code;
+                Identity.MemName = name;
+            }
+        }
+
+        /// <summary>
+        /// Job 53, 组团信息确认 (GroupForm; no page of the code opens it, so it is shown as its parameterless constructor
+        /// allows): lists the chosen product's underwriting group; 确认 confirms the group of a product.
+        /// </summary>
+        [Fact]
+        public void UnderwritingGroupIsListedAndConfirmed()
+        {
+            ChooseProduct("260001");
+            string[] members = null;
+            try
+            {
+                using (var form = new GroupForm())
+                using (new Replies(new Action<Form>(f => { members = Replies.Column(Replies.Get<DataGridView>(f, "hsDataGridView1"), "memFullName"); Replies.Click(f, "benEdit"); })))
+                    Assert.Equal(DialogResult.Cancel, form.ShowDialog());
+            }
+            finally
+            {
+                ClosePages("产品管理");
+            }
+            Assert.Equal(new[] { "示例证券股份有限公司" }, members);
+
+            // 确认 on a product of its own, so the shared product's group stays as it ships
+            string code = Replies.Unique(8);
+            NewBond(code, "组团" + code);
+            ChooseProduct(code);
+            try
+            {
+                using (var form = new GroupForm())
+                using (var replies = new Replies(new Action<Form>(f => Replies.Click(f, "btnAdd")), DialogResult.OK))
+                {
+                    Assert.Equal(DialogResult.OK, form.ShowDialog());
+                    Replies.Expect(replies.Texts, "组团信息确认", "组团完成！");
+                }
+            }
+            finally
+            {
+                ClosePages("产品管理");
+            }
+        }
+
+        private HsIdentity Identity
+        {
+            get { return (HsIdentity)client.Start.Communication.DBFactory.Identity; }
+        }
+
+        /// <summary>Chooses a product as a user does: 查看 on its row of 已参团的产品 (the top menu open); returns 产品管理.</summary>
+        private Control ChooseProduct(string code)
+        {
+            ClosePages("产品管理");
+            client.Open("北金所顶部菜单");
+            Control list = client.Open("已参团的产品");
+            Replies.Click(list, "toolBtnQuery");
+            DataGridView grid = Replies.Get<DataGridView>(list, "dgvBondList");
+            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => ((BondInfo)r.DataBoundItem).bondCode == code).Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+            using (new Replies())
+                Replies.Click(list, "showBtn");
+            return (Control)client.Controller.GetAddInPart(client.Workspace, "产品管理");
+        }
+
+        /// <summary>Closes open pages as their close button does (the page is asked first: CloseAddInPart).</summary>
+        private void ClosePages(params string[] names)
+        {
+            foreach (string name in names)
+            {
+                Control page = (Control)client.Controller.GetAddInPart(client.Workspace, name);
+                if (page != null)
+                    page.FindForm().Close();
+                Application.DoEvents();
+            }
+        }
+
+        /// <summary>Opens 新增产品 afresh and fills in its required fields.</summary>
+        private Control FillNewBond(string code, string shortName)
+        {
+            ClosePages("新增产品");
+            Control view = client.Open("新增产品");
+            Replies.Set(view, "bondCode", code);
+            Replies.Set(view, "bondShortName", shortName);
+            Replies.Set(view, "bondFullName", shortName + "全称");
+            Replies.Set(view, "regNoticeNumber", "备" + code);
+            Replies.Set(view, "recordAccountNo", "A" + code);
+            Replies.Set(view, "bondTerm", "1");
+            Replies.Set(view, "termUnit", "2");
+            Replies.Set(view, "businessDay", "北京");
+            Replies.Set(view, "businessDayRule", "1");
+            Replies.Set(view, "interestMode", "1");
+            Replies.Set(view, "appointedInvestment", "1");
+            Replies.Set(view, "secMainRating", "AAA");
+            Replies.Set(view, "secRatingOrg", "示例评级");
+            foreach (string date in new[] { "saleBeginDate", "saleEndDate", "paymentDate", "valueDate", "firstExerciseDate", "maturityDate" })
+                Replies.Set(view, date, true, "Checked");
+            return view;
+        }
+
+        /// <summary>Enters a product on 新增产品 and submits it (提交), answering Yes and OK; returns the texts of the dialogs.</summary>
+        private List<string> NewBond(string code, string shortName)
+        {
+            Control view = FillNewBond(code, shortName);
+            using (var replies = new Replies(DialogResult.Yes, DialogResult.OK))
+            {
+                Replies.Click(view, "btnQuery");
+                return replies.Texts;
+            }
+        }
+
+        /// <summary>Opens 暂存产品管理 and queries it by the product code; returns the screen once the reply is shown.</summary>
+        private Control QueryBondList(string code)
+        {
+            Control view = client.Open("暂存产品管理");
+            Replies.Set(view, "bondCodeField", code);
+            DataGridView grid = Replies.Get<DataGridView>(view, "hsDataGridView1");
+            // the reply comes asynchronously; it replaces whatever the grid shows (an empty reply with null)
+            object before = grid.DataSource = new List<BondInfo>();
+            Replies.Click(view, "btnQuery");
+            Assert.True(Replies.Wait(() => grid.DataSource != before));
+            return view;
+        }
+    }
+
+    /// <summary>
+    /// Acts on the modal forms a call opens, in order: an Action fills in and clicks, a DialogResult answers. A form
+    /// beyond the given steps is closed (Cancel), and every form still open after 30 seconds, so nothing waits forever.
+    /// Records every form's type and texts.
+    /// </summary>
+    internal sealed class Replies : IDisposable
+    {
+        private static int counter;
+        private readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
+        private readonly HashSet<Form> seen = new HashSet<Form>();
+        private Exception error;
+        public readonly List<string> Texts = new List<string>();
+
+        public Replies(params object[] steps)
+        {
+            var queue = new Queue<object>(steps);
+            DateTime deadline = DateTime.Now.AddSeconds(30);
+            timer.Tick += delegate
+            {
+                if (DateTime.Now > deadline)
+                {
+                    // a form left open past the deadline is closed, so a test never hangs
+                    error = error ?? new TimeoutException("left open: " + string.Join(" | ", Texts));
+                    foreach (Form open in seen.Where(f => f.Visible)) open.Close();
+                    return;
+                }
+                Form form = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible && !seen.Contains(f));
+                if (form == null) return;
+                seen.Add(form);
+                Texts.Add(form.GetType().Name + ": " + string.Join(" ", All(form).Select(c => c.Text).Where(t => t != "")));
+                object step = queue.Count > 0 ? queue.Dequeue() : DialogResult.Cancel;
+                string texts = Texts.Last();
+                // posted, not run in the tick: Mono does not tick a timer again while its handler runs, so the
+                // dialogs an action opens would go unanswered
+                form.BeginInvoke(new Action(() =>
+                {
+                    try
+                    {
+                        if (step is Action<Form>) ((Action<Form>)step)(form);
+                        else form.DialogResult = (DialogResult)step;
+                    }
+                    catch (Exception ex)
+                    {
+                        error = error ?? new Exception(texts, ex);
+                        form.Close();
+                    }
+                }));
+            };
+            timer.Start();
+        }
+
+        public void Dispose()
+        {
+            timer.Dispose();
+            if (error != null) throw new Exception("in a dialog: " + error.Message, error);
+        }
+
+        private static IEnumerable<Control> All(Control parent)
+        {
+            yield return parent;
+            foreach (Control c in parent.Controls)
+                foreach (Control d in All(c)) yield return d;
+        }
+
+        /// <summary>Pumps messages until the condition holds (an asynchronous reply has been shown) or the time is up.</summary>
+        public static bool Wait(Func<bool> done, int milliseconds = 10000)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(milliseconds);
+            while (!done() && DateTime.Now < end)
+            {
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+            return done();
+        }
+
+        /// <summary>A value no earlier run of the fixture's server has seen, at most length characters long.</summary>
+        public static string Unique(int length)
+        {
+            string s = DateTime.Now.ToString("HHmmssff") + (++counter);
+            return s.Substring(Math.Max(0, s.Length - length));
+        }
+
+        /// <summary>The forms shown were as many as the messages, each showing its message.</summary>
+        public static void Expect(List<string> texts, params string[] messages)
+        {
+            Assert.True(texts.Count == messages.Length && texts.Zip(messages, (t, m) => t.Contains(m)).All(b => b), string.Join(" | ", texts));
+        }
+
+        /// <summary>Sets a control's Value (or the named property), as the user's typing or choosing does.</summary>
+        public static void Set(object owner, string field, object value, string property = "Value")
+        {
+            object control = Get<object>(owner, field);
+            control.GetType().GetProperty(property).SetValue(control, value, null);
+        }
+
+        /// <summary>Clicks a tool strip item or a button by its field name.</summary>
+        public static void Click(object owner, string field)
+        {
+            object item = Get<object>(owner, field);
+            if (item is ToolStripItem) ((ToolStripItem)item).PerformClick();
+            else ((Button)item).PerformClick();
+            Application.DoEvents();
+        }
+
+        /// <summary>
+        /// Gives every input the screen's check refuses (its own required fields, then the custom checks its button's
+        /// BeforeAutoValidate handler adds) a value: text "1", number 1, a date, the first item of a list.
+        /// </summary>
+        public static void FillRequired(Control screen, string beforeValidate)
+        {
+            for (int i = 0; i < 100; i++)
+            {
+                var args = new AutoValidateCustomEventArgs();
+                Dialogs.Call(screen, beforeValidate, screen, args);
+                ValidatingResult result = Validater.Check(screen, Get<List<ExecuteValidate>>(args, "Validators"));
+                if (result.Success)
+                    return;
+                Control c = result.ErrorControls[0];
+                if (c is hsLabelTextBox) ((hsLabelTextBox)c).Value = "1";
+                else if (c is hsLabelNumericEditor) ((hsLabelNumericEditor)c).Value = 1;
+                else if (c is hsLabelDateTimePicker) ((hsLabelDateTimePicker)c).Checked = true;
+                else if (c is DateTimePicker) ((DateTimePicker)c).Checked = true;
+                else if (c is TextBox) c.Text = "1";
+                else if (c is hsLabelComboBox && ((hsLabelComboBox)c).Items.Count > 1) c.Controls.OfType<ComboBox>().First().SelectedIndex = 1;
+                else throw new Exception(c.Name + ": " + result.ErrorMessage);
+            }
+        }
+
+        public static string[] Column(DataGridView grid, string column)
+        {
+            return grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => Convert.ToString(r.Cells[column].Value)).ToArray();
+        }
+
+        public static T Get<T>(object owner, string field)
+        {
+            return (T)owner.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
+        }
+    }
+}

@@ -1,0 +1,62 @@
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Alnonex.Framework.AddIns.Common;
+using Xunit;
+
+namespace Alnonex.Framework.Tests
+{
+    [Collection("Client")]
+    public class StartTests
+    {
+        private readonly ClientFixture client;
+
+        public StartTests(ClientFixture client)
+        {
+            this.client = client;
+        }
+
+        [Fact]
+        public void LoginWithTheShippedConfigEndsAtTheLicenceRefusal()
+        {
+            Assert.Equal(DialogResult.Abort, client.StartResult);
+            Assert.Contains(client.StartTexts, t => t.Contains("The licence file does not exist."));
+        }
+
+        [Fact]
+        public void WrongPasswordShowsTheServersError()
+        {
+            DialogResult result;
+            List<string> texts = client.Login(ClientFixture.MemCode, ClientFixture.OperCode, "wrong", out result);
+            Assert.Equal(DialogResult.None, result);
+            Assert.Contains(texts, t => t.Contains("操作员代码或密码错误"));
+        }
+
+        [Fact]
+        public void EmptyFieldGetsItsMessage()
+        {
+            DialogResult result;
+            List<string> texts = client.Login(ClientFixture.MemCode, "", ClientFixture.OperPwd, out result);
+            Assert.Contains(texts, t => t.Contains("操作员代码不能为空"));
+        }
+
+        [Fact]
+        public void LoginBuildsTheServersMenusAndAMenuItemOpensItsScreen()
+        {
+            Assert.Equal("系统管理员", ((HsIdentity)client.Start.Communication.DBFactory.Identity).OperName);
+            // BizServerData/menus.txt: parentId 0 marks a group, the other rows are its screens
+            string[][] rows = File.ReadAllLines(Path.Combine(Path.GetDirectoryName(typeof(StartTests).Assembly.Location), "BizServerData/menus.txt"))
+                .Where(l => !l.StartsWith("#")).Skip(1).Select(l => l.Split('\t')).ToArray();
+            ToolStripMenuItem[] groups = client.MainForm.MenuStrip.Items.OfType<ToolStripMenuItem>().ToArray();
+            Assert.Equal(rows.Where(r => r[2] == "0").Select(r => r[7]), groups.Select(g => g.Text));
+            Assert.Equal(rows.Count(r => r[2] != "0"), groups.Sum(g => g.DropDownItems.Count));
+
+            ToolStripItem item = groups.Single(g => g.Text == "系统管理").DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == "系统消息");
+            item.PerformClick();
+            Control screen = (Control)client.Controller.GetAddInPart(client.Workspace, "系统消息");
+            Assert.Equal("MessageView", screen.GetType().Name);
+            Assert.True(screen.Visible);
+        }
+    }
+}
