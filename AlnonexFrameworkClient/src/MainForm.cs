@@ -53,7 +53,25 @@ namespace Alnonex.Framework.Client
         /// </summary>
         public void CreateMenu(Navigation navigation)
         {
-            controller.CreateMenu(() => navigation, null, menuStrip, new EventHandler(menuItem_Click), null, null);
+            controller.CreateMenu(() => navigation, null, menuStrip, new EventHandler(menuItem_Click), LoadMenuItem, null);
+        }
+
+        /// <summary>
+        /// 菜单类型 3：CommandName 为 "文件.dll,类型"，点击时以无参构造打开该对话框
+        /// </summary>
+        private ToolStripItem LoadMenuItem(string persistString)
+        {
+            string[] parts = persistString.Split(',');
+            Type type = Type.GetType(parts[1].Trim() + "," + System.IO.Path.GetFileNameWithoutExtension(parts[0].Trim()));
+            if (type == null)
+                return null;
+            ToolStripMenuItem item = new ToolStripMenuItem();
+            item.Click += delegate
+            {
+                using (Form form = (Form)Activator.CreateInstance(type))
+                    form.ShowDialog(this);
+            };
+            return item;
         }
 
         private void menuItem_Click(object sender, EventArgs e)

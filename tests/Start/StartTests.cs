@@ -58,5 +58,16 @@ namespace Alnonex.Framework.Tests
             Assert.Equal("MessageView", screen.GetType().Name);
             Assert.True(screen.Visible);
         }
+
+        [Fact]
+        public void DialogMenuItemOpensItsDialog()
+        {
+            ToolStripItem item = client.MainForm.MenuStrip.Items.OfType<ToolStripMenuItem>().Single(g => g.Text == "机构管理").DropDownItems[0];
+            using (Dialogs dialogs = new Dialogs(DialogResult.Cancel))
+            {
+                item.PerformClick();
+                Assert.StartsWith("托管机构账号查询", Assert.Single(dialogs.Texts));
+            }
+        }
     }
 }
