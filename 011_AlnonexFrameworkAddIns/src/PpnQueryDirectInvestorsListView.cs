@@ -186,10 +186,9 @@ namespace Alnonex.Framework.AddIns
             if (sfd.ShowDialog() == DialogResult.OK)
             {
                 FileName = sfd.FileName.ToString();//FileName是文件保存的关键点  
-                // The chosen path is split at its last backslash, e.g. "D:\out\list.xls" gives the
-                // name "list.xls" and the folder "D:\out".
-                FileNames = FileName.Substring(FileName.LastIndexOf("\\") + 1);//FileNameS是文件保存文件的名称
-                FilePaths = FileName.Substring(0, FileName.LastIndexOf("\\"));//FilePaths是文件保存文件的路径
+                // The chosen path is split into its name, e.g. "list.xls", and its folder.
+                FileNames = Path.GetFileName(FileName);//FileNameS是文件保存文件的名称
+                FilePaths = Path.GetDirectoryName(FileName);//FilePaths是文件保存文件的路径
                 //实例化DirectoryInfo类
                 DirectoryInfo di = new DirectoryInfo(FilePaths);
 

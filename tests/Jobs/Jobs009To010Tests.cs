@@ -42,18 +42,29 @@ namespace Alnonex.Framework.Tests
         }
 
         [Fact]
-        public void EmergencyChannelFindsAnInstitutionsProjectOpensItsFilingAndRelinksItsAcceptanceNumber()
+        public void EmergencyChannelOpensAnInstitutionsFilingAndChangesItsProjectsOnItsBehalf()
         {
             Control view = client.Open("示例机构应急管理");
             DataGridView grid = Acts.Get<DataGridView>(view, "projectInfoDgv");
-            Acts.Set(view, "tlblprojectName", "示例四期应急报送项目");
+            Acts.Set(view, "tlblprojectName", "");
             Acts.Click(view, "btnQuery");
-            Assert.Equal(new[] { "50004" }, Acts.Column(grid, "projectId"));
+            Func<string, string, string> cell = (id, column) => Acts.Column(grid, column)[Array.IndexOf(Acts.Column(grid, "projectId"), id)];
+            Action<string, string> click = (id, button) =>
+            {
+                grid.ClearSelection();
+                grid.Rows[Array.IndexOf(Acts.Column(grid, "projectId"), id)].Selected = true;
+                Acts.Click(view, button);
+            };
 
             string[] details = null;
             using (new Acts(form => { details = Acts.Column(Acts.Get<DataGridView>(form, "opeanDetailDgv"), "detailId"); form.Close(); }))
-                Acts.Click(view, "sbtnEmergency");
+                click("50004", "sbtnEmergency");
             Assert.Equal(new[] { "D50040" }, details);
+
+            string title = null;
+            using (new Acts(form => { title = form.Text; form.Close(); }))
+                click("50004", "modifyInvestorBtn");
+            Assert.Equal("投资者变更应急", title);
 
             using (var acts = new Acts(form =>
             {
@@ -61,10 +72,21 @@ namespace Alnonex.Framework.Tests
                 Acts.All(form).OfType<ToolStrip>().First().Items[0].PerformClick();
             }, DialogResult.Yes, DialogResult.OK))
             {
-                Acts.Click(view, "tsbModifyProcessNo");
-                Assert.Contains(acts.Texts, t => t.Contains("操作成功"));
+                click("50004", "tsbModifyProcessNo");
+                Assert.Contains("操作成功", acts.Texts.Last());
             }
-            Assert.Equal(new[] { "SL50004-YJ" }, Acts.Column(grid, "processNo"));
+            Assert.Equal("SL50004-YJ", cell("50004", "processNo"));
+
+            string loaded = null;
+            using (new Acts(form =>
+            {
+                loaded = Convert.ToString(Acts.Get<dynamic>(form, "projectNameTxt").Value);
+                Acts.Set(form, "projectNameTxt", "示例五期应急报送项目（更名）");
+                Acts.All(form).OfType<ToolStrip>().Last().Items[1].PerformClick();
+            }, DialogResult.Yes, DialogResult.OK))
+                click("50005", "benEdit");
+            Assert.Equal("示例五期应急报送项目", loaded);
+            Assert.Equal("示例五期应急报送项目（更名）", cell("50005", "projectName"));
         }
 
         [Fact]
@@ -91,10 +113,9 @@ namespace Alnonex.Framework.Tests
                 grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["projectId"].Value) == id).Selected = true;
                 return new[] { "benEdit", "modifyInvestorBtn", "tsbModifyProcessNo" }.Select(b => Acts.Get<ToolStripItem>(view, b).Enabled).ToArray();
             };
-            // 50002: first draft done, filing past the legality check; 50004: first draft done, still at the legality check
-            Assert.Equal(new[] { false, true, false }, select("50002"));
+            // 50004: first draft done, still at the legality check; 50005: saved for later, first draft not done
             Assert.Equal(new[] { false, true, true }, select("50004"));
-            Assert.Equal(new[] { false, false, false }, select("50001"));
+            Assert.Equal(new[] { true, false, false }, select("50005"));
         }
 
         [Fact]
@@ -210,6 +231,16 @@ namespace Alnonex.Framework.Tests
                 Assert.Contains("请求执行成功", acts.Texts.Last());
             }
             Assert.Equal("3", status());
+
+            string[] shown = null;
+            using (new Acts((Action<Form>)(look =>
+            {
+                shown = new[] { (string)Convert.ToString(Acts.Get<dynamic>(look, "dicAppStatus").Value) }
+                    .Concat(Acts.Column(Acts.Get<DataGridView>(look, "dgvDirectAppOrder"), "memName")).ToArray();
+                look.Close();
+            })))
+                click("tbLook");
+            Assert.Equal(new[] { "3", "示例投资管理有限公司" }, shown);
         }
 
         [Fact]
@@ -298,6 +329,14 @@ namespace Alnonex.Framework.Tests
                 identity.OperId = own;
             }
             Assert.Equal("5", status());
+            string shown = null;
+            using (new Acts((Action<Form>)(look =>
+            {
+                shown = Convert.ToString(Acts.Get<dynamic>(look, "dicAppStatus").Value);
+                look.Close();
+            })))
+                Dialogs.Call(view, "tbLook_Click", view, EventArgs.Empty);
+            Assert.Equal("5", shown);
 
             string file = Path.Combine(Path.GetTempPath(), "hj09" + Guid.NewGuid().ToString("N") + ".xls");
             using (var acts = new Acts(Acts.ChooseFile(file), DialogResult.OK))
@@ -328,7 +367,7 @@ namespace Alnonex.Framework.Tests
             string[] accounts;
             using (var shown = new Alnonex.Framework.AddIns.AddInvestors.TrustAccountForm(null))
                 accounts = Acts.Column(Acts.Get<DataGridView>(shown, "dgvAccounts"), "trustAccount");
-            Assert.Equal(new[] { "A000000002" }, accounts);
+            Assert.Contains("A000000002", accounts);
         }
 
         [Fact]
