@@ -205,7 +205,7 @@ namespace BizServer
         /// <summary>The generic store: add, modify, delete, audit/confirm/withdraw and query on the records of one family.
         /// reqHdr.bondId names the bond being worked on: a new record belongs to it, a query sees no other bond's records,
         /// and a change that names no record acts on that bond's records. Replace makes the rows of the request's lists the family's
-        /// records; a key column in functions.txt names the fields that pick the records a change acts on. A new record keeps the operator who entered it.
+        /// records (with a key column, those of the keys its rows name); a key column in functions.txt names the fields that pick the records a change acts on. A new record keeps the operator who entered it.
         /// Export writes the records a query would give to a file and answers its filePath; a change answers a count the Resp declares.</summary>
         private byte[] Store(Row f, Row req)
         {
@@ -245,8 +245,13 @@ namespace BizServer
             }
             if (verb == "replace")
             {
-                records.Clear();
-                foreach (Row row in fields.Values.OfType<List<Row>>().SelectMany(rows => rows))
+                // with a key, only the records of the key values the rows name are replaced; rows without one share a new value
+                List<Row> rows = fields.Values.OfType<List<Row>>().SelectMany(r => r).ToList();
+                string key = f.Str("key"), value = (++lastId).ToString();
+                foreach (Row row in rows.Where(row => key != "" && row.Str(key) == ""))
+                    row[key] = value;
+                records.RemoveAll(r => key == "" || rows.Any(row => row.Str(key) == r.Str(key)));
+                foreach (Row row in rows)
                     records.Add(new Row(row) { ["id"] = ++lastId });
                 return Typed(answer);
             }
@@ -306,12 +311,12 @@ namespace BizServer
         }
 
         /// <summary>The values the set column of functions.txt gives each record an add or a change writes (name=value,...;
-        /// @id is the record's id, @name the request header's field of that name, $name the record's own field, as the request gave it).</summary>
+        /// @id is the record's id, @name the request header's field of that name, $name the record's own field, as the request gave it, or empty).</summary>
         private static void Preset(Row f, Row record, Row req)
         {
             foreach (string[] pair in f.Str("set").Split(',').Select(s => s.Split('=')).Where(p => p.Length == 2))
                 record[pair[0]] = pair[1] == "@id" ? record["id"] : pair[1].StartsWith("@") ? req.Child("reqHdr").Str(pair[1].Substring(1))
-                    : pair[1].StartsWith("$") ? record[pair[1].Substring(1)] : pair[1];
+                    : pair[1].StartsWith("$") ? (record.ContainsKey(pair[1].Substring(1)) ? record[pair[1].Substring(1)] : "") : pair[1];
         }
 
         /// <summary>A record as a query answers it: the set column of a query gives the fields the record lacks.</summary>

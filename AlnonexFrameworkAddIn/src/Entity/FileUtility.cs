@@ -36,12 +36,12 @@ namespace Alnonex.Framework.Entity
         }
 
         /// <summary>
-        /// 文件大小：数值、空格、单位（B、KB、MB、GB），如 "9.8 MB"
+        /// 文件大小：数值、空格、单位（KB、MB、GB），如 "9.8 MB"；空文件为 "0 KB"
         /// </summary>
         public static string GetFileSize(string fileName)
         {
-            double size = new FileInfo(fileName).Length;
-            string[] units = { "B", "KB", "MB", "GB" };
+            double size = new FileInfo(fileName).Length / 1024.0;
+            string[] units = { "KB", "MB", "GB" };
             int unit = 0;
             while (size >= 1024 && unit < units.Length - 1)
             {
