@@ -20,8 +20,14 @@ runner=$(dotnet nuget locals global-packages --list | sed 's/^[^:]*: *//')/xunit
 cp "$runner"/xunit.console.exe* "$runner"/xunit.runner.*.dll bin/
 result=$(mktemp -d)/results.xml
 set +e
-(cd bin && timeout 1800 xvfb-run -a -s "-screen 0 1280x1024x24" mono xunit.console.exe Alnonex.Framework.Tests.dll \
-  -noshadow -parallel none -xml "$result")
+run() {
+  (cd bin && timeout 1800 xvfb-run -a -s "-screen 0 1280x1024x24" mono xunit.console.exe Alnonex.Framework.Tests.dll \
+    -noshadow -parallel none -xml "$result")
+}
+run
+# Mono 6.8 may abort (SIGABRT, 134) while unloading the tests' app domain (an assertion in jit-info.c), before the
+# results are written: the run is then made once more.
+[ $? -ne 134 ] || [ -s "$result" ] || run
 set -e
 python3 - "$result" <<'PY'
 import sys, xml.etree.ElementTree as ET

@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using System.Reflection;
@@ -20,7 +19,6 @@ namespace Alnonex.Framework.Tests
     public class Jobs001To002Tests : IDisposable
     {
         private readonly ClientFixture client;
-        private readonly Ui guard = new Ui();
         private readonly CultureInfo culture = Thread.CurrentThread.CurrentUICulture;
 
         public Jobs001To002Tests(ClientFixture client)
@@ -33,28 +31,27 @@ namespace Alnonex.Framework.Tests
         public void Dispose()
         {
             Thread.CurrentThread.CurrentUICulture = culture;
-            guard.Dispose();
         }
 
         [Fact]
         public void SubjectConfigIsAddedModifiedAndQueried()
         {
             Control view = client.Open("产品科目管理");
-            string code = Ui.Unique(8);
-            using (var ui = new Ui(f => { Ui.Set(f, "txtSubjectCode", code); Ui.Set(f, "txtSubjectName", "应收账款"); Ui.Set(f, "cmbSubjectDc", "0", "Data"); Ui.Click(f, "toolBtnSave"); }, DialogResult.OK))
+            string code = Replies.Unique(8);
+            using (var ui = new Replies((Action<Form>)(f => { Replies.Set(f, "txtSubjectCode", code); Replies.Set(f, "txtSubjectName", "应收账款"); Replies.Set(f, "cmbSubjectDc", "0", "Data"); Replies.Click(f, "toolBtnSave"); }), DialogResult.OK))
             {
-                Ui.Click(view, "toolBtnAdd");
+                Replies.Click(view, "toolBtnAdd");
                 Assert.Contains(ui.Texts, t => t.Contains("操作成功"));
             }
-            Ui.Set(view, "txtSubjectConfigCode", code);
-            Ui.Click(view, "toolBtnQuery");
-            DataGridView grid = Ui.Get<DataGridView>(view, "dgvSubjectConfig");
-            Assert.Equal(new[] { "应收账款" }, Ui.Column(grid, "subjectConfigName"));
+            Replies.Set(view, "txtSubjectConfigCode", code);
+            Replies.Click(view, "toolBtnQuery");
+            DataGridView grid = Replies.Get<DataGridView>(view, "dgvSubjectConfig");
+            Assert.Equal(new[] { "应收账款" }, Replies.Column(grid, "subjectConfigName"));
 
-            Ui.Select(grid, 0);
-            using (new Ui(f => { Ui.Set(f, "txtSubjectName", "预收账款"); Ui.Click(f, "toolBtnSave"); }, DialogResult.OK))
-                Ui.Click(view, "toolBtnModify");
-            Assert.Equal(new[] { "预收账款" }, Ui.Column(grid, "subjectConfigName"));
+            Select(grid, 0);
+            using (new Replies((Action<Form>)(f => { Replies.Set(f, "txtSubjectName", "预收账款"); Replies.Click(f, "toolBtnSave"); }), DialogResult.OK))
+                Replies.Click(view, "toolBtnModify");
+            Assert.Equal(new[] { "预收账款" }, Replies.Column(grid, "subjectConfigName"));
         }
 
         [Fact]
@@ -64,17 +61,17 @@ namespace Alnonex.Framework.Tests
             ClosePage("产品管理");
             client.Open("北金所顶部菜单");
             Control list = client.Open("已参团的产品");
-            Ui.Click(list, "toolBtnQuery");
-            DataGridView bonds = Ui.Get<DataGridView>(list, "dgvBondList");
-            Ui.Select(bonds, bonds.Rows.Cast<DataGridViewRow>().First(r => ((BondInfo)r.DataBoundItem).bondCode == "260001").Index);
-            Ui.Click(list, "showBtn");
+            Replies.Click(list, "toolBtnQuery");
+            DataGridView bonds = Replies.Get<DataGridView>(list, "dgvBondList");
+            Select(bonds, bonds.Rows.Cast<DataGridViewRow>().First(r => ((BondInfo)r.DataBoundItem).bondCode == "260001").Index);
+            Replies.Click(list, "showBtn");
             Control view = (Control)client.Controller.GetAddInPart(client.Workspace, "产品管理");
             try
             {
-                MenuStrip strip = Ui.Get<MenuStrip>(view, "hsMenuStrip");
+                MenuStrip strip = Replies.Get<MenuStrip>(view, "hsMenuStrip");
                 // BizServerData/store/operatebond.txt: the page's own first entry, then the server's top menus with their entries
                 Assert.Equal(new[] { "产品操作默认首页", "申购配售", "分销确认" }, strip.Items.Cast<ToolStripItem>().Select(i => i.Text));
-                Control panel = Ui.Get<Control>(view, "hsPl");
+                Control panel = Replies.Get<Control>(view, "hsPl");
                 Assert.Equal("BondDefaultView", panel.Controls[0].GetType().Name);
                 ((ToolStripMenuItem)strip.Items[1]).DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == "配售结果查看").PerformClick();
                 Assert.Equal("PlacingResultView", panel.Controls[0].GetType().Name);
@@ -98,15 +95,15 @@ namespace Alnonex.Framework.Tests
         public void BankAccountIsAddedAndModified()
         {
             // no page hosts the dialog: it is opened as its host would, and the service's query shows the result
-            string account = "6222" + Ui.Unique(8);
-            using (var ui = new Ui(f => { Ui.Set(f, "bankNo", "102100099997"); Ui.Set(f, "bankName", "示例银行上海分行"); Ui.Set(f, "bankAccountNo", account);
-                Ui.Set(f, "bankAccountName", "示例机构"); Ui.Click(f, "toolBtnPostAudit"); }, DialogResult.OK))
+            string account = "6222" + Replies.Unique(8);
+            using (var ui = new Replies((Action<Form>)(f => { Replies.Set(f, "bankNo", "102100099997"); Replies.Set(f, "bankName", "示例银行上海分行"); Replies.Set(f, "bankAccountNo", account);
+                Replies.Set(f, "bankAccountName", "示例机构"); Replies.Click(f, "toolBtnPostAudit"); }), DialogResult.OK))
             using (var form = new BankInfoForm(null, "add"))
                 Assert.Equal(DialogResult.OK, form.ShowDialog());
             BankInfo info = Banks().Single(b => b.bankAccountNo == account);
             Assert.Equal("示例银行上海分行", info.bankName);
 
-            using (new Ui(f => { Ui.Set(f, "bankName", "示例银行深圳分行"); Ui.Click(f, "toolBtnPostAudit"); }, DialogResult.OK))
+            using (new Replies((Action<Form>)(f => { Replies.Set(f, "bankName", "示例银行深圳分行"); Replies.Click(f, "toolBtnPostAudit"); }), DialogResult.OK))
             using (var form = new BankInfoForm(info, "mod"))
                 Assert.Equal(DialogResult.OK, form.ShowDialog());
             Assert.Equal("示例银行深圳分行", Banks().Single(b => b.bankAccountNo == account).bankName);
@@ -123,9 +120,9 @@ namespace Alnonex.Framework.Tests
         [Fact]
         public void DictionaryEntryAndSubEntryAreAddedAndModified()
         {
-            string entry = Ui.Unique(6);
-            using (var ui = new Ui(f => { Ui.Set(f, "txtDicId", entry); Ui.Set(f, "txtDicCnName", "测试字典"); Ui.Set(f, "txtDicEnName", "test dict");
-                Ui.Set(f, "txtDicType", "1"); Ui.Click(f, "toolBtnPostAudit"); }, DialogResult.OK))
+            string entry = Replies.Unique(6);
+            using (var ui = new Replies((Action<Form>)(f => { Replies.Set(f, "txtDicId", entry); Replies.Set(f, "txtDicCnName", "测试字典"); Replies.Set(f, "txtDicEnName", "test dict");
+                Replies.Set(f, "txtDicType", "1"); Replies.Click(f, "toolBtnPostAudit"); }), DialogResult.OK))
             using (var form = new DictionaryManagerForm(FormState.Add, null))
             {
                 Assert.Equal(DialogResult.OK, form.ShowDialog());
@@ -134,17 +131,17 @@ namespace Alnonex.Framework.Tests
             long count;
             DictEntryInfo info = BaseDateService.queryBbsDictEntry(new QueryDictEntryReq(), out count).Single(d => d.dictEntry == entry);
             Assert.Equal("1", info.dictType);
-            using (new Ui(f => { Ui.Set(f, "txtDicCnName", "测试字典二"); Ui.Click(f, "toolBtnPostAudit"); }, DialogResult.OK))
+            using (new Replies((Action<Form>)(f => { Replies.Set(f, "txtDicCnName", "测试字典二"); Replies.Click(f, "toolBtnPostAudit"); }), DialogResult.OK))
             using (var form = new DictionaryManagerForm(FormState.Edit, info))
                 form.ShowDialog();
             Assert.Equal("测试字典二", BaseDateService.queryBbsDictEntry(new QueryDictEntryReq(), out count).Single(d => d.dictEntry == entry).dictName);
 
-            using (new Ui(f => { Ui.Set(f, "txtDicSubId", "1"); Ui.Set(f, "txtDicSubCnExplain", "是"); Ui.Set(f, "txtDicSubEnExplain", "yes"); Ui.Click(f, "toolBtnPostAudit"); }, DialogResult.OK))
+            using (new Replies((Action<Form>)(f => { Replies.Set(f, "txtDicSubId", "1"); Replies.Set(f, "txtDicSubCnExplain", "是"); Replies.Set(f, "txtDicSubEnExplain", "yes"); Replies.Click(f, "toolBtnPostAudit"); }), DialogResult.OK))
             using (var form = new DictionarySubModifyForm(FormState.Add, null, entry))
                 Assert.Equal(DialogResult.OK, form.ShowDialog());
             SubEntryInfo sub = BaseDateService.queryBbsSubEntry(new QuerySubEntryReq { dictEntry = entry }, out count).subEntryInfoList.Single();
             Assert.Equal("是", sub.subEntryName);
-            using (new Ui(f => { Ui.Set(f, "txtDicSubCnExplain", "否"); Ui.Click(f, "toolBtnPostAudit"); }, DialogResult.OK))
+            using (new Replies((Action<Form>)(f => { Replies.Set(f, "txtDicSubCnExplain", "否"); Replies.Click(f, "toolBtnPostAudit"); }), DialogResult.OK))
             using (var form = new DictionarySubModifyForm(FormState.Edit, sub, entry))
                 Assert.Equal(DialogResult.OK, form.ShowDialog());
             Assert.Equal("否", BaseDateService.queryBbsSubEntry(new QuerySubEntryReq { dictEntry = entry }, out count).subEntryInfoList.Single().subEntryName);
@@ -153,9 +150,9 @@ namespace Alnonex.Framework.Tests
         /// <summary>Adds an error number through its dialog, as its list page would.</summary>
         private static long AddError(string info)
         {
-            long errorNo = long.Parse(Ui.Unique(9));
-            using (var ui = new Ui(f => { Ui.Set(f, "txtErrorId", errorNo.ToString()); Ui.Set(f, "txtSysConfiglevel", "2", "Data");
-                Ui.Set(f, "txtErrorMsg", info, "Text"); Ui.Set(f, "txtErrorEnMsg", "error", "Text"); Ui.Click(f, "toolBtnPostAudit"); }, DialogResult.OK))
+            long errorNo = long.Parse(Replies.Unique(9));
+            using (var ui = new Replies((Action<Form>)(f => { Replies.Set(f, "txtErrorId", errorNo.ToString()); Replies.Set(f, "txtSysConfiglevel", "2", "Data");
+                Replies.Set(f, "txtErrorMsg", info, "Text"); Replies.Set(f, "txtErrorEnMsg", "error", "Text"); Replies.Click(f, "toolBtnPostAudit"); }), DialogResult.OK))
             using (var form = new ErrorInfoManagerForm(BaseUtil.FormState.Add, null))
             {
                 Assert.Equal(DialogResult.OK, form.ShowDialog());
@@ -171,7 +168,7 @@ namespace Alnonex.Framework.Tests
             long count;
             ErrorInfo info = BaseDateService.queryBbsErrorInfoInner(new QueryErrorInfoReq(), out count).Single(i => i.errorNo == errorNo);
             Assert.Equal(2, info.errorLevel);
-            using (new Ui(f => { Ui.Set(f, "txtErrorMsg", "可用余额不足", "Text"); Ui.Click(f, "toolBtnPostAudit"); }, DialogResult.OK))
+            using (new Replies((Action<Form>)(f => { Replies.Set(f, "txtErrorMsg", "可用余额不足", "Text"); Replies.Click(f, "toolBtnPostAudit"); }), DialogResult.OK))
             using (var form = new ErrorInfoManagerForm(BaseUtil.FormState.Edit, info))
                 Assert.Equal(DialogResult.OK, form.ShowDialog());
             Assert.Equal("可用余额不足", BaseDateService.queryBbsErrorInfoInner(new QueryErrorInfoReq(), out count).Single(i => i.errorNo == errorNo).errorInfo);
@@ -188,22 +185,22 @@ namespace Alnonex.Framework.Tests
         /// <summary>Queries a review page, reviews its first unreviewed row (status 3 after), and sees a second review refused.</summary>
         private static void Review(Control view, string gridName)
         {
-            Ui.Click(view, "toolBtnQuery");
-            DataGridView grid = Ui.Get<DataGridView>(view, gridName);
+            Replies.Click(view, "toolBtnQuery");
+            DataGridView grid = Replies.Get<DataGridView>(view, gridName);
             int row = grid.Rows.Cast<DataGridViewRow>().First(r => Audit(r).auditStatus != "3").Index;
             long auditId = Audit(grid.Rows[row]).auditId;
-            Ui.Select(grid, row);
-            using (var ui = new Ui(DialogResult.Yes, DialogResult.OK))
+            Select(grid, row);
+            using (var ui = new Replies(DialogResult.Yes, DialogResult.OK))
             {
-                Ui.Click(view, "toolBtnAudit");
+                Replies.Click(view, "toolBtnAudit");
                 Assert.Contains(ui.Texts, t => t.Contains("操作成功"));
             }
             row = grid.Rows.Cast<DataGridViewRow>().Single(r => Audit(r).auditId == auditId).Index;
             Assert.Equal("3", Audit(grid.Rows[row]).auditStatus);
-            Ui.Select(grid, row);
-            using (var ui = new Ui(DialogResult.OK))
+            Select(grid, row);
+            using (var ui = new Replies(DialogResult.OK))
             {
-                Ui.Click(view, "toolBtnAudit");
+                Replies.Click(view, "toolBtnAudit");
                 Assert.Contains(ui.Texts, t => t.Contains("状态为已复核，不能再次复核"));
             }
         }
@@ -216,9 +213,9 @@ namespace Alnonex.Framework.Tests
         /// <summary>Adds a system setting through its dialog, as its list page would.</summary>
         private static long AddSysConfig(string value)
         {
-            long configNo = long.Parse(Ui.Unique(9));
-            using (var ui = new Ui(f => { Ui.Set(f, "txtSysConfigId", configNo.ToString()); Ui.Set(f, "txtSysConfigName", "单笔上限"); Ui.Set(f, "txtSysConfigValue", value);
-                Ui.Set(f, "txtSysConfiglevel", "1", "Data"); Ui.Set(f, "dataType", "2", "Data"); Ui.Click(f, "toolBtnSysConfigAudit"); }, DialogResult.OK))
+            long configNo = long.Parse(Replies.Unique(9));
+            using (var ui = new Replies((Action<Form>)(f => { Replies.Set(f, "txtSysConfigId", configNo.ToString()); Replies.Set(f, "txtSysConfigName", "单笔上限"); Replies.Set(f, "txtSysConfigValue", value);
+                Replies.Set(f, "txtSysConfiglevel", "1", "Data"); Replies.Set(f, "dataType", "2", "Data"); Replies.Click(f, "toolBtnSysConfigAudit"); }), DialogResult.OK))
             using (var form = new SysConfigManagerForm(BaseUtil.FormState.Add, null))
                 Assert.Equal(DialogResult.OK, form.ShowDialog());
             return configNo;
@@ -231,7 +228,7 @@ namespace Alnonex.Framework.Tests
             long count;
             SysConfigInfo info = BaseDateService.queryBbsSysConfig(new QueryBbsSysConfigReq(), out count).Single(c => c.configNo == configNo);
             Assert.Equal("2", info.dataType);
-            using (new Ui(f => { Ui.Set(f, "txtSysConfigValue", "200"); Ui.Click(f, "toolBtnSysConfigAudit"); }, DialogResult.OK))
+            using (new Replies((Action<Form>)(f => { Replies.Set(f, "txtSysConfigValue", "200"); Replies.Click(f, "toolBtnSysConfigAudit"); }), DialogResult.OK))
             using (var form = new SysConfigManagerForm(BaseUtil.FormState.Edit, info))
                 Assert.Equal(DialogResult.OK, form.ShowDialog());
             Assert.Equal("200", BaseDateService.queryBbsSysConfig(new QueryBbsSysConfigReq(), out count).Single(c => c.configNo == configNo).strConfig);
@@ -249,19 +246,19 @@ namespace Alnonex.Framework.Tests
         public void FileRightsAreSetAndClearedFromTheGrid()
         {
             Control view = client.Open("文件权限配置");
-            DataGridView grid = Ui.Get<DataGridView>(view, "dgvFileRights");
+            DataGridView grid = Replies.Get<DataGridView>(view, "dgvFileRights");
             // dictionary 110069 gives the rows (roles 3 and 5 only), 110062 the columns (bill types)
-            Assert.Equal(new[] { "主承销商", "承销商" }, Ui.Column(grid, "bondRule"));
+            Assert.Equal(new[] { "主承销商", "承销商" }, Replies.Column(grid, "bondRule"));
             Assert.Equal(new[] { "bondRule", "col1", "col2", "col3" }, grid.Columns.Cast<DataGridViewColumn>().Select(c => c.Name));
             grid.Rows[0].Cells["col2"].Value = true;
             grid.Rows[1].Cells["col3"].Value = true;
-            using (new Ui(DialogResult.Yes, DialogResult.OK))
-                Ui.Click(view, "btnSet");
+            using (new Replies(DialogResult.Yes, DialogResult.OK))
+                Replies.Click(view, "btnSet");
             Assert.Equal(new[] { "3:2", "5:3" }, FileRightService.queryFileRights().Select(r => r.bondRule + ":" + r.billType).OrderBy(r => r));
 
             grid.Rows[0].Cells["col2"].Value = false;
-            using (new Ui(DialogResult.Yes, DialogResult.OK))
-                Ui.Click(view, "btnSet");
+            using (new Replies(DialogResult.Yes, DialogResult.OK))
+                Replies.Click(view, "btnSet");
             Assert.Equal(new[] { "5:3" }, FileRightService.queryFileRights().Select(r => r.bondRule + ":" + r.billType));
         }
 
@@ -269,45 +266,45 @@ namespace Alnonex.Framework.Tests
         public void OperationLogPagesAndShowsItsDetail()
         {
             Control view = client.Open("系统操作日志");
-            hsPager pager = Ui.Get<hsPager>(view, "hsPager");
+            hsPager pager = Replies.Get<hsPager>(view, "hsPager");
             pager.PageSize = 2;
-            Ui.Click(view, "toolBtnQuery");
-            DataGridView grid = Ui.Get<DataGridView>(view, "dgvOperLogs");
+            Replies.Click(view, "toolBtnQuery");
+            DataGridView grid = Replies.Get<DataGridView>(view, "dgvOperLogs");
             // BizServerData/store/operatelog.txt holds three entries
-            Assert.Equal(new[] { "新增产品科目", "发送公告" }, Ui.Column(grid, "functionName"));
+            Assert.Equal(new[] { "新增产品科目", "发送公告" }, Replies.Column(grid, "functionName"));
             Assert.Equal(3, pager.RecordCount);
             pager.GoToPage(2);
-            Assert.Equal(new[] { "新增错误号" }, Ui.Column(grid, "functionName"));
+            Assert.Equal(new[] { "新增错误号" }, Replies.Column(grid, "functionName"));
 
-            Ui.Select(grid, 0);
-            using (new Ui(f => { Assert.Equal("100113", Ui.Get<Control>(f, "txtFuncNo").Text); Ui.Click(f, "btnClose"); }))
-                Ui.Click(view, "toolBtnView");
+            Select(grid, 0);
+            using (new Replies((Action<Form>)(f => { Assert.Equal("100113", Replies.Get<Control>(f, "txtFuncNo").Text); Replies.Click(f, "btnClose"); })))
+                Replies.Click(view, "toolBtnView");
         }
 
         [Fact]
         public void MessageIsReadThenDeleted()
         {
             Control view = client.Open("系统消息");
-            Ui.Set(view, "txtMsgTitle", "科目调整通知");
-            Ui.Click(view, "toolBtnQuery");
-            DataGridView grid = Ui.Get<DataGridView>(view, "dgvMessage");
+            Replies.Set(view, "txtMsgTitle", "科目调整通知");
+            Replies.Click(view, "toolBtnQuery");
+            DataGridView grid = Replies.Get<DataGridView>(view, "dgvMessage");
             // BizServerData/store/message.txt: 9101 unread, 9102 read
-            Assert.Equal(new[] { "9101", "9102" }, Ui.Column(grid, "msgCode"));
-            Assert.Equal(new[] { "0", "1" }, Ui.Column(grid, "msgStatus"));
+            Assert.Equal(new[] { "9101", "9102" }, Replies.Column(grid, "msgCode"));
+            Assert.Equal(new[] { "0", "1" }, Replies.Column(grid, "msgStatus"));
             Assert.True(grid.Rows[0].DefaultCellStyle.Font.Bold);
 
             grid.Rows[0].Cells[0].Value = true;
-            using (var ui = new Ui(DialogResult.Cancel))
+            using (var ui = new Replies(DialogResult.Cancel))
             {
-                Ui.Click(view, "toolBtnView");
+                Replies.Click(view, "toolBtnView");
                 Assert.Contains(ui.Texts, t => t.Contains("产品科目1001的余额方向已调整为贷。"));
             }
-            Assert.Equal(new[] { "1", "1" }, Ui.Column(grid, "msgStatus"));
+            Assert.Equal(new[] { "1", "1" }, Replies.Column(grid, "msgStatus"));
 
             grid.Rows[1].Cells[0].Value = true;
-            using (new Ui(DialogResult.Yes, DialogResult.OK))
-                Ui.Click(view, "toolBtnDelete");
-            Assert.Equal(new[] { "9101" }, Ui.Column(grid, "msgCode"));
+            using (new Replies(DialogResult.Yes, DialogResult.OK))
+                Replies.Click(view, "toolBtnDelete");
+            Assert.Equal(new[] { "9101" }, Replies.Column(grid, "msgCode"));
         }
 
         [Fact]
@@ -315,39 +312,39 @@ namespace Alnonex.Framework.Tests
         {
             Control view = client.Open("联系我们信息管理");
             // BizServerData/store/contactu.txt and requirecontact.txt hold the one record (id 1) of each
-            Assert.Equal("1", Ui.Get<Control>(view, "contactInfoId").Text);
-            Ui.Get<Control>(view, "hsTextBox1").Text = "客服电话：010-00000002";
-            Ui.Get<Control>(view, "contactPeople").Text = "李四";
-            Ui.Get<Control>(view, "contactTel").Text = "010-00000003";
-            using (var ui = new Ui(DialogResult.OK))
+            Assert.Equal("1", Replies.Get<Control>(view, "contactInfoId").Text);
+            Replies.Get<Control>(view, "hsTextBox1").Text = "客服电话：010-00000002";
+            Replies.Get<Control>(view, "contactPeople").Text = "李四";
+            Replies.Get<Control>(view, "contactTel").Text = "010-00000003";
+            using (var ui = new Replies(DialogResult.OK))
             {
-                Ui.Click(view, "btnModify");
+                Replies.Click(view, "btnModify");
                 Assert.Contains(ui.Texts, t => t.Contains("提交成功！"));
             }
-            Ui.Get<Control>(view, "contactPeople").Text = "";
-            Ui.Get<Control>(view, "hsTextBox1").Text = "";
+            Replies.Get<Control>(view, "contactPeople").Text = "";
+            Replies.Get<Control>(view, "hsTextBox1").Text = "";
             Dialogs.Call(view, "InfordAccountQueryView_Load", view, EventArgs.Empty);
-            Assert.Equal("客服电话：010-00000002", Ui.Get<Control>(view, "hsTextBox1").Text);
-            Assert.Equal("李四", Ui.Get<Control>(view, "contactPeople").Text);
-            Assert.Equal("010-00000003", Ui.Get<Control>(view, "contactTel").Text);
+            Assert.Equal("客服电话：010-00000002", Replies.Get<Control>(view, "hsTextBox1").Text);
+            Assert.Equal("李四", Replies.Get<Control>(view, "contactPeople").Text);
+            Assert.Equal("010-00000003", Replies.Get<Control>(view, "contactTel").Text);
         }
 
         /// <summary>Sends a notice to all institutions through the send page, with one attachment uploaded by its upload dialog.</summary>
         private string SendNotice(string title)
         {
             Control view = client.Open("发送公告");
-            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "公告附件" + Ui.Unique(6) + ".txt");
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "公告附件" + Replies.Unique(6) + ".txt");
             System.IO.File.WriteAllText(file, "附件内容 " + title);
-            using (new Ui(f => { Ui.Get<ListBox>(f, "lstFiles").Items.Add(file); Ui.Button(f, "上传").PerformClick(); }))
-                Ui.Click(view, "btnUp");
-            Assert.Equal(file, Ui.Column(Ui.Get<DataGridView>(view, "dgvUpFileList"), 0).Last());
-            Ui.Set(view, "txtNoticeTitle", title);
-            Ui.Set(view, "cmbNoticeType", "0");
-            Ui.Get<CheckBox>(view, "hsCheckBoxAllMem").Checked = true;
-            Ui.Set(view, "rhNoticeContent", "平台将于周日停机维护。");
-            using (var ui = new Ui(DialogResult.Yes, DialogResult.OK))
+            using (new Replies((Action<Form>)(f => { Replies.Get<ListBox>(f, "lstFiles").Items.Add(file); Button(f, "上传").PerformClick(); })))
+                Replies.Click(view, "btnUp");
+            Assert.Equal(file, Replies.Column(Replies.Get<DataGridView>(view, "dgvUpFileList"), "filePath").Last());
+            Replies.Set(view, "txtNoticeTitle", title);
+            Replies.Set(view, "cmbNoticeType", "0");
+            Replies.Get<CheckBox>(view, "hsCheckBoxAllMem").Checked = true;
+            Replies.Set(view, "rhNoticeContent", "平台将于周日停机维护。");
+            using (var ui = new Replies(DialogResult.Yes, DialogResult.OK))
             {
-                Ui.Click(view, "btnSentNotice");
+                Replies.Click(view, "btnSentNotice");
                 Assert.Contains(ui.Texts, t => t.Contains("发送成功"));
             }
             return file;
@@ -356,40 +353,40 @@ namespace Alnonex.Framework.Tests
         /// <summary>Queries the notice page by title and returns its grid.</summary>
         private DataGridView QueryNotices(Control view, string title)
         {
-            Ui.Set(view, "txtNoticeTitle", title);
-            Ui.Click(view, "btnQuery");
-            return Ui.Get<DataGridView>(view, "dgvNotice");
+            Replies.Set(view, "txtNoticeTitle", title);
+            Replies.Click(view, "btnQuery");
+            return Replies.Get<DataGridView>(view, "dgvNotice");
         }
 
         [Fact]
         public void NoticeIsSentAndListed()
         {
-            string title = "停机维护公告" + Ui.Unique(6);
+            string title = "停机维护公告" + Replies.Unique(6);
             SendNotice(title);
             DataGridView grid = QueryNotices(client.Open("系统公告"), title);
-            Assert.Equal(new[] { title }, Ui.Column(grid, "colNoticeTitle"));
+            Assert.Equal(new[] { title }, Replies.Column(grid, "colNoticeTitle"));
         }
 
         [Fact]
         public void NoticeIsViewedWithItsAttachmentAndDeleted()
         {
-            string title = "升级公告" + Ui.Unique(6);
+            string title = "升级公告" + Replies.Unique(6);
             string file = SendNotice(title);
             Control view = client.Open("系统公告");
             DataGridView grid = QueryNotices(view, title);
             grid.Rows[0].Cells["lb"].Value = true;
             // the detail lists the notice's attachments; the chosen one is downloaded into a folder picked in the folder dialog
-            string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "notice" + Ui.Unique(6));
+            string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "notice" + Replies.Unique(6));
             System.IO.Directory.CreateDirectory(folder);
-            using (new Ui(new Action<Form>[] { f => { DataGridView files = Ui.Get<DataGridView>(f, "dgvFiles"); Assert.Contains(file, Ui.Column(files, "fileName"));
-                Ui.Select(files, Array.IndexOf(Ui.Column(files, "fileName"), file)); Ui.Button(f, "下载附件").PerformClick(); f.Close(); },
-                f => { ((FolderBrowserDialog)Ui.Dialog(f)).SelectedPath = folder; f.DialogResult = DialogResult.OK; } }, DialogResult.OK))
-                Ui.Click(view, "btnView");
+            using (new Replies((Action<Form>)(f => { DataGridView files = Replies.Get<DataGridView>(f, "dgvFiles"); Assert.Contains(file, Replies.Column(files, "fileName"));
+                Select(files, Array.IndexOf(Replies.Column(files, "fileName"), file)); Button(f, "下载附件").PerformClick(); f.Close(); }),
+                (Action<Form>)(f => { ((FolderBrowserDialog)Dialog(f)).SelectedPath = folder; f.DialogResult = DialogResult.OK; }), DialogResult.OK))
+                Replies.Click(view, "btnView");
             Assert.Equal(System.IO.File.ReadAllText(file), System.IO.File.ReadAllText(System.IO.Path.Combine(folder, System.IO.Path.GetFileName(file))));
 
-            using (new Ui(DialogResult.Yes, DialogResult.OK))
-                Ui.Click(view, "btnDelete");
-            Assert.Empty(Ui.Column(QueryNotices(view, title), "colNoticeTitle"));
+            using (new Replies(DialogResult.Yes, DialogResult.OK))
+                Replies.Click(view, "btnDelete");
+            Assert.Empty(Replies.Column(QueryNotices(view, title), "colNoticeTitle"));
         }
 
         // Rules and error paths the jobs rest on
@@ -398,18 +395,18 @@ namespace Alnonex.Framework.Tests
         public void SubjectConfigNeedsEveryFieldAndModifyNeedsARow()
         {
             Control view = client.Open("产品科目管理");
-            string code = Ui.Unique(8);
-            using (var ui = new Ui(f => { Ui.Set(f, "txtSubjectCode", code); Ui.Click(f, "toolBtnSave"); f.Close(); }, DialogResult.OK))
+            string code = Replies.Unique(8);
+            using (var ui = new Replies((Action<Form>)(f => { Replies.Set(f, "txtSubjectCode", code); Replies.Click(f, "toolBtnSave"); f.Close(); }), DialogResult.OK))
             {
-                Ui.Click(view, "toolBtnAdd");
+                Replies.Click(view, "toolBtnAdd");
                 Assert.Contains(ui.Texts, t => t.Contains("科目代码、科目名称、余额方向必填"));
             }
-            Ui.Set(view, "txtSubjectConfigCode", code);
-            Ui.Click(view, "toolBtnQuery");
-            Assert.Empty(Ui.Column(Ui.Get<DataGridView>(view, "dgvSubjectConfig"), "subjectConfigCode"));
-            using (var ui = new Ui(DialogResult.OK))
+            Replies.Set(view, "txtSubjectConfigCode", code);
+            Replies.Click(view, "toolBtnQuery");
+            Assert.Empty(Replies.Column(Replies.Get<DataGridView>(view, "dgvSubjectConfig"), "subjectConfigCode"));
+            using (var ui = new Replies(DialogResult.OK))
             {
-                Ui.Click(view, "toolBtnModify");
+                Replies.Click(view, "toolBtnModify");
                 Assert.Contains(ui.Texts, t => t.Contains("请选择一条记录！"));
             }
         }
@@ -417,9 +414,9 @@ namespace Alnonex.Framework.Tests
         [Fact]
         public void BankAccountNeedsTheBankNumberWithinFourteenCharacters()
         {
-            string account = "6222" + Ui.Unique(8);
-            using (var ui = new Ui(f => { Ui.Set(f, "bankName", "示例银行"); Ui.Set(f, "bankAccountNo", account); Ui.Set(f, "bankAccountName", "示例机构");
-                Ui.Click(f, "toolBtnPostAudit"); Ui.Set(f, "bankNo", "123456789012345"); Ui.Click(f, "toolBtnPostAudit"); f.Close(); }, DialogResult.OK, DialogResult.OK))
+            string account = "6222" + Replies.Unique(8);
+            using (var ui = new Replies((Action<Form>)(f => { Replies.Set(f, "bankName", "示例银行"); Replies.Set(f, "bankAccountNo", account); Replies.Set(f, "bankAccountName", "示例机构");
+                Replies.Click(f, "toolBtnPostAudit"); Replies.Set(f, "bankNo", "123456789012345"); Replies.Click(f, "toolBtnPostAudit"); f.Close(); }), DialogResult.OK, DialogResult.OK))
             using (var form = new BankInfoForm(null, "add"))
             {
                 Assert.Equal(DialogResult.Cancel, form.ShowDialog());
@@ -432,8 +429,8 @@ namespace Alnonex.Framework.Tests
         [Fact]
         public void ErrorNumberAndSystemConfigNeedALevelAndAPositiveNumber()
         {
-            using (var ui = new Ui(f => { Ui.Set(f, "txtErrorId", "12"); Ui.Set(f, "txtErrorMsg", "余额不足", "Text"); Ui.Set(f, "txtErrorEnMsg", "error", "Text");
-                Ui.Click(f, "toolBtnPostAudit"); Ui.Set(f, "txtSysConfiglevel", "1", "Data"); Ui.Set(f, "txtErrorId", "0"); Ui.Click(f, "toolBtnPostAudit"); f.Close(); },
+            using (var ui = new Replies((Action<Form>)(f => { Replies.Set(f, "txtErrorId", "12"); Replies.Set(f, "txtErrorMsg", "余额不足", "Text"); Replies.Set(f, "txtErrorEnMsg", "error", "Text");
+                Replies.Click(f, "toolBtnPostAudit"); Replies.Set(f, "txtSysConfiglevel", "1", "Data"); Replies.Set(f, "txtErrorId", "0"); Replies.Click(f, "toolBtnPostAudit"); f.Close(); }),
                 DialogResult.OK, DialogResult.OK))
             using (var form = new ErrorInfoManagerForm(BaseUtil.FormState.Add, null))
             {
@@ -441,8 +438,8 @@ namespace Alnonex.Framework.Tests
                 Assert.Contains(ui.Texts, t => t.Contains("请选择错误级别"));
                 Assert.Contains(ui.Texts, t => t.Contains("错误号格式不正确。必须是大于0的数字,且长度最大为10位!"));
             }
-            using (var ui = new Ui(f => { Ui.Set(f, "txtSysConfigId", "12"); Ui.Set(f, "txtSysConfigName", "单笔上限"); Ui.Set(f, "txtSysConfigValue", "100");
-                Ui.Click(f, "toolBtnSysConfigAudit"); f.Close(); }, DialogResult.OK))
+            using (var ui = new Replies((Action<Form>)(f => { Replies.Set(f, "txtSysConfigId", "12"); Replies.Set(f, "txtSysConfigName", "单笔上限"); Replies.Set(f, "txtSysConfigValue", "100");
+                Replies.Click(f, "toolBtnSysConfigAudit"); f.Close(); }), DialogResult.OK))
             using (var form = new SysConfigManagerForm(BaseUtil.FormState.Add, null))
             {
                 Assert.Equal(DialogResult.Cancel, form.ShowDialog());
@@ -456,15 +453,15 @@ namespace Alnonex.Framework.Tests
             foreach (string name in new[] { "系统操作日志", "系统消息" })
             {
                 Control view = client.Open(name);
-                Ui.Set(view, "dtpBeginDate", DateTime.Today);
-                Ui.Set(view, "dtpEndDate", DateTime.Today.AddDays(-1));
-                using (var ui = new Ui(DialogResult.OK))
+                Replies.Set(view, "dtpBeginDate", DateTime.Today);
+                Replies.Set(view, "dtpEndDate", DateTime.Today.AddDays(-1));
+                using (var ui = new Replies(DialogResult.OK))
                 {
-                    Ui.Click(view, "toolBtnQuery");
+                    Replies.Click(view, "toolBtnQuery");
                     Assert.Contains(ui.Texts, t => t.Contains("开始日期不能大于结束日期!"));
                 }
-                Assert.Null(Ui.Get<DataGridView>(view, name == "系统消息" ? "dgvMessage" : "dgvOperLogs").DataSource);
-                Ui.Set(view, "dtpBeginDate", DateTime.Today.AddDays(-1));
+                Assert.Null(Replies.Get<DataGridView>(view, name == "系统消息" ? "dgvMessage" : "dgvOperLogs").DataSource);
+                Replies.Set(view, "dtpBeginDate", DateTime.Today.AddDays(-1));
             }
         }
 
@@ -472,162 +469,47 @@ namespace Alnonex.Framework.Tests
         public void ContactUsKeepsTheContactWhenNameOrPhoneIsEmpty()
         {
             Control view = client.Open("联系我们信息管理");
-            string name = Ui.Get<Control>(view, "contactPeople").Text;
-            Ui.Get<Control>(view, "contactPeople").Text = "";
-            using (var ui = new Ui(DialogResult.OK, DialogResult.OK))
+            string name = Replies.Get<Control>(view, "contactPeople").Text;
+            Replies.Get<Control>(view, "contactPeople").Text = "";
+            using (var ui = new Replies(DialogResult.OK, DialogResult.OK))
             {
-                Ui.Click(view, "btnModify");
+                Replies.Click(view, "btnModify");
                 Assert.Contains(ui.Texts, t => t.Contains("联系人或联系方式不能为空"));
             }
-            Assert.Equal(name, Ui.Get<Control>(view, "contactPeople").Text);
+            Assert.Equal(name, Replies.Get<Control>(view, "contactPeople").Text);
         }
 
         [Fact]
         public void NoticeNeedsATitleAndAProductNoticeAProduct()
         {
-            string title = "产品公告" + Ui.Unique(6);
+            string title = "产品公告" + Replies.Unique(6);
             Control view = client.Open("发送公告");
-            Ui.Set(view, "txtNoticeTitle", "");
-            Ui.Set(view, "cmbNoticeType", "0");
-            Ui.Get<CheckBox>(view, "hsCheckBoxAllMem").Checked = true;
-            Ui.Click(view, "btnSentNotice"); // refused by the page's check: no confirmation is asked
-            Ui.Set(view, "txtNoticeTitle", title);
-            Ui.Set(view, "cmbNoticeType", "1");
-            Assert.True(Ui.Get<Control>(view, "btnSelectBond").Visible);
-            using (var ui = new Ui(DialogResult.OK))
+            Replies.Set(view, "txtNoticeTitle", "");
+            Replies.Set(view, "cmbNoticeType", "0");
+            Replies.Get<CheckBox>(view, "hsCheckBoxAllMem").Checked = true;
+            using (new Replies())
+                Replies.Click(view, "btnSentNotice"); // refused by the page's check: no confirmation is asked
+            Replies.Set(view, "txtNoticeTitle", title);
+            Replies.Set(view, "cmbNoticeType", "1");
+            Assert.True(Replies.Get<Control>(view, "btnSelectBond").Visible);
+            using (var ui = new Replies(DialogResult.OK))
             {
-                Ui.Click(view, "btnSentNotice");
+                Replies.Click(view, "btnSentNotice");
                 Assert.Contains(ui.Texts, t => t.Contains("指定产品不能为空"));
             }
-            Assert.Empty(Ui.Column(QueryNotices(client.Open("系统公告"), title), "colNoticeTitle"));
-        }
-    }
-
-    /// <summary>
-    /// Acts on the modal forms a call opens, one step per form in the order they appear: an Action fills in and clicks,
-    /// a DialogResult answers as Dialogs does. Only the innermost Ui acts; a form no step is left for is closed and fails
-    /// the test, so nothing waits forever. Records every form's texts; an action's exception is rethrown on Dispose.
-    /// </summary>
-    internal sealed class Ui : IDisposable
-    {
-        private static readonly List<Ui> active = new List<Ui>();
-        private static readonly HashSet<Form> seen = new HashSet<Form>();
-        private static int counter;
-        private readonly Timer timer = new Timer { Interval = 50 };
-        private readonly Queue<object> steps;
-        private Exception error;
-        public readonly List<string> Texts = new List<string>();
-
-        public Ui(params object[] steps)
-        {
-            this.steps = new Queue<object>(steps);
-            active.Add(this);
-            timer.Tick += delegate { Next(); };
-            timer.Start();
-        }
-
-        public Ui(Action<Form> act, params DialogResult[] answers)
-            : this(new object[] { act }.Concat(answers.Cast<object>()).ToArray())
-        {
-        }
-
-        public Ui(Action<Form>[] acts, params DialogResult[] answers)
-            : this(acts.Cast<object>().Concat(answers.Cast<object>()).ToArray())
-        {
-        }
-
-        private void Next()
-        {
-            Form form = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible && !seen.Contains(f));
-            if (form == null || active.Last() != this) return;
-            seen.Add(form);
-            string text = string.Join(" ", All(form).Select(c => c.Text));
-            Texts.Add(text);
-            object step = steps.Count > 0 ? steps.Dequeue() : null;
-            if (step == null && error == null) error = new Exception("unexpected dialog: " + text);
-            // Run after the tick: Mono does not tick a timer again while its handler runs, and a click may open the next form.
-            form.BeginInvoke((MethodInvoker)delegate
-            {
-                try
-                {
-                    if (step is Action<Form>) ((Action<Form>)step)(form);
-                    else Answer(form, step == null ? DialogResult.Cancel : (DialogResult)step);
-                }
-                catch (Exception ex)
-                {
-                    error = ex;
-                    form.Close();
-                }
-            });
-        }
-
-        private static void Answer(Form form, DialogResult answer)
-        {
-            Button button = All(form).OfType<Button>().FirstOrDefault(b => b.DialogResult == answer);
-            if (button != null) button.PerformClick();
-            else form.DialogResult = answer;
-        }
-
-        public void Dispose()
-        {
-            timer.Dispose();
-            active.Remove(this);
-            if (error != null) throw new Exception("in a dialog: " + error.Message, error);
-        }
-
-        private static IEnumerable<Control> All(Control parent)
-        {
-            yield return parent;
-            foreach (Control c in parent.Controls)
-                foreach (Control d in All(c)) yield return d;
-        }
-
-        /// <summary>A value no earlier run of the fixture's server has seen, at most length characters long.</summary>
-        public static string Unique(int length)
-        {
-            string s = DateTime.Now.ToString("HHmmss") + (++counter);
-            return s.Substring(Math.Max(0, s.Length - length));
-        }
-
-        public static T Get<T>(object owner, string field)
-        {
-            FieldInfo info = owner.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-            if (info == null) throw new MissingFieldException(owner.GetType().Name, field);
-            return (T)info.GetValue(owner);
-        }
-
-        /// <summary>Sets a control's Value (or the named property), as the user's typing or choosing does.</summary>
-        public static void Set(object owner, string field, object value, string property = "Value")
-        {
-            object control = Get<object>(owner, field);
-            control.GetType().GetProperty(property).SetValue(control, value, null);
-        }
-
-        /// <summary>Clicks a tool strip item or a button by its field name.</summary>
-        public static void Click(object owner, string field)
-        {
-            object item = Get<object>(owner, field);
-            if (item is ToolStripItem) ((ToolStripItem)item).PerformClick();
-            else ((Button)item).PerformClick();
-            Application.DoEvents();
+            Assert.Empty(Replies.Column(QueryNotices(client.Open("系统公告"), title), "colNoticeTitle"));
         }
 
         /// <summary>Makes a row the current and only selected one, as a click on it does.</summary>
-        public static void Select(DataGridView grid, int row)
+        private static void Select(DataGridView grid, int row)
         {
             grid.ClearSelection();
             grid.CurrentCell = grid.Rows[row].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
             grid.Rows[row].Selected = true;
         }
 
-        public static string[] Column(DataGridView grid, object column)
-        {
-            return grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow)
-                .Select(r => Convert.ToString(column is int ? r.Cells[(int)column].Value : r.Cells[(string)column].Value)).ToArray();
-        }
-
         /// <summary>The common dialog (file or folder dialog) whose window a form is.</summary>
-        public static CommonDialog Dialog(Form form)
+        private static CommonDialog Dialog(Form form)
         {
             for (Type t = form.GetType(); t != null; t = t.BaseType)
                 foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public))
@@ -636,9 +518,9 @@ namespace Alnonex.Framework.Tests
         }
 
         /// <summary>A tool strip button of a form by its text.</summary>
-        public static ToolStripItem Button(Control form, string text)
+        private static ToolStripItem Button(Control form, string text)
         {
-            return All(form).OfType<ToolStrip>().SelectMany(s => s.Items.Cast<ToolStripItem>()).Single(i => i.Text == text);
+            return Replies.All(form).OfType<ToolStrip>().SelectMany(s => s.Items.Cast<ToolStripItem>()).Single(i => i.Text == text);
         }
     }
 }

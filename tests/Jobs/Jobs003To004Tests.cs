@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Alnonex.Framework.AddIns;
 using Alnonex.Framework.AddIns.Common;
@@ -33,25 +32,25 @@ namespace Alnonex.Framework.Tests
             OnBond(() =>
             {
                 Control view = client.Open("生成申购要约");
-                Act.Click(view, "btnRefresh");
-                Assert.Equal("26示例SCP001", Act.Value(view, "txtBondShortName"));
-                Assert.Equal("3.50% - 5.50%", Act.Value(view, "txtRateRange"));
-                Assert.Equal("未提交", Act.Value(view, "txtStatus"));
+                Replies.Click(view, "btnRefresh");
+                Assert.Equal("26示例SCP001", Value(view, "txtBondShortName"));
+                Assert.Equal("3.50% - 5.50%", Value(view, "txtRateRange"));
+                Assert.Equal("未提交", Value(view, "txtStatus"));
 
                 DataGridView offers = AddOffer(view, 1000m);
-                Assert.Equal(new[] { "4.5|1000" }, Act.Rows(offers));
-                Assert.StartsWith("A000000001|示例投资一号", Act.Rows(Act.Get<DataGridView>(view, "dgvTrustAccounts")).Single());
-                Assert.Equal("张三", Act.Value(view, "contactName"));
-                Assert.False(Act.Get<Control>(view, "btnAdd").Enabled);
+                Assert.Equal(new[] { "4.5|1000" }, Rows(offers));
+                Assert.StartsWith("A000000001|示例投资一号", Rows(Replies.Get<DataGridView>(view, "dgvTrustAccounts")).Single());
+                Assert.Equal("张三", Value(view, "contactName"));
+                Assert.False(Replies.Get<Control>(view, "btnAdd").Enabled);
 
                 offers.Rows[0].Cells[1].Value = 2000m;
-                using (new Act(DialogResult.OK))
-                    Act.Click(view, "btnEdit");
-                Assert.Equal(new[] { "4.5|2000" }, Act.Rows(offers));
+                using (new Replies(DialogResult.OK))
+                    Replies.Click(view, "btnEdit");
+                Assert.Equal(new[] { "4.5|2000" }, Rows(offers));
 
                 WithdrawOffer(view);
-                Assert.Empty(Act.Rows(offers));
-                Assert.True(Act.Get<Control>(view, "btnAdd").Enabled);
+                Assert.Empty(Rows(offers));
+                Assert.True(Replies.Get<Control>(view, "btnAdd").Enabled);
             });
         }
 
@@ -61,23 +60,23 @@ namespace Alnonex.Framework.Tests
             OnBond(() =>
             {
                 Control view = client.Open("生成申购要约");
-                Act.Click(view, "btnRefresh");
+                Replies.Click(view, "btnRefresh");
                 AddOffer(view, 1000m, false);
-                Act.Set(view, "contactName", "");
-                using (var warning = new Act(DialogResult.OK))
+                Replies.Set(view, "contactName", "");
+                using (var warning = new Replies(DialogResult.OK))
                 {
-                    Act.Click(view, "btnAdd");
+                    Replies.Click(view, "btnAdd");
                     Assert.Contains(warning.Texts, t => t.Contains("联系人姓名为空，请选择"));
                 }
-                using (new Act(Act.PickFirst))
-                    Act.Click(view, "btnSelect");
-                Act.Get<DataGridView>(view, "dgvOfferDetial").Rows[0].Cells[1].Value = 60000m;
-                using (var error = new Act(DialogResult.OK))
+                using (new Replies(PickFirst))
+                    Replies.Click(view, "btnSelect");
+                Replies.Get<DataGridView>(view, "dgvOfferDetial").Rows[0].Cells[1].Value = 60000m;
+                using (var error = new Replies(DialogResult.OK))
                 {
-                    Act.Click(view, "btnAdd");
+                    Replies.Click(view, "btnAdd");
                     Assert.Contains(error.Texts, t => t.Contains("累计申购总额(60000万元)超过挂牌规模(50000万元)"));
                 }
-                Assert.Equal("未提交", Act.Value(view, "txtStatus"));
+                Assert.Equal("未提交", Value(view, "txtStatus"));
             });
         }
 
@@ -86,21 +85,21 @@ namespace Alnonex.Framework.Tests
         {
             OnBond(() =>
             {
-                using (Form adjust = Act.Show(new PurchaseFactorAdjustForm(new RightService().selectByBondId(BondId), "2")))
+                using (Form adjust = Show(new PurchaseFactorAdjustForm(new RightService().selectByBondId(BondId), "2")))
                 {
-                    Assert.Equal(new[] { "3.5", "5.5" }, new[] { Act.Value(adjust, "rate1"), Act.Value(adjust, "rate2") });
-                    Act.Get<Control>(adjust, "changeReson").Text = "市场利率变化";
-                    Act.Set(adjust, "rate1", "6");
-                    using (var refused = new Act(DialogResult.OK))
+                    Assert.Equal(new[] { "3.5", "5.5" }, new[] { Value(adjust, "rate1"), Value(adjust, "rate2") });
+                    Replies.Get<Control>(adjust, "changeReson").Text = "市场利率变化";
+                    Replies.Set(adjust, "rate1", "6");
+                    using (var refused = new Replies(DialogResult.OK))
                     {
-                        Act.Click(adjust, "hsFunctionToolStripButton1");
+                        Replies.Click(adjust, "hsFunctionToolStripButton1");
                         Assert.Contains(refused.Texts, t => t.Contains("申购利率上限必须大于等于下限"));
                     }
-                    Act.Set(adjust, "rate1", "3.8");
-                    Act.Set(adjust, "rate2", "5.2");
-                    using (var tips = new Act(DialogResult.OK))
+                    Replies.Set(adjust, "rate1", "3.8");
+                    Replies.Set(adjust, "rate2", "5.2");
+                    using (var tips = new Replies(DialogResult.OK))
                     {
-                        Act.Click(adjust, "hsFunctionToolStripButton1");
+                        Replies.Click(adjust, "hsFunctionToolStripButton1");
                         Assert.Contains(tips.Texts, t => t.Contains("请更换操作员进行复核"));
                     }
                 }
@@ -117,11 +116,11 @@ namespace Alnonex.Framework.Tests
             OnBond(() =>
             {
                 Control view = client.Open("生成申购要约");
-                Act.Click(view, "btnRefresh");
+                Replies.Click(view, "btnRefresh");
                 AddOffer(view, 1500m);
                 try
                 {
-                    using (var check = (PlacingCheckForm)Act.Show(new PlacingCheckForm()))
+                    using (var check = (PlacingCheckForm)Show(new PlacingCheckForm()))
                         Assert.Equal(new[] { "张三|1500" }, check.detailList.Select(r => r.contactName + "|" + r.purchaseTotal));
                 }
                 finally
@@ -137,24 +136,24 @@ namespace Alnonex.Framework.Tests
         /// </summary>
         private static DataGridView AddOffer(Control view, decimal amount, bool add = true)
         {
-            DataGridView offers = Act.Get<DataGridView>(view, "dgvOfferDetial");
-            DataGridView accounts = Act.Get<DataGridView>(view, "dgvTrustAccounts");
-            for (; offers.Rows.Count > 0; Act.Click(view, "delBtn"))
+            DataGridView offers = Replies.Get<DataGridView>(view, "dgvOfferDetial");
+            DataGridView accounts = Replies.Get<DataGridView>(view, "dgvTrustAccounts");
+            for (; offers.Rows.Count > 0; Replies.Click(view, "delBtn"))
                 offers.CurrentCell = offers.Rows[0].Cells[0];
-            for (; accounts.Rows.Count > 0; Act.Click(view, "btnDeleteAccount"))
+            for (; accounts.Rows.Count > 0; Replies.Click(view, "btnDeleteAccount"))
                 accounts.CurrentCell = accounts.Rows[0].Cells[0];
-            using (new Act(Act.PickFirst))
-                Act.Click(view, "btnSelect");
-            Act.Click(view, "addBtn");
+            using (new Replies(PickFirst))
+                Replies.Click(view, "btnSelect");
+            Replies.Click(view, "addBtn");
             offers.Rows[0].Cells[0].Value = 4.5m;
             offers.Rows[0].Cells[1].Value = amount;
-            using (new Act(Act.PickFirst))
-                Act.Click(view, "btnAddAccount");
+            using (new Replies(PickFirst))
+                Replies.Click(view, "btnAddAccount");
             if (!add)
                 return offers;
-            using (var tips = new Act(DialogResult.OK))
+            using (var tips = new Replies(DialogResult.OK))
             {
-                Act.Click(view, "btnAdd");
+                Replies.Click(view, "btnAdd");
                 Assert.Contains(tips.Texts, t => t.Contains("操作成功"));
             }
             return offers;
@@ -162,8 +161,8 @@ namespace Alnonex.Framework.Tests
 
         private static void WithdrawOffer(Control view)
         {
-            using (new Act(DialogResult.Yes, DialogResult.OK))
-                Act.Click(view, "btnCancel");
+            using (new Replies(DialogResult.Yes, DialogResult.OK))
+                Replies.Click(view, "btnCancel");
         }
 
         [Fact]
@@ -171,45 +170,45 @@ namespace Alnonex.Framework.Tests
         {
             OnBond(() =>
             {
-                using (Form add = Act.Show(new AddParchaseOrderForm()))
+                using (Form add = Show(new AddParchaseOrderForm()))
                 {
-                    Act.Set(add, "combox", "A000000002  -");
-                    Act.Set(add, "receiveBox", "0000001  -");
-                    using (new Act(Act.PickFirst))
-                        Act.Click(add, "hsButton2");
-                    Act.Set(add, "bankNo", "102100099996");
-                    Act.Set(add, "bankName", "示例银行北京分行");
-                    Act.Set(add, "bankAccountName", "示例投资二号");
-                    Act.Set(add, "bankAccount", "6222000000000002");
-                    Act.Click(add, "hsFunctionToolStripButton1");
-                    DataGridView lines = Act.Get<DataGridView>(add, "dgvDetail");
+                    Replies.Set(add, "combox", "A000000002  -");
+                    Replies.Set(add, "receiveBox", "0000001  -");
+                    using (new Replies(PickFirst))
+                        Replies.Click(add, "hsButton2");
+                    Replies.Set(add, "bankNo", "102100099996");
+                    Replies.Set(add, "bankName", "示例银行北京分行");
+                    Replies.Set(add, "bankAccountName", "示例投资二号");
+                    Replies.Set(add, "bankAccount", "6222000000000002");
+                    Replies.Click(add, "hsFunctionToolStripButton1");
+                    DataGridView lines = Replies.Get<DataGridView>(add, "dgvDetail");
                     lines.Rows[0].Cells[0].Value = 4.2m;
                     lines.Rows[0].Cells[1].Value = 500m;
-                    using (var tips = new Act(DialogResult.OK))
+                    using (var tips = new Replies(DialogResult.OK))
                     {
-                        Act.Click(add, "tbcNew");
+                        Replies.Click(add, "tbcNew");
                         Assert.Contains(tips.Texts, t => t.Contains("操作成功"));
                     }
                 }
                 PurchaseOrder order = Orders().Single(o => o.applicantAccount == "A000000002");
                 Assert.Equal(new[] { "示例投资二号", "0000001", "010-12345678" }, new[] { order.applicantName, order.appMemCode, order.contactPhone });
 
-                using (Form modify = Act.Show(new ModifyParchaseOrderForm(order)))
+                using (Form modify = Show(new ModifyParchaseOrderForm(order)))
                 {
-                    DataGridView lines = Act.Get<DataGridView>(modify, "dgvDetail");
-                    Assert.Equal(new[] { "4.2|500" }, Act.Rows(lines));
+                    DataGridView lines = Replies.Get<DataGridView>(modify, "dgvDetail");
+                    Assert.Equal(new[] { "4.2|500" }, Rows(lines));
                     lines.Rows[0].Cells[1].Value = 800m;
-                    using (new Act(DialogResult.OK))
-                        Act.Click(modify, "tbcNew");
+                    using (new Replies(DialogResult.OK))
+                        Replies.Click(modify, "tbcNew");
                 }
-                using (Form detail = Act.Show(new ParchaseOrderDetailForm(OrderDetails(order.appCode))))
-                    Assert.Equal(new[] { "4.2|800" }, Act.Rows(Act.Get<DataGridView>(detail, "detail")).Select(r => string.Join("|", r.Split('|').Take(2))));
+                using (Form detail = Show(new ParchaseOrderDetailForm(OrderDetails(order.appCode))))
+                    Assert.Equal(new[] { "4.2|800" }, Rows(Replies.Get<DataGridView>(detail, "detail")).Select(r => string.Join("|", r.Split('|').Take(2))));
 
-                using (Form revoke = Act.Show(new RevokedPurchaseForm(order)))
+                using (Form revoke = Show(new RevokedPurchaseForm(order)))
                 {
-                    Assert.Equal(order.appCode, Act.Value(revoke, "appCode"));
-                    using (new Act(DialogResult.Yes, DialogResult.OK))
-                        Act.Click(revoke, "tbcNew");
+                    Assert.Equal(order.appCode, Value(revoke, "appCode"));
+                    using (new Replies(DialogResult.Yes, DialogResult.OK))
+                        Replies.Click(revoke, "tbcNew");
                 }
                 Assert.DoesNotContain(Orders(), o => o.applicantAccount == "A000000002");
             });
@@ -222,56 +221,56 @@ namespace Alnonex.Framework.Tests
             File.WriteAllText(file, "make-up order");
             OnBond(() =>
             {
-                using (Form add = Act.Show(new AddParchaseOrderMakeUpForm()))
+                using (Form add = Show(new AddParchaseOrderMakeUpForm()))
                 {
-                    Act.Set(add, "applicationAccount", "A000000003");
-                    Act.Set(add, "applicationAccountName", "示例投资三号");
-                    Act.Set(add, "contactName", "张三");
-                    Act.Set(add, "contactPhone", "13800000000");
-                    Act.Set(add, "contactFax", "010-12345679");
-                    Act.Set(add, "bankNo", "102100099996");
-                    Act.Set(add, "bankName", "示例银行北京分行");
-                    Act.Set(add, "bankAccountName", "示例投资三号");
-                    Act.Set(add, "bankAccount", "6222000000000003");
+                    Replies.Set(add, "applicationAccount", "A000000003");
+                    Replies.Set(add, "applicationAccountName", "示例投资三号");
+                    Replies.Set(add, "contactName", "张三");
+                    Replies.Set(add, "contactPhone", "13800000000");
+                    Replies.Set(add, "contactFax", "010-12345679");
+                    Replies.Set(add, "bankNo", "102100099996");
+                    Replies.Set(add, "bankName", "示例银行北京分行");
+                    Replies.Set(add, "bankAccountName", "示例投资三号");
+                    Replies.Set(add, "bankAccount", "6222000000000003");
                     // the investor as the member picker (MemQueryForm) gives it
-                    Act.Set(add, "invMan", "0000001");
-                    Act.Get<Control>(add, "invManName").Text = "示例证券股份有限公司";
-                    using (new Act(Act.ChooseFile(file), DialogResult.Yes, DialogResult.OK))
-                        Act.Click(add, "hsButton8");
-                    Assert.Equal("补录附件.txt", Act.Get<Control>(add, "attachFile").Text);
-                    Act.Click(add, "hsFunctionToolStripButton1");
-                    DataGridView lines = Act.Get<DataGridView>(add, "dgvDetail");
+                    Replies.Set(add, "invMan", "0000001");
+                    Replies.Get<Control>(add, "invManName").Text = "示例证券股份有限公司";
+                    using (new Replies(Replies.ChooseFile(file), DialogResult.Yes, DialogResult.OK))
+                        Replies.Click(add, "hsButton8");
+                    Assert.Equal("补录附件.txt", Replies.Get<Control>(add, "attachFile").Text);
+                    Replies.Click(add, "hsFunctionToolStripButton1");
+                    DataGridView lines = Replies.Get<DataGridView>(add, "dgvDetail");
                     lines.Rows[0].Cells[0].Value = 4m;
                     lines.Rows[0].Cells[1].Value = 300m;
-                    using (var tips = new Act(DialogResult.OK))
+                    using (var tips = new Replies(DialogResult.OK))
                     {
-                        Act.Click(add, "tbcNew");
+                        Replies.Click(add, "tbcNew");
                         Assert.Contains(tips.Texts, t => t.Contains("操作成功"));
                     }
                 }
                 PurchaseOrder order = MadeUpOrders().Single(o => o.applicantAccount == "A000000003");
                 Assert.Equal(new[] { "补录附件.txt", "0000001" }, new[] { order.fileName, order.appMemCode });
 
-                using (Form modify = Act.Show(new ModifyParchaseOrderMakeUpForm(order)))
+                using (Form modify = Show(new ModifyParchaseOrderMakeUpForm(order)))
                 {
-                    DataGridView lines = Act.Get<DataGridView>(modify, "dgvDetail");
-                    Assert.Equal(new[] { "4|300" }, Act.Rows(lines));
+                    DataGridView lines = Replies.Get<DataGridView>(modify, "dgvDetail");
+                    Assert.Equal(new[] { "4|300" }, Rows(lines));
                     lines.Rows[0].Cells[1].Value = 600m;
-                    using (var warning = new Act(DialogResult.OK))
+                    using (var warning = new Replies(DialogResult.OK))
                     {
-                        Act.Click(modify, "tbcNew");
+                        Replies.Click(modify, "tbcNew");
                         Assert.Contains(warning.Texts, t => t.Contains("附件为必传选项，请重新上传后再次提交"));
                     }
-                    using (new Act(Act.ChooseFile(file), DialogResult.Yes, DialogResult.OK))
-                        Act.Click(modify, "hsButton1");
-                    using (var tips = new Act(DialogResult.OK))
+                    using (new Replies(Replies.ChooseFile(file), DialogResult.Yes, DialogResult.OK))
+                        Replies.Click(modify, "hsButton1");
+                    using (var tips = new Replies(DialogResult.OK))
                     {
-                        Act.Click(modify, "tbcNew");
+                        Replies.Click(modify, "tbcNew");
                         Assert.Contains(tips.Texts, t => t.Contains("操作成功"));
                     }
                 }
-                using (Form detail = Act.Show(new ParchaseOrderDetailMakeUpForm(OrderDetails(order.appCode))))
-                    Assert.Equal(new[] { "4|600" }, Act.Rows(Act.Get<DataGridView>(detail, "detail")).Select(r => string.Join("|", r.Split('|').Take(2))));
+                using (Form detail = Show(new ParchaseOrderDetailMakeUpForm(OrderDetails(order.appCode))))
+                    Assert.Equal(new[] { "4|600" }, Rows(Replies.Get<DataGridView>(detail, "detail")).Select(r => string.Join("|", r.Split('|').Take(2))));
             });
         }
 
@@ -290,35 +289,35 @@ namespace Alnonex.Framework.Tests
             OnBond(() =>
             {
                 Control view = client.Open("配售结果查看");
-                Act.Click(view, "refresh");
+                Replies.Click(view, "refresh");
                 Assert.Equal(new[] { "260001", "审核通过", "30,000.00" },
-                    new[] { Act.Get<Control>(view, "bondCodeText").Text, Act.Get<Control>(view, "auditStatusName").Text, Act.Value(view, "appTotalAmount") });
-                DataGridView results = Act.Get<DataGridView>(view, "dgvPlacingResults");
+                    new[] { Replies.Get<Control>(view, "bondCodeText").Text, Replies.Get<Control>(view, "auditStatusName").Text, Value(view, "appTotalAmount") });
+                DataGridView results = Replies.Get<DataGridView>(view, "dgvPlacingResults");
                 Assert.Equal(new[] { "协会", "示例证券股份有限公司" }, results.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["orgName"].Value)));
 
-                using (new Act((Action<Form>)(form =>
+                using (new Replies((Action<Form>)(form =>
                 {
-                    Act.Get<ComboBox>(form, "cmbExportFormat").SelectedValue = "CSV_EXPORT";
-                    Act.Get<TextBox>(form, "txtExportPath").Text = file;
+                    Replies.Get<ComboBox>(form, "cmbExportFormat").SelectedValue = "CSV_EXPORT";
+                    Replies.Get<TextBox>(form, "txtExportPath").Text = file;
                     form.BeginInvoke((Action)(() => Dialogs.Call(form, "btnSave_Click", form, EventArgs.Empty)));
                     var done = new Timer { Interval = 100 };
                     DateTime end = DateTime.Now.AddSeconds(60);
                     done.Tick += delegate
                     {
-                        if ((!File.Exists(file) || !Act.Get<Control>(form, "btnSave").Enabled) && DateTime.Now < end) return;
+                        if ((!File.Exists(file) || !Replies.Get<Control>(form, "btnSave").Enabled) && DateTime.Now < end) return;
                         done.Dispose();
                         Dialogs.Call(form, "btnClose_Click", form, EventArgs.Empty);
                     };
                     done.Start();
                 })))
-                    Act.Click(view, "hsToolStripButton1");
+                    Replies.Click(view, "hsToolStripButton1");
                 Assert.Contains(File.ReadAllLines(file), l => l.Contains("示例证券股份有限公司") && l.Contains("A000000002"));
 
-                using (Form dutch = Act.Show(new PlacingResultForm(new RightService().selectByBondId(BondId))))
+                using (Form dutch = Show(new PlacingResultForm(new RightService().selectByBondId(BondId))))
                 {
-                    Assert.Equal("50,000.00", Act.Get<Control>(dutch, "publishAmount").Text);
-                    Assert.Equal("4.2", Act.Value(dutch, "couponRate"));
-                    Assert.Equal(2, Act.Get<DataGridView>(dutch, "PlacingResultsList").Rows.Count);
+                    Assert.Equal("50,000.00", Replies.Get<Control>(dutch, "publishAmount").Text);
+                    Assert.Equal("4.2", Value(dutch, "couponRate"));
+                    Assert.Equal(2, Replies.Get<DataGridView>(dutch, "PlacingResultsList").Rows.Count);
                 }
             });
             File.Delete(file);
@@ -330,21 +329,21 @@ namespace Alnonex.Framework.Tests
             OnBond(() =>
             {
                 Control view = client.Open("资金划转财务确认");
-                Assert.Equal(new[] { "26示例SCP001", "20261231", "30000" }, new[] { Act.Value(view, "bondShortName"), Act.Value(view, "payEndDate"), Act.Value(view, "transAmount") });
+                Assert.Equal(new[] { "26示例SCP001", "20261231", "30000" }, new[] { Value(view, "bondShortName"), Value(view, "payEndDate"), Value(view, "transAmount") });
                 Assert.Equal(new[] { "20261231|示例投资一号|20000|20000", "20261231|示例投资二号|10000|10000", "|合计|30000|" },
-                    Act.Rows(Act.Get<DataGridView>(view, "dgvTransIn")));
+                    Rows(Replies.Get<DataGridView>(view, "dgvTransIn")));
 
-                using (var confirm = new Act(DialogResult.Yes, DialogResult.OK))
+                using (var confirm = new Replies(DialogResult.Yes, DialogResult.OK))
                 {
-                    Act.Click(view, "btnSuccess");
+                    Replies.Click(view, "btnSuccess");
                     Assert.Contains(confirm.Texts, t => t.Contains("操作成功"));
                 }
-                Assert.False(Act.Get<ToolStripItem>(view, "btnSuccess").Enabled);
+                Assert.False(Replies.Get<ToolStripItem>(view, "btnSuccess").Enabled);
                 // the bond's state is now set: the page refuses a second confirmation
-                Act.Get<ToolStripItem>(view, "btnFail").Enabled = true;
-                using (var refused = new Act(DialogResult.OK))
+                Replies.Get<ToolStripItem>(view, "btnFail").Enabled = true;
+                using (var refused = new Replies(DialogResult.OK))
                 {
-                    Act.Click(view, "btnFail");
+                    Replies.Click(view, "btnFail");
                     Assert.Contains(refused.Texts, t => t.Contains("挂牌状态已变更，请刷新后重新操作！"));
                 }
             });
@@ -356,46 +355,46 @@ namespace Alnonex.Framework.Tests
             OnBond(() =>
             {
                 var result = new DistResultDetail { bondCode = "260001", bondName = "26示例SCP001", trustAccount = "A000000001" };
-                using (Form add = Act.Show(new AddDistOrderForm(result, null, "1", 20000m)))
+                using (Form add = Show(new AddDistOrderForm(result, null, "1", 20000m)))
                 {
-                    Assert.Equal("260001", Act.Value(add, "txtBondCode"));
+                    Assert.Equal("260001", Value(add, "txtBondCode"));
                     // the buyer as the member picker (SelectMemcodeForm) gives it
-                    Act.Set(add, "txtByMemCode", "0000001");
-                    Act.Set(add, "txtByMemName", "示例证券股份有限公司");
-                    Act.Set(add, "txtByAccount", "B000000001");
-                    Act.Set(add, "cmbType", "1");
-                    Act.Set(add, "txtSaleAmount", 5000m);
-                    Act.Set(add, "txtJsAmount", 5010m);
-                    using (new Act(Act.PickFirst))
-                        Act.Click(add, "btnSel");
-                    using (new Act(Act.PickFirst))
-                        Act.Click(add, "btnSlBank");
-                    using (var tips = new Act(DialogResult.Yes, DialogResult.OK))
+                    Replies.Set(add, "txtByMemCode", "0000001");
+                    Replies.Set(add, "txtByMemName", "示例证券股份有限公司");
+                    Replies.Set(add, "txtByAccount", "B000000001");
+                    Replies.Set(add, "cmbType", "1");
+                    Replies.Set(add, "txtSaleAmount", 5000m);
+                    Replies.Set(add, "txtJsAmount", 5010m);
+                    using (new Replies(PickFirst))
+                        Replies.Click(add, "btnSel");
+                    using (new Replies(PickFirst))
+                        Replies.Click(add, "btnSlBank");
+                    using (var tips = new Replies(DialogResult.Yes, DialogResult.OK))
                     {
-                        Act.Click(add, "tbcNew");
+                        Replies.Click(add, "tbcNew");
                         Assert.Contains(tips.Texts, t => t.Contains("操作成功"));
                     }
                 }
 
                 Control view = client.Open("分销确认");
-                Act.Click(view, "tbcQuery");
-                DataGridView orders = Act.Get<DataGridView>(view, "dgvDistOrder");
+                Replies.Click(view, "tbcQuery");
+                DataGridView orders = Replies.Get<DataGridView>(view, "dgvDistOrder");
                 Func<DataGridViewRow> row = () => orders.Rows.Cast<DataGridViewRow>().Single(r => ((DistOrder)r.DataBoundItem).creditTrustAccount == "B000000001");
                 Assert.Equal(new[] { "0000001", "102100099996", "张三" },
                     new[] { ((DistOrder)row().DataBoundItem).buyerMemCode, ((DistOrder)row().DataBoundItem).bankNo, ((DistOrder)row().DataBoundItem).contactName });
                 orders.ClearSelection();
                 row().Selected = true;
-                using (var confirm = new Act(DialogResult.Yes, DialogResult.OK))
+                using (var confirm = new Replies(DialogResult.Yes, DialogResult.OK))
                 {
-                    Act.Click(view, "tbcOk");
+                    Replies.Click(view, "tbcOk");
                     Assert.Contains(confirm.Texts, t => t.Contains("操作成功"));
                 }
                 Assert.Equal("已确认", Convert.ToString(row().Cells["confirmStatus"].FormattedValue));
                 orders.ClearSelection();
                 row().Selected = true;
-                using (var again = new Act(DialogResult.OK))
+                using (var again = new Replies(DialogResult.OK))
                 {
-                    Act.Click(view, "tbcOk");
+                    Replies.Click(view, "tbcOk");
                     Assert.Contains(again.Texts, t => t.Contains(MsgStrUtility.TipHasConfirmNotNeedConfirmAgain));
                 }
             });
@@ -407,14 +406,14 @@ namespace Alnonex.Framework.Tests
             OnBond(() =>
             {
                 var details = new List<DistResultDetail> { new DistResultDetail { orgName = "示例证券股份有限公司", trustAccount = "A000000002", purchaseAmount = 10000m } };
-                using (Form adjust = Act.Show(new GroupDistForm(details, 8000m)))
+                using (Form adjust = Show(new GroupDistForm(details, 8000m)))
                 {
                     Func<string, List<string>> submit = cause =>
                     {
-                        Act.Get<Control>(adjust, "rhAdjustCause").Text = cause;
-                        using (var dialogs = new Act(DialogResult.OK))
+                        Replies.Get<Control>(adjust, "rhAdjustCause").Text = cause;
+                        using (var dialogs = new Replies(DialogResult.OK))
                         {
-                            Act.Click(adjust, "changeSubmit");
+                            Replies.Click(adjust, "changeSubmit");
                             return dialogs.Texts;
                         }
                     };
@@ -427,10 +426,10 @@ namespace Alnonex.Framework.Tests
                     details[0].settlementAmount = 0m;
                     Assert.Contains(submit("配售调整"), t => t.Contains("结算金额不能为空"));
                 }
-                using (Form confirm = Act.Show(new SelectBankAndInfoForm("1", "0")))
-                using (var dialogs = new Act(DialogResult.OK))
+                using (Form confirm = Show(new SelectBankAndInfoForm("1", "0")))
+                using (var dialogs = new Replies(DialogResult.OK))
                 {
-                    Act.Click(confirm, "hfbSubmit");
+                    Replies.Click(confirm, "hfbSubmit");
                     Assert.Contains(dialogs.Texts, t => t.Contains("请设置完整分销确认信息!"));
                 }
             });
@@ -443,20 +442,20 @@ namespace Alnonex.Framework.Tests
             File.WriteAllText(scan, "%PDF-1.4 registration scan");
             OnBond(() =>
             {
-                using (Form files = Act.Show(new RegFileCreateAndUploadForm(BondId, "260001")))
+                using (Form files = Show(new RegFileCreateAndUploadForm(BondId, "260001")))
                 {
-                    DataGridView rows = Act.Get<DataGridView>(files, "regFilesDgv");
+                    DataGridView rows = Replies.Get<DataGridView>(files, "regFilesDgv");
                     Assert.Equal(new[] { "02", "03", "04", "06" }, rows.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["fileType"].Value)));
                     Assert.Equal("生成", rows.Rows[0].Cells["sc"].Value);
-                    using (var book = new Act((Action<Form>)(form =>
+                    using (var book = new Replies((Action<Form>)(form =>
                     {
-                        Assert.Equal("示例实业有限公司2026年度第一期超短期融资券", Act.Value(form, "tlblBondFullName"));
-                        Assert.Equal(new[] { "A000000001", "100000" }, new[] { Act.Value(form, "tlblTrustAccount"), Act.Value(form, "tlblRegAmount") });
-                        Act.Click(form, "btnAdd");
-                        DataGridView breeds = Act.Get<DataGridView>(form, "dgv1");
+                        Assert.Equal("示例实业有限公司2026年度第一期超短期融资券", Value(form, "tlblBondFullName"));
+                        Assert.Equal(new[] { "A000000001", "100000" }, new[] { Value(form, "tlblTrustAccount"), Value(form, "tlblRegAmount") });
+                        Replies.Click(form, "btnAdd");
+                        DataGridView breeds = Replies.Get<DataGridView>(form, "dgv1");
                         breeds.Rows[0].Cells[0].Value = "品种一";
                         breeds.Rows[0].Cells[1].Value = 5m;
-                        form.BeginInvoke((Action)(() => Act.Click(form, "tsbSubmit")));
+                        Replies.Click(form, "tsbSubmit");
                     }), DialogResult.Yes, DialogResult.OK))
                     {
                         Dialogs.Call(files, "regFilesDgv_CellContentClick", rows, new DataGridViewCellEventArgs(rows.Columns["sc"].Index, 0));
@@ -465,23 +464,22 @@ namespace Alnonex.Framework.Tests
                     Assert.Equal(new[] { "", "0" }, new[] { Convert.ToString(rows.Rows[0].Cells["sc"].Value), Convert.ToString(rows.Rows[0].Cells["sendStatus"].Value) });
                     Assert.False(string.IsNullOrEmpty(Convert.ToString(rows.Rows[0].Cells["regCode"].Value)));
                     // sending needs the bond's authorisation, which nothing has given yet
-                    using (var refused = new Act(DialogResult.OK))
+                    using (var refused = new Replies(DialogResult.OK))
                     {
                         Dialogs.Call(files, "regFilesDgv_CellContentClick", rows, new DataGridViewCellEventArgs(rows.Columns["FS"].Index, 0));
                         Assert.Contains(refused.Texts, t => t.Contains("权限不足"));
                     }
                 }
 
-                using (Form upload = Act.Show(new UploadScanningForm(BondId, "260001", "26示例SCP001")))
+                using (Form upload = Show(new UploadScanningForm(BondId, "260001", "26示例SCP001")))
                 {
-                    using (new Act(Act.ChooseFile(scan)))
-                        Act.Click(upload, "btnSelectFile");
-                    for (DateTime end = DateTime.Now.AddSeconds(20); Act.Value(upload, "tlblFileName") == "" && DateTime.Now < end; )
-                        Application.DoEvents();
-                    Assert.Equal("登记扫描件.pdf", Act.Value(upload, "tlblFileName"));
-                    using (var tips = new Act(DialogResult.Yes, DialogResult.OK))
+                    using (new Replies(Replies.ChooseFile(scan)))
+                        Replies.Click(upload, "btnSelectFile");
+                    Replies.Wait(() => Value(upload, "tlblFileName") != "", 20000);
+                    Assert.Equal("登记扫描件.pdf", Value(upload, "tlblFileName"));
+                    using (var tips = new Replies(DialogResult.Yes, DialogResult.OK))
                     {
-                        Act.Click(upload, "save");
+                        Replies.Click(upload, "save");
                         Assert.Contains(tips.Texts, t => t.Contains("操作成功"));
                     }
                 }
@@ -492,17 +490,16 @@ namespace Alnonex.Framework.Tests
         public void HomePageListsNoticesAndMessagesAndAMessageOpenedIsRead()
         {
             Control view = client.Open("示例平台公告栏");
-            Control notice = Act.Get<Control>(view, "linkNotice1"), message = Act.Get<Control>(view, "linkMessage1");
-            for (DateTime end = DateTime.Now.AddSeconds(20); (notice.Text == "" || message.Text == "") && DateTime.Now < end; )
-                Application.DoEvents();
+            Control notice = Replies.Get<Control>(view, "linkNotice1"), message = Replies.Get<Control>(view, "linkMessage1");
+            Replies.Wait(() => notice.Text != "" && message.Text != "", 20000);
             Assert.Equal(new[] { "关于示例平台系统升级的公告", "26示例SCP001申购已开始" }, new[] { notice.Text, message.Text });
 
-            using (var shown = new Act(DialogResult.Cancel))
+            using (var shown = new Replies(DialogResult.Cancel))
             {
                 Dialogs.Call(view, "linkMessage1_LinkClicked", message, null);
                 Assert.Contains(shown.Texts, t => t.Contains("26示例SCP001申购时间为2026-12-01至2026-12-31。"));
             }
-            using (var shown = new Act(DialogResult.Cancel))
+            using (var shown = new Replies(DialogResult.Cancel))
             {
                 Dialogs.Call(view, "linkNotice1_LinkClicked", notice, null);
                 Assert.Contains(shown.Texts, t => t.Contains("平台将于周六进行系统升级。"));
@@ -550,127 +547,32 @@ namespace Alnonex.Framework.Tests
                 identity.PublishModel = model;
             }
         }
-    }
-
-    /// <summary>
-    /// Acts on the modal forms a call opens, one step per form in order: an Action fills in and clicks, a DialogResult
-    /// presses the button giving it. Records each form's texts; an action's exception, or a form beyond the steps
-    /// (closed so nothing waits on it), is rethrown on Dispose.
-    /// </summary>
-    internal sealed class Act : IDisposable
-    {
-        private readonly Timer timer = new Timer { Interval = 50 };
-        private readonly HashSet<Form> seen = new HashSet<Form>();
-        private Exception error;
-        public readonly List<string> Texts = new List<string>();
-
-        public Act(params object[] steps)
-        {
-            var queue = new Queue<object>(steps);
-            timer.Tick += delegate
-            {
-                Form form = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible && !seen.Contains(f));
-                if (form == null) return;
-                seen.Add(form);
-                Texts.Add(string.Join(" ", All(form).Select(c => c.Text)));
-                if (queue.Count == 0)
-                {
-                    error = error ?? new Exception("unexpected dialog: " + Texts.Last());
-                    form.Close();
-                    return;
-                }
-                object step = queue.Dequeue();
-                try
-                {
-                    if (step is Action<Form>) ((Action<Form>)step)(form);
-                    else Press(form, (DialogResult)step);
-                }
-                catch (Exception ex)
-                {
-                    error = ex;
-                    form.Close();
-                }
-            };
-            timer.Start();
-        }
 
         /// <summary>Shows a dialog as its caller would (not modally, so the test drives it) and lets it load.</summary>
-        public static Form Show(Form form)
+        private static Form Show(Form form)
         {
             form.Show();
             Application.DoEvents();
             return form;
         }
 
-        /// <summary>A file dialog: types the path as its file name and presses its accept button.</summary>
-        public static Action<Form> ChooseFile(string path)
-        {
-            return form =>
-            {
-                All(form).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
-                ((Button)form.AcceptButton).PerformClick();
-            };
-        }
-
         /// <summary>A picker: chooses its first row and presses 确定.</summary>
-        public static readonly Action<Form> PickFirst = form =>
+        private static readonly Action<Form> PickFirst = form =>
         {
-            DataGridView grid = All(form).OfType<DataGridView>().First();
+            DataGridView grid = Replies.All(form).OfType<DataGridView>().First();
             grid.CurrentCell = grid.Rows[0].Cells[0];
-            All(form).OfType<Button>().First(b => b.Text == "确定").PerformClick();
+            Replies.All(form).OfType<Button>().First(b => b.Text == "确定").PerformClick();
         };
 
-        private static void Press(Form form, DialogResult answer)
-        {
-            string text = answer == DialogResult.Yes ? "是" : answer == DialogResult.No ? "否" : answer == DialogResult.OK ? "确定" : "取消";
-            Button button = All(form).OfType<Button>().FirstOrDefault(b => b.DialogResult == answer)
-                ?? All(form).OfType<Button>().FirstOrDefault(b => b.Visible && b.Text.StartsWith(text));
-            if (button != null) button.PerformClick();
-            else form.DialogResult = answer;
-        }
-
-        public void Dispose()
-        {
-            timer.Dispose();
-            if (error != null) throw new Exception("in a dialog: " + error.Message, error);
-        }
-
-        private static IEnumerable<Control> All(Control parent)
-        {
-            yield return parent;
-            foreach (Control c in parent.Controls)
-                foreach (Control d in All(c)) yield return d;
-        }
-
-        public static T Get<T>(object owner, string field)
-        {
-            return (T)owner.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
-        }
-
         /// <summary>The Value of a labelled control, as the screen shows it.</summary>
-        public static string Value(object owner, string field)
+        private static string Value(object owner, string field)
         {
-            object control = Get<object>(owner, field);
+            object control = Replies.Get<object>(owner, field);
             return Convert.ToString(control.GetType().GetProperty("Value").GetValue(control, null));
         }
 
-        public static void Set(object owner, string field, object value)
-        {
-            object control = Get<object>(owner, field);
-            control.GetType().GetProperty("Value").SetValue(control, value, null);
-        }
-
-        /// <summary>Clicks a tool strip item or a button by its field name.</summary>
-        public static void Click(object owner, string field)
-        {
-            object item = Get<object>(owner, field);
-            if (item is ToolStripItem) ((ToolStripItem)item).PerformClick();
-            else ((Button)item).PerformClick();
-            Application.DoEvents();
-        }
-
         /// <summary>The grid's rows, the visible cells of each joined by '|'.</summary>
-        public static string[] Rows(DataGridView grid)
+        private static string[] Rows(DataGridView grid)
         {
             return grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow)
                 .Select(r => string.Join("|", r.Cells.Cast<DataGridViewCell>().Where(c => c.Visible).Select(c => Convert.ToString(c.Value)))).ToArray();

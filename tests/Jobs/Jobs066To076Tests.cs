@@ -1,7 +1,5 @@
 using System;
-using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Alnonex.Framework.AddIns;
 using Alnonex.Framework.AddIns.Common;
@@ -26,31 +24,31 @@ namespace Alnonex.Framework.Tests
         public void MyTransferRequirementIsAddedModifiedAndDeleted()
         {
             Control view = client.Open("我的转让需求");
-            decimal amount = decimal.Parse(Steps.Unique(6)) * 10;
-            Action<Form> fill = f => { Steps.Click(f, "hsButton1"); Steps.Click(f, "hsButton2"); Steps.Set(f, "assLot", 100m); Steps.Set(f, "assiMoney", amount); Steps.Set(f, "initMan", "张三"); Steps.Set(f, "initWay", "010-12345678"); Steps.Click(f, "btnSave"); };
-            using (var steps = new Steps(fill, PickSponsor, PickProduct, DialogResult.Yes))
+            decimal amount = decimal.Parse(Replies.Unique(6)) * 10;
+            Action<Form> fill = f => { Replies.Click(f, "hsButton1"); Replies.Click(f, "hsButton2"); Replies.Set(f, "assLot", 100m); Replies.Set(f, "assiMoney", amount); Replies.Set(f, "initMan", "张三"); Replies.Set(f, "initWay", "010-12345678"); Replies.Click(f, "btnSave"); };
+            using (var steps = new Replies(fill, PickSponsor, PickProduct, DialogResult.Yes))
             {
-                Steps.Click(view, "btnCreate");
+                Replies.Click(view, "btnCreate");
                 Assert.Equal(4, steps.Texts.Count);
             }
-            DataGridView grid = Steps.Get<DataGridView>(view, "dgvRequireAssign");
-            Steps.Click(view, "btnQuery");
-            Assert.Contains(amount.ToString(), Steps.Column(grid, "assiMoney"));
+            DataGridView grid = Replies.Get<DataGridView>(view, "dgvRequireAssign");
+            Replies.Click(view, "btnQuery");
+            Assert.Contains(amount.ToString(), Replies.Column(grid, "assiMoney"));
 
-            Steps.Pick(view, "dgvRequireAssign", "assiMoney", amount);
-            using (var steps = new Steps(f => { Steps.Set(f, "assiMoney", amount + 1); Steps.Click(f, "btnSave"); }, DialogResult.Yes, DialogResult.OK))
+            Pick(view, "dgvRequireAssign", "assiMoney", amount);
+            using (var steps = new Replies((Action<Form>)(f => { Replies.Set(f, "assiMoney", amount + 1); Replies.Click(f, "btnSave"); }), DialogResult.Yes, DialogResult.OK))
             {
-                Steps.Click(view, "btnModify");
+                Replies.Click(view, "btnModify");
                 Assert.Contains("请求执行成功", steps.Texts[2]);
             }
-            string[] amounts = Steps.Column(grid, "assiMoney");
+            string[] amounts = Replies.Column(grid, "assiMoney");
             Assert.DoesNotContain(amount.ToString(), amounts);
 
-            Steps.Pick(view, "dgvRequireAssign", "assiMoney", amount + 1);
-            using (new Steps(DialogResult.Yes, DialogResult.OK))
-                Steps.Click(view, "btnDelete");
+            Pick(view, "dgvRequireAssign", "assiMoney", amount + 1);
+            using (new Replies(DialogResult.Yes, DialogResult.OK))
+                Replies.Click(view, "btnDelete");
             Assert.Equal(amounts.Length - 1, grid.Rows.Count);
-            Assert.DoesNotContain((amount + 1).ToString(), Steps.Column(grid, "assiMoney"));
+            Assert.DoesNotContain((amount + 1).ToString(), Replies.Column(grid, "assiMoney"));
         }
 
         /// <summary>Job 67: 转让需求管理 adds a requirement (转让需求编辑), modifies it and submits it for review.</summary>
@@ -59,17 +57,17 @@ namespace Alnonex.Framework.Tests
         {
             decimal amount;
             Control view = NewCenterRequirement(out amount);
-            DataGridView grid = Steps.Get<DataGridView>(view, "dgvRequireAssign");
-            using (new Steps(f => { Steps.Set(f, "assiLimit", amount + 1); Steps.Click(f, "btnQuery"); }, DialogResult.Yes, DialogResult.OK))
-                Steps.Click(view, "btnModify");
-            int row = Steps.Pick(view, "dgvRequireAssign", "assiLimit", amount + 1);
-            Assert.Equal("1", Steps.Column(grid, "reqStatus")[row]);
-            using (new Steps(DialogResult.Yes, DialogResult.OK))
-                Steps.Click(view, "btnSubmit");
-            row = Steps.Pick(view, "dgvRequireAssign", "assiLimit", amount + 1);
-            Assert.Equal("2", Steps.Column(grid, "reqStatus")[row]);
-            Assert.Equal("示例机构", Steps.Column(grid, "提交人")[row]);
-            Assert.False(Steps.Get<ToolStripItem>(view, "btnModify").Enabled);
+            DataGridView grid = Replies.Get<DataGridView>(view, "dgvRequireAssign");
+            using (new Replies((Action<Form>)(f => { Replies.Set(f, "assiLimit", amount + 1); Replies.Click(f, "btnQuery"); }), DialogResult.Yes, DialogResult.OK))
+                Replies.Click(view, "btnModify");
+            int row = Pick(view, "dgvRequireAssign", "assiLimit", amount + 1);
+            Assert.Equal("1", Replies.Column(grid, "reqStatus")[row]);
+            using (new Replies(DialogResult.Yes, DialogResult.OK))
+                Replies.Click(view, "btnSubmit");
+            row = Pick(view, "dgvRequireAssign", "assiLimit", amount + 1);
+            Assert.Equal("2", Replies.Column(grid, "reqStatus")[row]);
+            Assert.Equal("示例机构", Replies.Column(grid, "提交人")[row]);
+            Assert.False(Replies.Get<ToolStripItem>(view, "btnModify").Enabled);
         }
 
         /// <summary>Job 68: 转让需求复核 lists a submitted requirement; passing it (with a comment) moves it to 匹配中.</summary>
@@ -78,11 +76,11 @@ namespace Alnonex.Framework.Tests
         {
             decimal amount = ApprovedRequirement();
             Control view = client.Open("转让需求复核");
-            DataGridView grid = Steps.Get<DataGridView>(view, "dgvRequireAssign");
-            Assert.DoesNotContain(amount.ToString(), Steps.Column(grid, "assiLimit"));
-            Steps.Set(view, "hsstatus", "3");
-            Steps.Click(view, "btnQuery");
-            Assert.Equal("同意", Steps.Column(grid, "checkMessage")[Array.IndexOf(Steps.Column(grid, "assiLimit"), amount.ToString())]);
+            DataGridView grid = Replies.Get<DataGridView>(view, "dgvRequireAssign");
+            Assert.DoesNotContain(amount.ToString(), Replies.Column(grid, "assiLimit"));
+            Replies.Set(view, "hsstatus", "3");
+            Replies.Click(view, "btnQuery");
+            Assert.Equal("同意", Replies.Column(grid, "checkMessage")[Array.IndexOf(Replies.Column(grid, "assiLimit"), amount.ToString())]);
         }
 
         /// <summary>
@@ -92,26 +90,26 @@ namespace Alnonex.Framework.Tests
         [Fact]
         public void TransfereeRequirementIsAddedReviewedAndShown()
         {
-            decimal amount = decimal.Parse(Steps.Unique(6)) * 10;
-            Action<Form> fill = f => { Steps.Click(f, "btnSponsor"); Steps.Click(f, "hsButton2"); Steps.Set(f, "hlLinkMan", "王五"); Steps.Set(f, "hlContactWay", "010-87654321");
-                Steps.Set(f, "hlfene", 300m); Steps.Set(f, "hltransLimit", amount); Steps.Set(f, "hsyields", 3.5m); Steps.Set(f, "hsyieldl", 4.5m); Steps.Click(f, "btnSubmit"); };
-            using (new Steps(fill, PickSponsor, PickProduct, DialogResult.Yes))
+            decimal amount = decimal.Parse(Replies.Unique(6)) * 10;
+            Action<Form> fill = f => { Replies.Click(f, "btnSponsor"); Replies.Click(f, "hsButton2"); Replies.Set(f, "hlLinkMan", "王五"); Replies.Set(f, "hlContactWay", "010-87654321");
+                Replies.Set(f, "hlfene", 300m); Replies.Set(f, "hltransLimit", amount); Replies.Set(f, "hsyields", 3.5m); Replies.Set(f, "hsyieldl", 4.5m); Replies.Click(f, "btnSubmit"); };
+            using (new Replies(fill, PickSponsor, PickProduct, DialogResult.Yes))
                 Assert.Equal(DialogResult.OK, ShowDialog(new CenterReqTransEdit(new Transferee(), "1")));
             Transferee transferee = Transferees().Single(t => t.transfereeAmount == amount);
             Assert.Equal("2", transferee.requireStatus);
-            using (new Steps(f => Steps.Click(f, "btnYes"), DialogResult.Yes, DialogResult.OK))
+            using (new Replies((Action<Form>)(f => Replies.Click(f, "btnYes")), DialogResult.Yes, DialogResult.OK))
                 ShowDialog(new TransReviewForm(transferee));
             Assert.Equal("3", Transferees().Single(t => t.transfereeAmount == amount).requireStatus);
 
             Control view = client.Open("需求展示");
-            Steps.Click(view, "btnQueryTrans");
-            DataGridView grid = Steps.Get<DataGridView>(view, "dgvRequireTrans");
-            int row = Steps.Pick(view, "dgvRequireTrans", "requireCode", transferee.requireNum);
+            Replies.Click(view, "btnQueryTrans");
+            DataGridView grid = Replies.Get<DataGridView>(view, "dgvRequireTrans");
+            int row = Pick(view, "dgvRequireTrans", "requireCode", transferee.requireNum);
             string title = null, sponsor = null, share = null, product = null;
-            using (new Steps(f => { title = f.Text; sponsor = Steps.Value(f, "hlSponsor"); share = Steps.Value(f, "hlfene"); f.Close(); }))
-                Steps.Call(view, "dgvRequireTrans_CellContentClick", grid, new DataGridViewCellEventArgs(grid.Columns["requireCode"].Index, row));
-            using (new Steps(f => { product = Steps.Value(f, "bondFullName"); f.Close(); }))
-                Steps.Call(view, "dgvRequireTrans_CellContentClick", grid, new DataGridViewCellEventArgs(grid.Columns["pCode"].Index, row));
+            using (new Replies((Action<Form>)(f => { title = f.Text; sponsor = Value(f, "hlSponsor"); share = Value(f, "hlfene"); f.Close(); })))
+                Dialogs.Call(view, "dgvRequireTrans_CellContentClick", grid, new DataGridViewCellEventArgs(grid.Columns["requireCode"].Index, row));
+            using (new Replies((Action<Form>)(f => { product = Value(f, "bondFullName"); f.Close(); })))
+                Dialogs.Call(view, "dgvRequireTrans_CellContentClick", grid, new DataGridViewCellEventArgs(grid.Columns["pCode"].Index, row));
             Assert.Equal("查看受让需求", title);
             Assert.Equal("协会", sponsor);
             Assert.Equal(300m, decimal.Parse(share));
@@ -124,11 +122,11 @@ namespace Alnonex.Framework.Tests
         {
             decimal amount = ApprovedRequirement();
             Control view = client.Open("需求展示");
-            Assert.StartsWith("联系人:", Steps.Value(view, "txtContact", "ScrollText"));
-            Steps.Click(view, "btnQueryAssi");
-            Assert.Contains(amount.ToString(), Steps.Column(Steps.Get<DataGridView>(view, "dgvRequireAssign"), "assiLimit"));
-            Steps.Click(view, "btnQueryTrans");
-            Assert.Contains("T0001", Steps.Column(Steps.Get<DataGridView>(view, "dgvRequireTrans"), "requireCode"));
+            Assert.StartsWith("联系人:", Value(view, "txtContact", "ScrollText"));
+            Replies.Click(view, "btnQueryAssi");
+            Assert.Contains(amount.ToString(), Replies.Column(Replies.Get<DataGridView>(view, "dgvRequireAssign"), "assiLimit"));
+            Replies.Click(view, "btnQueryTrans");
+            Assert.Contains("T0001", Replies.Column(Replies.Get<DataGridView>(view, "dgvRequireTrans"), "requireCode"));
         }
 
         /// <summary>新增转让需求 refuses a save without a sponsor, a product pick before the sponsor, a share above the holding and a missing contact.</summary>
@@ -138,19 +136,19 @@ namespace Alnonex.Framework.Tests
             Control view = client.Open("我的转让需求");
             Action<Form> fill = f =>
             {
-                Steps.Click(f, "btnSave");
-                Steps.Click(f, "hsButton2");
-                Steps.Click(f, "hsButton1");
-                Steps.Click(f, "hsButton2");
-                Steps.Set(f, "assLot", 1001m);
-                Steps.Click(f, "btnSave");
-                Steps.Set(f, "assLot", 1000m);
-                Steps.Click(f, "btnSave");
-                Steps.Click(f, "btnCancle");
+                Replies.Click(f, "btnSave");
+                Replies.Click(f, "hsButton2");
+                Replies.Click(f, "hsButton1");
+                Replies.Click(f, "hsButton2");
+                Replies.Set(f, "assLot", 1001m);
+                Replies.Click(f, "btnSave");
+                Replies.Set(f, "assLot", 1000m);
+                Replies.Click(f, "btnSave");
+                Replies.Click(f, "btnCancle");
             };
-            using (var steps = new Steps(fill, DialogResult.Yes, DialogResult.OK, DialogResult.OK, PickSponsor, PickProduct, DialogResult.Yes, DialogResult.OK, DialogResult.Yes, DialogResult.OK))
+            using (var steps = new Replies(fill, DialogResult.Yes, DialogResult.OK, DialogResult.OK, PickSponsor, PickProduct, DialogResult.Yes, DialogResult.OK, DialogResult.Yes, DialogResult.OK))
             {
-                Steps.Click(view, "btnCreate");
+                Replies.Click(view, "btnCreate");
                 Assert.Contains("需求发起方不能为空", steps.Texts[2]);
                 Assert.Contains("需求发起方不能为空", steps.Texts[3]);
                 Assert.Contains("转让份额不能大于用户在该产品下的可用份额", steps.Texts[7]);
@@ -164,16 +162,16 @@ namespace Alnonex.Framework.Tests
         {
             decimal amount = ApprovedRequirement();
             Control view = client.Open("我的转让需求");
-            Steps.Click(view, "btnQuery");
-            DataGridView grid = Steps.Get<DataGridView>(view, "dgvRequireAssign");
-            Steps.Pick(view, "dgvRequireAssign", "assiMoney", amount);
-            Assert.True(Steps.Get<ToolStripItem>(view, "btnRevoke").Enabled);
-            Assert.False(Steps.Get<ToolStripItem>(view, "btnModify").Enabled);
-            using (new Steps(DialogResult.Yes, DialogResult.OK))
-                Steps.Click(view, "btnRevoke");
-            int row = Steps.Pick(view, "dgvRequireAssign", "assiMoney", amount);
-            Assert.Equal("5", Steps.Column(grid, "status")[row]);
-            Assert.False(Steps.Get<ToolStripItem>(view, "btnRevoke").Enabled);
+            Replies.Click(view, "btnQuery");
+            DataGridView grid = Replies.Get<DataGridView>(view, "dgvRequireAssign");
+            Pick(view, "dgvRequireAssign", "assiMoney", amount);
+            Assert.True(Replies.Get<ToolStripItem>(view, "btnRevoke").Enabled);
+            Assert.False(Replies.Get<ToolStripItem>(view, "btnModify").Enabled);
+            using (new Replies(DialogResult.Yes, DialogResult.OK))
+                Replies.Click(view, "btnRevoke");
+            int row = Pick(view, "dgvRequireAssign", "assiMoney", amount);
+            Assert.Equal("5", Replies.Column(grid, "status")[row]);
+            Assert.False(Replies.Get<ToolStripItem>(view, "btnRevoke").Enabled);
         }
 
         /// <summary>转让需求复核 asks for a row before reviewing, and refuses a comment over 500 characters (the requirement stays 复核中).</summary>
@@ -183,27 +181,27 @@ namespace Alnonex.Framework.Tests
             decimal amount = SubmittedRequirement();
 
             Control view = client.Open("转让需求复核");
-            DataGridView grid = Steps.Get<DataGridView>(view, "dgvRequireAssign");
-            Steps.Set(view, "productCode", "无此产品");
-            Steps.Click(view, "btnQuery");
-            using (var steps = new Steps(DialogResult.OK, DialogResult.OK))
+            DataGridView grid = Replies.Get<DataGridView>(view, "dgvRequireAssign");
+            Replies.Set(view, "productCode", "无此产品");
+            Replies.Click(view, "btnQuery");
+            using (var steps = new Replies(DialogResult.OK, DialogResult.OK))
             {
-                Steps.Click(view, "btnReview");
+                Replies.Click(view, "btnReview");
                 Assert.Contains("请选择一条记录。", steps.Texts[0]);
                 Assert.Contains("请选择一条记录！", steps.Texts[1]);
             }
 
-            Steps.Set(view, "productCode", "");
-            Steps.Set(view, "hsstatus", "2");
-            Steps.Click(view, "btnQuery");
-            Steps.Pick(view, "dgvRequireAssign", "assiLimit", amount);
-            using (var steps = new Steps(f => { Steps.Get<RichTextBox>(f, "checkMessage").Text = new string('意', 501); Steps.Press(f, "通过"); Steps.Press(f, "取消"); }, DialogResult.OK))
+            Replies.Set(view, "productCode", "");
+            Replies.Set(view, "hsstatus", "2");
+            Replies.Click(view, "btnQuery");
+            Pick(view, "dgvRequireAssign", "assiLimit", amount);
+            using (var steps = new Replies((Action<Form>)(f => { Replies.Get<RichTextBox>(f, "checkMessage").Text = new string('意', 501); Press(f, "通过"); Press(f, "取消"); }), DialogResult.OK))
             {
-                Steps.Click(view, "btnReview");
+                Replies.Click(view, "btnReview");
                 Assert.Contains("复核意见不能超过500个字", steps.Texts[1]);
             }
-            Steps.Click(view, "btnQuery");
-            Assert.Contains(amount.ToString(), Steps.Column(grid, "assiLimit"));
+            Replies.Click(view, "btnQuery");
+            Assert.Contains(amount.ToString(), Replies.Column(grid, "assiLimit"));
         }
 
         /// <summary>Adds a requirement on 转让需求管理 and submits it (复核中).</summary>
@@ -211,9 +209,9 @@ namespace Alnonex.Framework.Tests
         {
             decimal amount;
             Control center = NewCenterRequirement(out amount);
-            Steps.Pick(center, "dgvRequireAssign", "assiLimit", amount);
-            using (new Steps(DialogResult.Yes, DialogResult.OK))
-                Steps.Click(center, "btnSubmit");
+            Pick(center, "dgvRequireAssign", "assiLimit", amount);
+            using (new Replies(DialogResult.Yes, DialogResult.OK))
+                Replies.Click(center, "btnSubmit");
             return amount;
         }
 
@@ -223,12 +221,12 @@ namespace Alnonex.Framework.Tests
             decimal amount = SubmittedRequirement();
 
             Control view = client.Open("转让需求复核");
-            Steps.Set(view, "hsstatus", "2");
-            Steps.Click(view, "btnQuery");
-            DataGridView grid = Steps.Get<DataGridView>(view, "dgvRequireAssign");
-            Steps.Pick(view, "dgvRequireAssign", "assiLimit", amount);
-            using (new Steps(f => { Steps.Get<RichTextBox>(f, "checkMessage").Text = "同意"; Steps.Press(f, "通过"); }, DialogResult.Yes, DialogResult.OK))
-                Steps.Click(view, "btnReview");
+            Replies.Set(view, "hsstatus", "2");
+            Replies.Click(view, "btnQuery");
+            DataGridView grid = Replies.Get<DataGridView>(view, "dgvRequireAssign");
+            Pick(view, "dgvRequireAssign", "assiLimit", amount);
+            using (new Replies((Action<Form>)(f => { Replies.Get<RichTextBox>(f, "checkMessage").Text = "同意"; Press(f, "通过"); }), DialogResult.Yes, DialogResult.OK))
+                Replies.Click(view, "btnReview");
             return amount;
         }
 
@@ -236,20 +234,20 @@ namespace Alnonex.Framework.Tests
         private Control NewCenterRequirement(out decimal amount)
         {
             Control view = client.Open("转让需求管理");
-            decimal money = amount = decimal.Parse(Steps.Unique(6)) * 10;
-            Action<Form> fill = f => { Steps.Click(f, "hsButton1"); Steps.Click(f, "hsButton2"); Steps.Set(f, "assLot", 50m); Steps.Set(f, "assiLimit", money); Steps.Set(f, "initMan", "李四"); Steps.Set(f, "initWay", "13800000000"); Steps.Click(f, "btnQuery"); };
-            using (new Steps(fill, PickSponsor, PickProduct, DialogResult.Yes))
-                Steps.Click(view, "btnCreate");
-            Steps.Click(view, "btnQuery");
-            Assert.Contains(amount.ToString(), Steps.Column(Steps.Get<DataGridView>(view, "dgvRequireAssign"), "assiLimit"));
+            decimal money = amount = decimal.Parse(Replies.Unique(6)) * 10;
+            Action<Form> fill = f => { Replies.Click(f, "hsButton1"); Replies.Click(f, "hsButton2"); Replies.Set(f, "assLot", 50m); Replies.Set(f, "assiLimit", money); Replies.Set(f, "initMan", "李四"); Replies.Set(f, "initWay", "13800000000"); Replies.Click(f, "btnQuery"); };
+            using (new Replies(fill, PickSponsor, PickProduct, DialogResult.Yes))
+                Replies.Click(view, "btnCreate");
+            Replies.Click(view, "btnQuery");
+            Assert.Contains(amount.ToString(), Replies.Column(Replies.Get<DataGridView>(view, "dgvRequireAssign"), "assiLimit"));
             return view;
         }
 
         /// <summary>需求发起方: queries the custody accounts and takes the first.</summary>
-        private static readonly Action<Form> PickSponsor = f => { Steps.Click(f, "btnQuery"); Steps.Pick(f, "dgvInstitution", 0); Steps.Click(f, "btnOK"); };
+        private static readonly Action<Form> PickSponsor = f => { Replies.Click(f, "btnQuery"); Pick(f, "dgvInstitution", 0); Replies.Click(f, "btnOK"); };
 
         /// <summary>产品选择: queries the products and takes the first.</summary>
-        private static readonly Action<Form> PickProduct = f => { Steps.Call(f, "query", null, EventArgs.Empty); Steps.Pick(f, "dgvProduct", 0); Steps.Call(f, "confirm", null, EventArgs.Empty); };
+        private static readonly Action<Form> PickProduct = f => { Dialogs.Call(f, "query", null, EventArgs.Empty); Pick(f, "dgvProduct", 0); Dialogs.Call(f, "confirm", null, EventArgs.Empty); };
 
         // Jobs 71-76: the dialogs of 013 have no host page in the code; each is opened as its host would open it, and the
         // requests it makes are seen again through the queries such a page would make (110011, 110022, 110030).
@@ -258,10 +256,10 @@ namespace Alnonex.Framework.Tests
         [Fact]
         public void OperatorIsAddedForReview()
         {
-            string code = "op" + Steps.Unique(6);
-            Action<Form> fill = f => { Steps.Set(f, "txtOpCode", code); Steps.Set(f, "txtOpName", "新操作员"); Steps.Set(f, "dicOrgType", "3", "Data");
-                Steps.Set(f, "txtMemCode", "0000001"); Steps.Set(f, "txtMemName", "示例证券股份有限公司"); Steps.Click(f, "toolBtnPostAudit"); };
-            using (var steps = new Steps(fill, DialogResult.OK))
+            string code = "op" + Replies.Unique(6);
+            Action<Form> fill = f => { Replies.Set(f, "txtOpCode", code); Replies.Set(f, "txtOpName", "新操作员"); Replies.Set(f, "dicOrgType", "3", "Data");
+                Replies.Set(f, "txtMemCode", "0000001"); Replies.Set(f, "txtMemName", "示例证券股份有限公司"); Replies.Click(f, "toolBtnPostAudit"); };
+            using (var steps = new Replies(fill, DialogResult.OK))
             {
                 ShowDialog(new OperatorManagerForm(BaseUtil.FormState.Add, null));
                 Assert.Contains("操作成功", steps.Texts[1]);
@@ -270,7 +268,7 @@ namespace Alnonex.Framework.Tests
             Assert.Equal("0000001", audit.memCode);
             Assert.Equal("1", audit.auditStatus);
             string name = null;
-            using (new Steps(f => { name = Steps.Value(f, "txtOpName") + Steps.Value(f, "txtMemName"); f.Close(); }))
+            using (new Replies((Action<Form>)(f => { name = Value(f, "txtOpName") + Value(f, "txtMemName"); f.Close(); })))
                 ShowDialog(new OperatorAuditDetailForm(audit));
             Assert.Equal("新操作员示例证券股份有限公司", name);
         }
@@ -280,14 +278,14 @@ namespace Alnonex.Framework.Tests
         public void OperatorRequestIsReturnedResubmittedAndPassed()
         {
             var audit = new OperatorAuditInfo { auditId = 1101, auditType = "1" };
-            using (var steps = new Steps(f => Steps.Click(f, "hfbBack"), DialogResult.Yes, DialogResult.OK))
+            using (var steps = new Replies((Action<Form>)(f => Replies.Click(f, "hfbBack")), DialogResult.Yes, DialogResult.OK))
                 ShowDialog(new OperatorAuditDetailForm(audit));
             Assert.Equal("4", OperatorAudits().Single(a => a.auditId == 1101).auditStatus);
 
-            using (new Steps(f => { Steps.Set(f, "txtOpName", "改名操作员"); Steps.Click(f, "hfbMyAudit"); }, DialogResult.Yes, DialogResult.OK))
+            using (new Replies((Action<Form>)(f => { Replies.Set(f, "txtOpName", "改名操作员"); Replies.Click(f, "hfbMyAudit"); }), DialogResult.Yes, DialogResult.OK))
                 ShowDialog(new MyOperatorAuditDetailForm(audit));
             string name = null;
-            using (var steps = new Steps(f => { name = Steps.Value(f, "txtOpName"); Steps.Click(f, "hfbSubmit"); }, DialogResult.Yes, DialogResult.OK))
+            using (var steps = new Replies((Action<Form>)(f => { name = Value(f, "txtOpName"); Replies.Click(f, "hfbSubmit"); }), DialogResult.Yes, DialogResult.OK))
             {
                 Assert.Equal(DialogResult.OK, ShowDialog(new OperatorAuditDetailForm(audit)));
                 Assert.Contains("操作成功", steps.Texts[2]);
@@ -303,20 +301,20 @@ namespace Alnonex.Framework.Tests
             string[] posts = null;
             Action<Form> tick = f =>
             {
-                TreeView tree = Steps.Get<TreeView>(f, "tvPostSet");
+                TreeView tree = Replies.Get<TreeView>(f, "tvPostSet");
                 posts = tree.Nodes.Cast<TreeNode>().Select(n => n.Text).ToArray();
                 tree.Nodes.Cast<TreeNode>().First(n => n.Text == "产品录入岗").Checked = true;
-                Steps.Click(f, "toolBtnPostAudit");
+                Replies.Click(f, "toolBtnPostAudit");
             };
-            using (new Steps(tick, DialogResult.Yes, DialogResult.OK))
+            using (new Replies(tick, DialogResult.Yes, DialogResult.OK))
                 ShowDialog(new OperatorPostSetForm(oper));
             Assert.Contains("产品录入岗", posts);
             Assert.Single(OperatorAudits(), a => a.operId == 3 && a.auditStatus == "1");
 
             var returned = new OperatorAuditInfo { auditId = 1102, auditType = "1" };
-            using (new Steps(f => Steps.Click(f, "hfbBack"), DialogResult.Yes, DialogResult.OK))
+            using (new Replies((Action<Form>)(f => Replies.Click(f, "hfbBack")), DialogResult.Yes, DialogResult.OK))
                 ShowDialog(new OperatorPostSetAuditDetailForm(returned));
-            using (new Steps(f => Steps.Click(f, "hfbDelete"), DialogResult.Yes, DialogResult.OK))
+            using (new Replies((Action<Form>)(f => Replies.Click(f, "hfbDelete")), DialogResult.Yes, DialogResult.OK))
                 Assert.Equal(DialogResult.OK, ShowDialog(new MyOperatorPostSetAuditDetailForm(returned)));
             Assert.DoesNotContain(OperatorAudits(), a => a.auditId == 1102);
         }
@@ -325,21 +323,21 @@ namespace Alnonex.Framework.Tests
         [Fact]
         public void PostIsAddedReviewedAndWithdrawn()
         {
-            string name = "岗" + Steps.Unique(6);
-            Action<Form> fill = f => { Steps.Set(f, "txtPostName", name); Steps.Set(f, "txtPostDesc", "新岗位", "Text");
-                CheckAll(Steps.Get<TreeView>(f, "tvOperate").Nodes); Steps.Click(f, "toolBtnPostAudit"); };
-            using (new Steps(fill, DialogResult.Yes, DialogResult.OK))
+            string name = "岗" + Replies.Unique(6);
+            Action<Form> fill = f => { Replies.Set(f, "txtPostName", name); Replies.Set(f, "txtPostDesc", "新岗位", "Text");
+                CheckAll(Replies.Get<TreeView>(f, "tvOperate").Nodes); Replies.Click(f, "toolBtnPostAudit"); };
+            using (new Replies(fill, DialogResult.Yes, DialogResult.OK))
                 ShowDialog(new PostManagerForm(BaseUtil.FormState.Add, null));
             Assert.Equal("1", PostAudits().Single(a => a.postName == name).auditStatus);
 
-            using (new Steps(f => Steps.Click(f, "hfbSubmit"), DialogResult.Yes, DialogResult.OK))
+            using (new Replies((Action<Form>)(f => Replies.Click(f, "hfbSubmit")), DialogResult.Yes, DialogResult.OK))
                 ShowDialog(new PostAuditDetailForm(new PostAuditInfo { auditId = 2201 }));
             Assert.Equal("3", PostAudits().Single(a => a.auditId == 2201).auditStatus);
 
             var returned = new PostAuditInfo { auditId = 2202 };
-            using (new Steps(f => Steps.Click(f, "hfbBack"), DialogResult.Yes, DialogResult.OK))
+            using (new Replies((Action<Form>)(f => Replies.Click(f, "hfbBack")), DialogResult.Yes, DialogResult.OK))
                 ShowDialog(new PostAuditDetailForm(returned));
-            using (new Steps(f => Steps.Click(f, "hfbDelete"), DialogResult.Yes, DialogResult.OK))
+            using (new Replies((Action<Form>)(f => Replies.Click(f, "hfbDelete")), DialogResult.Yes, DialogResult.OK))
                 ShowDialog(new MyPostAuditDetailForm(returned));
             Assert.DoesNotContain(PostAudits(), a => a.auditId == 2202);
         }
@@ -348,15 +346,15 @@ namespace Alnonex.Framework.Tests
         [Fact]
         public void ContactIsAddedAndModified()
         {
-            string name = "联" + Steps.Unique(6);
-            Action<Form> fill = f => { Steps.Set(f, "txtMemCode", "0000001"); Steps.Set(f, "txtMemName", "示例证券股份有限公司"); Steps.Set(f, "txtContactName", name);
-                Steps.Set(f, "txtContactTel", "010-12345678"); Steps.Set(f, "txtFax", "010-12345679"); Steps.Click(f, "toolBtnSave"); };
-            using (new Steps(fill, DialogResult.OK))
+            string name = "联" + Replies.Unique(6);
+            Action<Form> fill = f => { Replies.Set(f, "txtMemCode", "0000001"); Replies.Set(f, "txtMemName", "示例证券股份有限公司"); Replies.Set(f, "txtContactName", name);
+                Replies.Set(f, "txtContactTel", "010-12345678"); Replies.Set(f, "txtFax", "010-12345679"); Replies.Click(f, "toolBtnSave"); };
+            using (new Replies(fill, DialogResult.OK))
                 Assert.Equal(DialogResult.OK, ShowDialog(new ContactManagerForm(BaseUtil.FormState.Add, null)));
             ContactInfo contact = Contacts().Single(c => c.contactName == name);
             Assert.Equal("010-12345678", contact.contactTel);
 
-            using (new Steps(f => { Steps.Set(f, "txtContactTel", "010-87654321"); Steps.Click(f, "toolBtnSave"); }, DialogResult.OK))
+            using (new Replies((Action<Form>)(f => { Replies.Set(f, "txtContactTel", "010-87654321"); Replies.Click(f, "toolBtnSave"); }), DialogResult.OK))
                 Assert.Equal(DialogResult.OK, ShowDialog(new ContactManagerForm(BaseUtil.FormState.Edit, contact)));
             Assert.Equal("010-87654321", Contacts().Single(c => c.contactName == name).contactTel);
         }
@@ -366,9 +364,9 @@ namespace Alnonex.Framework.Tests
         public void CustodyAccountsArePickedForAnOperator()
         {
             string accounts = null;
-            Action<Form> pick = f => { Steps.Set(f, "txtMemCode", ClientFixture.MemCode); Steps.Click(f, "hbTrustAccountQuery"); accounts = Steps.Value(f, "txtTrustAccount"); f.Close(); };
-            Action<Form> tickAll = f => { Steps.Click(f, "tbcCheck"); Steps.Click(f, "hfbSubmit"); };
-            using (new Steps(pick, tickAll))
+            Action<Form> pick = f => { Replies.Set(f, "txtMemCode", ClientFixture.MemCode); Replies.Click(f, "hbTrustAccountQuery"); accounts = Value(f, "txtTrustAccount"); f.Close(); };
+            Action<Form> tickAll = f => { Replies.Click(f, "tbcCheck"); Replies.Click(f, "hfbSubmit"); };
+            using (new Replies(pick, tickAll))
                 ShowDialog(new OperatorManagerForm(BaseUtil.FormState.Add, null));
             Assert.Equal("A000000001,A000000002", accounts);
         }
@@ -380,9 +378,9 @@ namespace Alnonex.Framework.Tests
         [Fact]
         public void OperatorDialogsRefuseIncompleteEntries()
         {
-            Action<Form> fill = f => { Steps.Click(f, "hbTrustAccountQuery"); Steps.Set(f, "txtOpCode", "1badcode"); Steps.Set(f, "txtOpName", "错误代码");
-                Steps.Set(f, "dicOrgType", "3", "Data"); Steps.Set(f, "txtMemCode", "0000001"); Steps.Click(f, "toolBtnPostAudit"); f.Close(); };
-            using (var steps = new Steps(fill, DialogResult.OK))
+            Action<Form> fill = f => { Replies.Click(f, "hbTrustAccountQuery"); Replies.Set(f, "txtOpCode", "1badcode"); Replies.Set(f, "txtOpName", "错误代码");
+                Replies.Set(f, "dicOrgType", "3", "Data"); Replies.Set(f, "txtMemCode", "0000001"); Replies.Click(f, "toolBtnPostAudit"); f.Close(); };
+            using (var steps = new Replies(fill, DialogResult.OK))
             {
                 ShowDialog(new OperatorManagerForm(BaseUtil.FormState.Add, null));
                 Assert.Contains("请先输入会员代码！", steps.Texts[1]);
@@ -390,12 +388,12 @@ namespace Alnonex.Framework.Tests
             }
             Assert.DoesNotContain(OperatorAudits(), a => a.operCode == "1badcode");
 
-            using (var steps = new Steps(f => { Steps.Click(f, "toolBtnPostAudit"); f.Close(); }, DialogResult.OK))
+            using (var steps = new Replies((Action<Form>)(f => { Replies.Click(f, "toolBtnPostAudit"); f.Close(); }), DialogResult.OK))
             {
                 ShowDialog(new OperatorPostSetForm(new OperatorInfo { operId = 4, memCode = ClientFixture.MemCode }));
                 Assert.Contains("请至少选择一个岗位", steps.Texts[1]);
             }
-            using (var steps = new Steps(f => { Steps.Click(f, "hfbSubmit"); f.Close(); }, DialogResult.OK))
+            using (var steps = new Replies((Action<Form>)(f => { Replies.Click(f, "hfbSubmit"); f.Close(); }), DialogResult.OK))
             {
                 Assert.NotEqual(DialogResult.OK, ShowDialog(new MemTrustAccountForm(ClientFixture.MemCode)));
                 Assert.Contains("请选择一条记录。", steps.Texts[1]);
@@ -415,6 +413,36 @@ namespace Alnonex.Framework.Tests
                 node.Checked = true;
                 CheckAll(node.Nodes);
             }
+        }
+
+        /// <summary>A control's Value (or the named property) as text.</summary>
+        private static string Value(object owner, string field, string property = "Value")
+        {
+            object control = Replies.Get<object>(owner, field);
+            return Convert.ToString(control.GetType().GetProperty(property).GetValue(control, null));
+        }
+
+        /// <summary>Clicks the button with this text, on a form that keeps no field for it.</summary>
+        private static void Press(Control form, string text)
+        {
+            Replies.All(form).OfType<Button>().First(b => b.Text == text).PerformClick();
+        }
+
+        /// <summary>Selects the row whose cell in the column shows the value, and returns its index.</summary>
+        private static int Pick(object owner, string field, string column, object value)
+        {
+            int row = Array.IndexOf(Replies.Column(Replies.Get<DataGridView>(owner, field), column), Convert.ToString(value));
+            Pick(owner, field, row);
+            return row;
+        }
+
+        /// <summary>Selects a row of a grid, as the user's click does.</summary>
+        private static void Pick(object owner, string field, int row)
+        {
+            DataGridView grid = Replies.Get<DataGridView>(owner, field);
+            grid.CurrentCell = grid.Rows[row].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+            grid.ClearSelection();
+            grid.Rows[row].Selected = true;
         }
 
         /// <summary>The operator requests waiting for or past review, as their list page would query them (110011).</summary>
@@ -443,140 +471,6 @@ namespace Alnonex.Framework.Tests
         {
             var req = new QueryAllContactReq { reqHdr = BBsDataHandler.CreateReqHdr(110030) };
             return BBsDataHandler.SynSendRequest<QueryAllContactReq, QueryAllContactResp>(110030, req).contactInfoList;
-        }
-
-        /// <summary>
-        /// Acts on the modal forms a call opens, in order: an Action fills in and clicks, a DialogResult answers. A form
-        /// beyond the given steps is cancelled, so nothing waits forever. Records every form's texts.
-        /// </summary>
-        private sealed class Steps : IDisposable
-        {
-            private static int counter;
-            private readonly Timer timer = new Timer { Interval = 50 };
-            private readonly HashSet<Form> seen = new HashSet<Form>();
-            private Exception error;
-            public readonly List<string> Texts = new List<string>();
-
-            public Steps(params object[] steps)
-            {
-                var queue = new Queue<object>(steps);
-                timer.Tick += delegate
-                {
-                    Form form = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible && !seen.Contains(f));
-                    if (form == null) return;
-                    seen.Add(form);
-                    Texts.Add(string.Join(" ", All(form).Select(c => c.Text).Where(t => !string.IsNullOrEmpty(t))));
-                    object step = queue.Count > 0 ? queue.Dequeue() : DialogResult.Cancel;
-                    // Posted, so the tick ends and the timer sees the forms the step itself opens.
-                    form.BeginInvoke((MethodInvoker)delegate
-                    {
-                        try
-                        {
-                            if (step is Action<Form>) ((Action<Form>)step)(form);
-                            else Answer(form, (DialogResult)step);
-                        }
-                        catch (Exception ex)
-                        {
-                            error = error ?? ex;
-                            form.Close();
-                        }
-                    });
-                };
-                timer.Start();
-            }
-
-            public Steps(Action<Form> act, params DialogResult[] answers)
-                : this(new object[] { act }.Concat(answers.Cast<object>()).ToArray())
-            {
-            }
-
-            private static void Answer(Form form, DialogResult answer)
-            {
-                Button button = All(form).OfType<Button>().FirstOrDefault(b => b.DialogResult == answer);
-                if (button != null) button.PerformClick();
-                else form.DialogResult = answer;
-            }
-
-            public void Dispose()
-            {
-                timer.Dispose();
-                if (error != null) throw new Exception("in a dialog: " + error.Message, error);
-            }
-
-            private static IEnumerable<Control> All(Control parent)
-            {
-                yield return parent;
-                foreach (Control c in parent.Controls)
-                    foreach (Control d in All(c)) yield return d;
-            }
-
-            public static string Unique(int length)
-            {
-                string s = DateTime.Now.ToString("HHmmss") + (++counter);
-                return s.Substring(Math.Max(0, s.Length - length));
-            }
-
-            public static T Get<T>(object owner, string field)
-            {
-                return (T)owner.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
-            }
-
-            /// <summary>Sets a control's Value (or the named property), as the user's typing or choosing does.</summary>
-            public static void Set(object owner, string field, object value, string property = "Value")
-            {
-                object control = Get<object>(owner, field);
-                control.GetType().GetProperty(property).SetValue(control, value, null);
-            }
-
-            /// <summary>A control's Value (or the named property) as text.</summary>
-            public static string Value(object owner, string field, string property = "Value")
-            {
-                object control = Get<object>(owner, field);
-                return Convert.ToString(control.GetType().GetProperty(property).GetValue(control, null));
-            }
-
-            /// <summary>Clicks a tool strip item or a button by its field name.</summary>
-            public static void Click(object owner, string field)
-            {
-                object item = Get<object>(owner, field);
-                if (item is ToolStripItem) ((ToolStripItem)item).PerformClick();
-                else ((Button)item).PerformClick();
-                Application.DoEvents();
-            }
-
-            /// <summary>Calls a handler the form wires to a control it keeps no field for.</summary>
-            public static object Call(object target, string method, params object[] args)
-            {
-                return target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(target, args);
-            }
-
-            /// <summary>Clicks the button with this text, on a form that keeps no field for it.</summary>
-            public static void Press(Control form, string text)
-            {
-                All(form).OfType<Button>().First(b => b.Text == text).PerformClick();
-            }
-
-            /// <summary>Selects the row whose cell in the column shows the value, and returns its index.</summary>
-            public static int Pick(object owner, string field, string column, object value)
-            {
-                int row = Array.IndexOf(Column(Get<DataGridView>(owner, field), column), Convert.ToString(value));
-                Pick(owner, field, row);
-                return row;
-            }
-
-            /// <summary>Selects a row of a grid, as the user's click does.</summary>
-            public static void Pick(object owner, string field, int row)
-            {
-                DataGridView grid = Get<DataGridView>(owner, field);
-                grid.CurrentCell = grid.Rows[row].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
-                grid.ClearSelection();
-                grid.Rows[row].Selected = true;
-            }
-
-            public static string[] Column(DataGridView grid, string column)
-            {
-                return grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => Convert.ToString(r.Cells[column].Value)).ToArray();
-            }
         }
     }
 }
