@@ -26,20 +26,13 @@ namespace Alnonex.Framework.Tests
             {
                 Form modal = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
                 if (modal == null || next >= answers.Length) return;
-                Texts.Add(string.Join(" ", AllControls(modal).Select(c => c.Text)));
+                Texts.Add(string.Join(" ", Replies.All(modal).Select(c => c.Text)));
                 DialogResult answer = answers[next++];
-                Button button = AllControls(modal).OfType<Button>().FirstOrDefault(b => b.DialogResult == answer);
+                Button button = Replies.All(modal).OfType<Button>().FirstOrDefault(b => b.DialogResult == answer);
                 if (button != null) button.PerformClick();
                 else modal.DialogResult = answer;
             };
             timer.Start();
-        }
-
-        private static System.Collections.Generic.IEnumerable<Control> AllControls(Control parent)
-        {
-            yield return parent;
-            foreach (Control c in parent.Controls)
-                foreach (Control d in AllControls(c)) yield return d;
         }
 
         public void Dispose()
@@ -52,11 +45,6 @@ namespace Alnonex.Framework.Tests
         {
             return target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
                 .Invoke(target, args);
-        }
-
-        public static T Field<T>(object target, string name)
-        {
-            return (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(target);
         }
     }
 }

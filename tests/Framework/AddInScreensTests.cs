@@ -49,7 +49,7 @@ namespace Alnonex.Framework.Tests
         {
             return new Modal<AddInPicker>(picker =>
             {
-                ListViewItem item = Dialogs.Field<ListView>(picker, "lstAddIn").Items.Cast<ListViewItem>().FirstOrDefault(i => i.Text == name);
+                ListViewItem item = Replies.Get<ListView>(picker, "lstAddIn").Items.Cast<ListViewItem>().FirstOrDefault(i => i.Text == name);
                 if (item == null) return false;
                 item.Checked = true;
                 Dialogs.Call(picker, "btnOK_Click", picker, EventArgs.Empty);
@@ -71,9 +71,9 @@ namespace Alnonex.Framework.Tests
             int matching = -1, none = -1;
             using (new Modal<AddInPicker>(picker =>
             {
-                ListView list = Dialogs.Field<ListView>(picker, "lstAddIn");
+                ListView list = Replies.Get<ListView>(picker, "lstAddIn");
                 if (list.Items.Count == 0) return false;
-                TextBox search = Dialogs.Field<TextBox>(picker, "txtSearch");
+                TextBox search = Replies.Get<TextBox>(picker, "txtSearch");
                 search.Text = "表格工具";
                 matching = list.Items.Count;
                 search.Text = "没有这个功能";
@@ -99,7 +99,7 @@ namespace Alnonex.Framework.Tests
         {
             return new Modal<FunctionSchemeManager>(form =>
             {
-                Dialogs.Field<TextBox>(form, "txtFunctionTemplateName").Text = name;
+                Replies.Get<TextBox>(form, "txtFunctionTemplateName").Text = name;
                 Dialogs.Call(form, "btnOK_Click", form, EventArgs.Empty);
                 return true;
             });
@@ -117,7 +117,7 @@ namespace Alnonex.Framework.Tests
             controller.RemoveAll(workspace);
             using (new Modal<FunctionSchemeManager>(form =>
             {
-                ListBox list = Dialogs.Field<ListBox>(form, "lstFunctionScheme");
+                ListBox list = Replies.Get<ListBox>(form, "lstFunctionScheme");
                 list.SelectedItem = scheme;
                 Dialogs.Call(form, "btnOK_Click", form, EventArgs.Empty);
                 return true;

@@ -60,7 +60,7 @@ namespace Alnonex.Framework.Tests
         /// <summary>The row of the form's column list that stands for the grid column of that name.</summary>
         private static DataGridViewRow Row(Form form, string column)
         {
-            return Dialogs.Field<DataGridView>(form, "dataGridView1").Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["colName"].Value == column);
+            return Replies.Get<DataGridView>(form, "dataGridView1").Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["colName"].Value == column);
         }
 
         [Fact]
@@ -115,12 +115,12 @@ namespace Alnonex.Framework.Tests
             {
                 if (!File.Exists(file))
                 {
-                    Dialogs.Field<ComboBox>(form, "cmbExportFormat").SelectedValue = "CSV_EXPORT";
-                    Dialogs.Field<TextBox>(form, "txtExportPath").Text = file;
+                    Replies.Get<ComboBox>(form, "cmbExportFormat").SelectedValue = "CSV_EXPORT";
+                    Replies.Get<TextBox>(form, "txtExportPath").Text = file;
                     Dialogs.Call(form, "btnSave_Click", form, EventArgs.Empty);
                     return false;
                 }
-                if (!Dialogs.Field<Control>(form, "btnSave").Enabled) return false;
+                if (!Replies.Get<Control>(form, "btnSave").Enabled) return false;
                 Dialogs.Call(form, "btnClose_Click", form, EventArgs.Empty);
                 return true;
             }))
@@ -136,7 +136,7 @@ namespace Alnonex.Framework.Tests
             Dialogs dialogs = null;
             using (new Modal<DataGridViewExportForm>(form =>
             {
-                Dialogs.Field<TextBox>(form, "txtExportPath").Text = Path.Combine(folder, "missing", "rows.xls");
+                Replies.Get<TextBox>(form, "txtExportPath").Text = Path.Combine(folder, "missing", "rows.xls");
                 using (dialogs = new Dialogs(DialogResult.OK))
                     Dialogs.Call(form, "btnSave_Click", form, EventArgs.Empty);
                 Dialogs.Call(form, "btnClose_Click", form, EventArgs.Empty);

@@ -57,8 +57,8 @@ namespace Alnonex.Framework.Tests
             T2Configuration config = t2.Configuration;
             using (var form = new T2ConfigForm(ref config))
             {
-                Dialogs.Field<TextBox>(form, "txtIP").Text = ip;
-                Dialogs.Field<TextBox>(form, "txtPort").Text = port.ToString();
+                Replies.Get<TextBox>(form, "txtIP").Text = ip;
+                Replies.Get<TextBox>(form, "txtPort").Text = port.ToString();
                 return Message(form, "btnTest_Click");
             }
         }
@@ -68,8 +68,8 @@ namespace Alnonex.Framework.Tests
         {
             using (new Modal<T2ConfigForm>(form =>
             {
-                Dialogs.Field<TextBox>(form, "txtIP").Text = "127.0.0.1";
-                Dialogs.Field<TextBox>(form, "txtPort").Text = "8123";
+                Replies.Get<TextBox>(form, "txtIP").Text = "127.0.0.1";
+                Replies.Get<TextBox>(form, "txtPort").Text = "8123";
                 Dialogs.Call(form, "btnOK_Click", form, EventArgs.Empty);
                 return true;
             }))
@@ -112,7 +112,7 @@ namespace Alnonex.Framework.Tests
             T2Configuration config = t2.Configuration;
             using (var form = new T2ConfigForm(ref config))
             {
-                Dialogs.Field<TextBox>(form, "txtIP").Text = "";
+                Replies.Get<TextBox>(form, "txtIP").Text = "";
                 Assert.Equal("The server address is not valid.", Message(form, "btnTest_Click"));
                 Assert.Equal("The server address is not valid.", Message(form, "btnOK_Click"));
                 Assert.Equal(DialogResult.None, form.DialogResult);

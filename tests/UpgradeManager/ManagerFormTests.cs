@@ -39,7 +39,7 @@ namespace Alnonex.Framework.Tests
 
         private ListView List
         {
-            get { return Dialogs.Field<ListView>(form, "lvwPackInfos"); }
+            get { return Replies.Get<ListView>(form, "lvwPackInfos"); }
         }
 
         public void Dispose()
@@ -94,14 +94,14 @@ namespace Alnonex.Framework.Tests
         public void SettingsFormStoresTheBackupCountOnOkOnly()
         {
             ConfigForm config = new ConfigForm(form);
-            Dialogs.Field<NumericUpDown>(config, "nupdBackupCount").Value = 7;
+            Replies.Get<NumericUpDown>(config, "nupdBackupCount").Value = 7;
             Dialogs.Call(config, "btnCancel_Click", this, EventArgs.Empty);
             Assert.Equal(5, (int)typeof(ManagerForm).GetProperty("BackupCount", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).GetValue(null));
             config = new ConfigForm(form);
-            Dialogs.Field<NumericUpDown>(config, "nupdBackupCount").Value = 7;
+            Replies.Get<NumericUpDown>(config, "nupdBackupCount").Value = 7;
             Dialogs.Call(config, "btnOK_Click", this, EventArgs.Empty);
             Assert.Equal(7, (int)typeof(ManagerForm).GetProperty("BackupCount", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).GetValue(null));
-            Assert.Equal(backup, Dialogs.Field<TextBox>(config, "txtBackupPath").Text);
+            Assert.Equal(backup, Replies.Get<TextBox>(config, "txtBackupPath").Text);
         }
     }
 }
