@@ -3,9 +3,10 @@
 # Ends with the line "N passed, N failed"; exits non-zero when a step or a test fails.
 set -euo pipefail
 cd "$(dirname "$0")"
-if ! command -v mono >/dev/null || ! command -v xvfb-run >/dev/null; then
+# fonts-wqy-microhei: Mono draws Chinese texts (drop-down items, links, headers) with a font that has their glyphs.
+if ! command -v mono >/dev/null || ! command -v xvfb-run >/dev/null || ! fc-list | grep -qi microhei; then
   apt-get update -qq
-  DEBIAN_FRONTEND=noninteractive apt-get install -y -qq mono-complete xvfb xauth >/dev/null
+  DEBIAN_FRONTEND=noninteractive apt-get install -y -qq mono-complete xvfb xauth fonts-wqy-microhei >/dev/null
 fi
 # Mono prints only through CUPS (the print preview too): a queue that prints to /dev/null stands for the printer.
 if ! command -v cupsd >/dev/null; then
@@ -19,9 +20,13 @@ export MONO_IOMAP=all
 runner=$(dotnet nuget locals global-packages --list | sed 's/^[^:]*: *//')/xunit.runner.console/2.9.3/tools/net48
 cp "$runner"/xunit.console.exe* "$runner"/xunit.runner.*.dll bin/
 result=$(mktemp -d)/results.xml
+# The tests run with a HOME of their own: Mono's file dialog keeps its last folder in ~/.mono and wants ~/Desktop, so
+# no earlier run, nor a person's use of the client, changes their outcome. The build above keeps the real HOME.
+home=$(mktemp -d)
+mkdir -p "$home/Desktop"
 set +e
 run() {
-  (cd bin && timeout 1800 xvfb-run -a -s "-screen 0 1280x1024x24" mono xunit.console.exe Alnonex.Framework.Tests.dll \
+  (cd bin && HOME="$home" timeout 1800 xvfb-run -a -s "-screen 0 1280x1024x24" mono xunit.console.exe Alnonex.Framework.Tests.dll \
     -noshadow -parallel none -xml "$result")
 }
 run
