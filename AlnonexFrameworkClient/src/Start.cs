@@ -36,7 +36,7 @@ namespace Alnonex.Framework.Client
 
             Controller = RootWorkItem.Items.AddNew<AddInController>();
             RootWorkItem.Services.Add<AddInController>(Controller);
-            MainForm = new MainForm(Controller);
+            MainForm = new MainForm(Controller, Communication);
             RootWorkItem.Services.Add<IAddInContainer>(MainForm);
 
             LoginService = RootWorkItem.Items.AddNew<LoginService>();
@@ -69,7 +69,7 @@ namespace Alnonex.Framework.Client
         }
 
         /// <summary>
-        /// 连接后的步骤：登录、保存身份、装入缓存、按服务器的菜单列表生成主窗体菜单
+        /// 连接后的步骤：登录、保存身份、装入缓存、按服务器的菜单列表生成主窗体菜单，打开顶部菜单
         /// </summary>
         public void AfterConnect(string memCode, string operCode, string operPwd)
         {
@@ -97,6 +97,10 @@ namespace Alnonex.Framework.Client
             Navigation navigation = new Navigation();
             navigation.Item = cache.SetNavigation(menus, 0, MainForm.Language.ToString());
             MainForm.CreateMenu(navigation);
+
+            // The top bar: product lists find it in WorkItem.Items (it registers itself when it loads) to show the
+            // product they hand on.
+            MainForm.AddNewPart("北金所顶部菜单");
         }
     }
 

@@ -1,47 +1,72 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Alnonex.Framework.AddIn;
 using Alnonex.Framework.AddIn.WinForms;
-using Alnonex.Framework.MVP;
-using Alnonex.Framework.MVP.SmartParts;
 using Xunit;
 
 namespace Alnonex.Framework.Tests
 {
     /// <summary>
-    /// The add-in picker and the function scheme manager, reached through the controller's commands
-    /// (new document, save and load a scheme) on a workspace, as the main window calls them.
+    /// The add-in picker and the function scheme manager, reached through the main window's own menu 窗口
+    /// (定制, new document, add screens, save and open a scheme, the operator's own schemes).
     /// </summary>
+    [Collection("Client")]
     public class AddInScreensTests : IDisposable
     {
+        private readonly ClientFixture client;
         private readonly AddInStatus status = AddInUtility.Status;
-        private readonly WorkItem rootBefore = AddInController.AddInWorkItem;
-        private readonly State stateBefore = AddInController.AddInState;
-        private readonly AddInController controller;
-        private readonly Form host = new Form { Width = 900, Height = 600 };
-        private readonly TabWorkspace workspace = new TabWorkspace { Dock = DockStyle.Fill };
+        private readonly List<object> documents;
+        private readonly object active;
         private readonly string scheme = "方案" + Guid.NewGuid().ToString("N").Substring(0, 6);
 
-        public AddInScreensTests()
+        public AddInScreensTests(ClientFixture client)
         {
-            WorkItem root = new WorkItem();
-            AddInController.AddInWorkItem = root;
-            AddInController.AddInState = root.State;
-            controller = root.Items.AddNew<AddInController>();
-            host.Controls.Add(workspace);
-            host.Show();
-            AddInUtility.Status = AddInStatus.Initialize;
+            this.client = client;
+            documents = client.Workspace.SmartParts.ToList();
+            active = client.Workspace.ActiveSmartPart;
         }
 
+        /// <summary>Closes the documents the test opened and makes the one active before it active again.</summary>
         public void Dispose()
         {
-            AddInUtility.Status = status;
-            AddInController.AddInWorkItem = rootBefore;
-            AddInController.AddInState = stateBefore;
-            host.Dispose();
+            if (Customizing != (status == AddInStatus.Initialize))
+                Item("定制").PerformClick();
+            foreach (object document in client.Workspace.SmartParts.Except(documents))
+            {
+                client.Workspace.Activate(document);
+                client.Controller.Remove(client.Workspace);
+            }
+            client.Workspace.Activate(active);
             File.Delete(FunctionSchemeUtility.IO.GetSchemeFileName(scheme));
+            File.Delete(FunctionSchemeUtility.IO.GetSchemeFileName(scheme, Folder));
+        }
+
+        /// <summary>The folder of the operator's own schemes: the operator number of the login.</summary>
+        private string Folder
+        {
+            get { return client.Start.Communication.DBFactory.Identity.OperId.ToString(); }
+        }
+
+        /// <summary>The entry of 窗口 (or of that sub-menu of it) of that text.</summary>
+        private ToolStripItem Item(string text, string sub = null)
+        {
+            ToolStripMenuItem menu = client.MainForm.MenuStrip.Items.OfType<ToolStripMenuItem>().Single(i => i.Text == "窗口");
+            ToolStripItem item = menu.DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == text);
+            return sub == null ? item : ((ToolStripMenuItem)item).DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == sub);
+        }
+
+        private bool Customizing
+        {
+            get { return ((ToolStripMenuItem)Item("定制")).Checked; }
+        }
+
+        private void Customize()
+        {
+            if (!Customizing)
+                Item("定制").PerformClick();
         }
 
         /// <summary>Ticks the screen of that name in the picker once its list has loaded, and presses OK.</summary>
@@ -58,16 +83,45 @@ namespace Alnonex.Framework.Tests
         }
 
         [Fact]
-        public void PickerOpensTheScreenChosen()
+        public void PickerIsOfferedWhenCustomizingAndOpensTheScreenChosen()
         {
+            if (Customizing)
+                Item("定制").PerformClick();
+            Assert.Equal(AddInStatus.None, AddInUtility.Status);
+            Assert.False(Item("新建文档...").Enabled);
+            Customize();
+            Assert.Equal(AddInStatus.Initialize, AddInUtility.Status);
+            Assert.True(Item("新建文档...").Enabled);
+            int count = client.Workspace.SmartParts.Count;
             using (Pick(GridScreen.Caption))
-                controller.NewDocument(workspace);
-            Assert.IsType<GridScreen>(controller.GetAddInPart(workspace, GridScreen.Caption));
+                Item("新建文档...").PerformClick();
+            Assert.Equal(count + 1, client.Workspace.SmartParts.Count);
+            Assert.IsType<GridScreen>(client.Controller.GetAddInPart(client.Workspace, GridScreen.Caption));
+        }
+
+        [Fact]
+        public void GroupPickerOffersThatGroupsScreens()
+        {
+            Customize();
+            string[] offered = null;
+            using (new Modal<AddInPicker>(picker =>
+            {
+                ListView list = Replies.Get<ListView>(picker, "lstAddIn");
+                if (list.Items.Count == 0) return false;
+                offered = list.Items.Cast<ListViewItem>().Select(i => i.Text).ToArray();
+                list.Items[0].Checked = true;
+                Dialogs.Call(picker, "btnOK_Click", picker, EventArgs.Empty);
+                return true;
+            }))
+                Item("按组添加功能", "测试").PerformClick();
+            Assert.Equal(new[] { GridScreen.Caption }, offered);
+            Assert.IsType<GridScreen>(client.Controller.GetAddInPart(client.Workspace, GridScreen.Caption));
         }
 
         [Fact]
         public void PickerSearchFiltersByName()
         {
+            Customize();
             int matching = -1, none = -1;
             using (new Modal<AddInPicker>(picker =>
             {
@@ -81,7 +135,7 @@ namespace Alnonex.Framework.Tests
                 Dialogs.Call(picker, "btnCancel_Click", picker, EventArgs.Empty);
                 return true;
             }))
-                controller.NewDocument(workspace);
+                Item("添加功能...").PerformClick();
             Assert.Equal(1, matching);
             Assert.Equal(0, none);
         }
@@ -89,9 +143,11 @@ namespace Alnonex.Framework.Tests
         [Fact]
         public void PickerCancelledClosesTheEmptyDocument()
         {
+            Customize();
+            int count = client.Workspace.SmartParts.Count;
             using (new Modal<AddInPicker>(picker => { Dialogs.Call(picker, "btnCancel_Click", picker, EventArgs.Empty); return true; }))
-                controller.NewDocument(workspace);
-            Assert.Empty(workspace.SmartParts);
+                Item("新建文档...").PerformClick();
+            Assert.Equal(count, client.Workspace.SmartParts.Count);
         }
 
         /// <summary>Types the name into the scheme manager and presses OK.</summary>
@@ -105,44 +161,69 @@ namespace Alnonex.Framework.Tests
             });
         }
 
+        /// <summary>Chooses the scheme in the scheme manager's list and presses OK.</summary>
+        private static Modal<FunctionSchemeManager> Choose(string name)
+        {
+            return new Modal<FunctionSchemeManager>(form =>
+            {
+                ListBox list = Replies.Get<ListBox>(form, "lstFunctionScheme");
+                list.SelectedItem = name;
+                Dialogs.Call(form, "btnOK_Click", form, EventArgs.Empty);
+                return true;
+            });
+        }
+
+        /// <summary>A new document with the grid screen in it, saved by that menu entry; the document is closed.</summary>
+        private void SaveScheme(string entry)
+        {
+            Customize();
+            using (Pick(GridScreen.Caption))
+                Item("新建文档...").PerformClick();
+            using (SaveAs(scheme))
+                Item(entry).PerformClick();
+            client.Controller.Remove(client.Workspace);
+            Assert.Null(client.Controller.GetAddInPart(client.Workspace, GridScreen.Caption));
+        }
+
         [Fact]
         public void SchemeSavedIsListedAndLoadsBack()
         {
-            using (Pick(GridScreen.Caption))
-                controller.NewDocument(workspace);
-            using (SaveAs(scheme))
-                controller.SaveDocument(workspace);
+            SaveScheme("保存方案...");
             Assert.True(File.Exists(FunctionSchemeUtility.IO.GetSchemeFileName(scheme)));
+            using (Choose(scheme))
+                Item("打开方案...").PerformClick();
+            Assert.IsType<GridScreen>(client.Controller.GetAddInPart(client.Workspace, GridScreen.Caption));
+        }
 
-            controller.RemoveAll(workspace);
-            using (new Modal<FunctionSchemeManager>(form =>
-            {
-                ListBox list = Replies.Get<ListBox>(form, "lstFunctionScheme");
-                list.SelectedItem = scheme;
-                Dialogs.Call(form, "btnOK_Click", form, EventArgs.Empty);
-                return true;
-            }))
-                Assert.Equal(scheme, controller.LoadDocument(workspace));
-            Assert.IsType<GridScreen>(controller.GetAddInPart(workspace, GridScreen.Caption));
+        [Fact]
+        public void OperatorsOwnSchemeIsKeptInTheirFolderAndLoadsBack()
+        {
+            SaveScheme("保存个人方案...");
+            Assert.True(File.Exists(FunctionSchemeUtility.IO.GetSchemeFileName(scheme, Folder)));
+            Assert.False(File.Exists(FunctionSchemeUtility.IO.GetSchemeFileName(scheme)));
+            using (Choose(scheme))
+                Item("打开个人方案...").PerformClick();
+            Assert.IsType<GridScreen>(client.Controller.GetAddInPart(client.Workspace, GridScreen.Caption));
         }
 
         [Fact]
         public void SavingOverAnExistingSchemeAsksFirst()
         {
+            Customize();
             using (Pick(GridScreen.Caption))
-                controller.NewDocument(workspace);
+                Item("新建文档...").PerformClick();
             string file = FunctionSchemeUtility.IO.GetSchemeFileName(scheme);
             File.WriteAllText(file, "kept");
             string question = null;
             using (MessageBoxes.Answer(DialogResult.Cancel, t => question = t))
             using (SaveAs(scheme))
-                controller.SaveDocument(workspace);
+                Item("保存方案...").PerformClick();
             Assert.Equal("同名的方案已存在，要覆盖它吗？", question);
             Assert.Equal("kept", File.ReadAllText(file));
 
             using (MessageBoxes.Answer(DialogResult.OK, t => { }))
             using (SaveAs(scheme))
-                controller.SaveDocument(workspace);
+                Item("保存方案...").PerformClick();
             Assert.Contains(typeof(GridScreen).FullName, File.ReadAllText(file));
         }
     }

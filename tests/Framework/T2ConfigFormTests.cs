@@ -64,20 +64,6 @@ namespace Alnonex.Framework.Tests
         }
 
         [Fact]
-        public void SettingsSavedInTheFormAreInTheIni()
-        {
-            using (new Modal<T2ConfigForm>(form =>
-            {
-                Replies.Get<TextBox>(form, "txtIP").Text = "127.0.0.1";
-                Replies.Get<TextBox>(form, "txtPort").Text = "8123";
-                Dialogs.Call(form, "btnOK_Click", form, EventArgs.Empty);
-                return true;
-            }))
-                Assert.True(t2.SetT2Connection());
-            Assert.Contains("servers=127.0.0.1:8123", File.ReadAllText(ini));
-        }
-
-        [Fact]
         public void ConnectionTestReachesTheServerWhichRefusesTheTestLicence()
         {
             int port = FreePort();

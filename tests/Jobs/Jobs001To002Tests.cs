@@ -59,7 +59,6 @@ namespace Alnonex.Framework.Tests
         {
             // a product is chosen in a product list, which opens 产品管理 on it (BizServerData/store/bond.txt, group.txt)
             ClosePage("产品管理");
-            client.Open("北金所顶部菜单");
             Control list = client.Open("已参团的产品");
             Replies.Click(list, "toolBtnQuery");
             DataGridView bonds = Replies.Get<DataGridView>(list, "dgvBondList");

@@ -141,7 +141,7 @@ namespace Alnonex.Framework.Tests
             {
                 Assert.Equal("BondCommonManager", product.GetType().Name);
                 Assert.Equal("260001", Identity.OperRole);
-                Assert.Equal("凭证代码：260001", Replies.Get<Control>(client.Open("北金所顶部菜单"), "lbBondCode").Text);
+                Assert.Equal("凭证代码：260001", Replies.Get<Control>(client.Start.RootWorkItem.Items.Get("FenrimexTopMenu"), "lbBondCode").Text);
             }
             finally
             {
@@ -523,11 +523,10 @@ namespace Alnonex.Framework.Tests
             get { return (HsIdentity)client.Start.Communication.DBFactory.Identity; }
         }
 
-        /// <summary>Chooses a product as a user does: 查看 on its row of 已参团的产品 (the top menu open); returns 产品管理.</summary>
+        /// <summary>Chooses a product as a user does: 查看 on its row of 已参团的产品; returns 产品管理.</summary>
         private Control ChooseProduct(string code)
         {
             ClosePages("产品管理");
-            client.Open("北金所顶部菜单");
             Control list = client.Open("已参团的产品");
             Replies.Click(list, "toolBtnQuery");
             DataGridView grid = Replies.Get<DataGridView>(list, "dgvBondList");
