@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Drawing;
 using System.Drawing.Printing;
 using System.Globalization;
 using System.IO;
@@ -63,6 +64,24 @@ namespace Alnonex.Framework.Tests
             return Replies.Get<DataGridView>(form, "dataGridView1").Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["colName"].Value == column);
         }
 
+        /// <summary>
+        /// The dialog's controls, as its Designer lays them out from its .resx: within each of those containers the
+        /// visible ones each have a place of their own, inside the container.
+        /// </summary>
+        private static void AssertLaidOut(Form form, params string[] containers)
+        {
+            foreach (Control container in containers.Select(name => name == "$this" ? form : Replies.Get<Control>(form, name)))
+            {
+                Rectangle[] places = container.Controls.Cast<Control>().Where(c => c.Visible && c.Width > 0 && c.Height > 0).Select(c => c.Bounds).ToArray();
+                Assert.True(places.Length > 1, container.Name);
+                foreach (Rectangle place in places)
+                {
+                    Assert.True(container.ClientRectangle.Contains(place), container.Name + " " + place);
+                    Assert.DoesNotContain(places, other => other != place && other.IntersectsWith(place));
+                }
+            }
+        }
+
         [Fact]
         public void ColumnHiddenInTheLayoutFormStaysHiddenAfterReopening()
         {
@@ -115,6 +134,7 @@ namespace Alnonex.Framework.Tests
             {
                 if (!File.Exists(file))
                 {
+                    AssertLaidOut(form, "$this", "hsPanel1", "tableLayoutPanel2");
                     Replies.Get<ComboBox>(form, "cmbExportFormat").SelectedValue = "CSV_EXPORT";
                     Replies.Get<TextBox>(form, "txtExportPath").Text = file;
                     Dialogs.Call(form, "btnSave_Click", form, EventArgs.Empty);
@@ -183,7 +203,10 @@ namespace Alnonex.Framework.Tests
             using (new Modal<DataGridViewPrintForm>(form =>
             {
                 if (!printed)
+                {
+                    AssertLaidOut(form, "panel1", "panel2", "tableLayoutPanel2");
                     Dialogs.Call(form, "btnPrint_Click", form, EventArgs.Empty);
+                }
                 printed = true;
                 if (pages == 0) return false;
                 Dialogs.Call(form, "btnClose_Click", form, EventArgs.Empty);
