@@ -34,6 +34,7 @@ namespace Alnonex.Framework.AddIns
             this.btnView = new Alnonex.Framework.HSControls.hsToolStripButton();
             this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
             this.btnAudit = new Alnonex.Framework.HSControls.hsToolStripButton();
+            this.btnAdd = new Alnonex.Framework.HSControls.hsToolStripButton();
             this.hsPanel2 = new Alnonex.Framework.HSControls.hsPanel();
             this.label1 = new System.Windows.Forms.Label();
             this.auditDateMax = new Alnonex.Framework.HSControls.hsLabelDateTimePicker();
@@ -77,7 +78,8 @@ namespace Alnonex.Framework.AddIns
             this.toolStripSeparator1,
             this.btnView,
             this.toolStripSeparator2,
-            this.btnAudit});
+            this.btnAudit,
+            this.btnAdd});
             this.tsbCancel1.Location = new System.Drawing.Point(0, 0);
             this.tsbCancel1.Name = "tsbCancel1";
             this.tsbCancel1.Size = new System.Drawing.Size(778, 25);
@@ -129,6 +131,14 @@ namespace Alnonex.Framework.AddIns
             this.btnAudit.Size = new System.Drawing.Size(52, 22);
             this.btnAudit.Text = "审核";
             this.btnAudit.Click += new System.EventHandler(this.tsbAudit_Click);
+            // 
+            // btnAdd
+            // 
+            this.btnAdd.CommandType = Alnonex.Framework.HSControls.HSButton_CommandType.Add;
+            this.btnAdd.Name = "btnAdd";
+            this.btnAdd.Size = new System.Drawing.Size(52, 22);
+            this.btnAdd.Text = "新增";
+            this.btnAdd.Click += new System.EventHandler(this.toolBtnAdd_Click);
             // 
             // hsPanel2
             // 
@@ -484,6 +494,7 @@ namespace Alnonex.Framework.AddIns
         private Alnonex.Framework.UIFrame.hsFunctionToolStripButton btnQuery;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
         private Alnonex.Framework.HSControls.hsToolStripButton btnAudit;
+        private Alnonex.Framework.HSControls.hsToolStripButton btnAdd;
         private Alnonex.Framework.HSControls.hsPanel hsPanel2;
         private Alnonex.Framework.HSControls.hsLabelComboBox txtAuditStatus;
         private Alnonex.Framework.HSControls.hsLabelTextBox txtTitle;

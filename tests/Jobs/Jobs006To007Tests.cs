@@ -35,9 +35,17 @@ namespace Alnonex.Framework.Tests
             Assert.Equal(new[] { title + ".pdf" }, files);
         }
 
-        /// <summary>Creates a disclosure through 新增信息披露 (CLNCreatNewDisclosureForm, opened by the page's add handler: the
-        /// issuer's page that hosts it is not in the code base): a title, a type, a notice number picked from the created
-        /// instruments, a PDF attachment; then queries the page by the title.</summary>
+        [Fact]
+        public void DisclosureIsCreatedFromTheAuditPage()
+        {
+            Control view = client.Open("信息披露审核");
+            string title = CreateDisclosure(view);
+            Assert.Equal(new[] { title + "|2" }, Replies.Get<DataGridView>(view, "dgvSingleEnter").Rows.Cast<DataGridViewRow>()
+                .Select(r => r.Cells["clnDisTitle"].Value + "|" + r.Cells["clnDisAuditStatus"].Value));
+        }
+
+        /// <summary>Creates a disclosure through 新增 of the page (CLNCreatNewDisclosureForm): a title, a type, a notice number
+        /// picked from the created instruments, a PDF attachment; then queries the page by the title.</summary>
         private static string CreateDisclosure(Control view)
         {
             string title = "信息披露" + Replies.Unique(8);
@@ -54,7 +62,7 @@ namespace Alnonex.Framework.Tests
                 Replies.Click(f, "btnSubmit");
             };
             using (new Replies(fill, PickNoticeNumber))
-                Dialogs.Call(view, "toolBtnAdd_Click", view, EventArgs.Empty);
+                Replies.Click(view, "btnAdd");
             Replies.Set(view, "txtTitle", title);
             Replies.Click(view, "btnQuery");
             return title;
@@ -141,7 +149,7 @@ namespace Alnonex.Framework.Tests
             };
             using (var replies = new Replies(fill, PickNoticeNumber, DialogResult.OK, DialogResult.OK))
             {
-                Dialogs.Call(view, "toolBtnAdd_Click", view, EventArgs.Empty);
+                Replies.Click(view, "btnAdd");
                 Assert.Contains(replies.Texts, t => t.Contains("附件不能为空！"));
                 Assert.Contains(replies.Texts, t => t.Contains("不能上传非PDF文件"));
             }
