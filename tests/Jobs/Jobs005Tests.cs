@@ -433,9 +433,11 @@ namespace Alnonex.Framework.Tests
         [Fact]
         public void RegistrationNoticeOfAProjectNeedsItsNumberDateAndFile()
         {
-            var project = new AddIns.Models.PeaProject { projectId = 50003, projectName = "示例三期项目收益票据项目" };
-            // as a project's notice upload opens it (no page of the first commit hosts it)
-            using (var form = new AddIns.OpenRegNoticeNumberForm(project, "D50004", AddIns.CrmwBaseUtil.FormState.Add))
+            // as a project's notice upload would open it: the project from the list, its detail from the project's details (163012)
+            AddIns.Models.PeaProject project = Jobs009To010Tests.Project("示例三期项目收益票据项目");
+            var req = new AddIns.Models.ViewinstitutioncreatedReq { reqHdr = AddIns.Common.BBsDataHandler.CreateReqHdr(163012, false), projectId = project.projectId };
+            string detail = AddIns.Common.BBsDataHandler.SynSendRequest<AddIns.Models.ViewinstitutioncreatedReq, AddIns.Models.ViewinstitutioncreatedResp>(163012, req).openDetails.First().detailId;
+            using (var form = new AddIns.OpenRegNoticeNumberForm(project, detail, AddIns.CrmwBaseUtil.FormState.Add))
             using (var steps = new Replies(Do(notice =>
             {
                 Replies.Click(notice, "tsbSubmit");

@@ -44,6 +44,31 @@ namespace Alnonex.Framework.Tests
                 .Select(r => r.Cells["clnDisTitle"].Value + "|" + r.Cells["clnDisAuditStatus"].Value));
         }
 
+        /// <summary>Job 35: the acceptance dialog (CLNAuditAcceptDisclosureForm), opened as its host would with a disclosure of the
+        /// acceptance list (180506), shows its title, notice number and attachment, and opens its disclosure range.</summary>
+        [Fact]
+        public void AcceptanceDialogShowsADisclosureOfTheList()
+        {
+            string title = CreateDisclosure(client.Open("信息披露受理"));
+            var req = new AddIns.Models.QueryclndisclosurelistforauditReq { clnDisTitle = title, reqHdr = AddIns.Common.BBsDataHandler.CreateReqHdr(AddIns.Common.FunctionNo.CLN_QUERY_LIST_FOR_AUDIT, false) };
+            AddIns.Models.CLNDisclosureInfo info = AddIns.Common.BBsDataHandler.SynSendRequest<AddIns.Models.QueryclndisclosurelistforauditReq, AddIns.Models.QueryclndisclosurelistforauditResp>(
+                AddIns.Common.FunctionNo.CLN_QUERY_LIST_FOR_AUDIT, req).disclosureinfolist.Single();
+            string[] shown = null;
+            using (var form = new AddIns.CLNAuditAcceptDisclosureForm(AddIns.CLNConst.PageStyle.VIEW, info))
+            using (var replies = new Replies((Action<Form>)(f =>
+            {
+                shown = new string[] { f.Text, Convert.ToString(Replies.Get<dynamic>(f, "txtTitle").Value), Convert.ToString(Replies.Get<dynamic>(f, "txtRegNoticeNumber").Value) }
+                    .Concat(Replies.Column(Replies.Get<DataGridView>(f, "dgvAttachList"), "colFileName")).ToArray();
+                Replies.Click(f, "btnSelectInfoTarget");
+                f.Close();
+            })))
+            {
+                form.ShowDialog();
+                Assert.StartsWith("SelectDisclosureRangeForm", replies.Texts.Last());
+            }
+            Assert.Equal(new[] { "信息披露查看", title, "中市协注[2026]CLN1号", title + ".pdf" }, shown);
+        }
+
         /// <summary>Creates a disclosure through 新增 of the page (CLNCreatNewDisclosureForm): a title, a type, a notice number
         /// picked from the created instruments, a PDF attachment; then queries the page by the title.</summary>
         private static string CreateDisclosure(Control view)

@@ -105,7 +105,8 @@ namespace Alnonex.Framework.Tests
         public void ProjectFirstAuditNeedsACommentToRejectAndPassesTheProjectOnToReview()
         {
             string before = null, status = null;
-            using (var host = new ViewAndAuditForm(new institutionCreatedInfo { projectId = 50004 }, CrmwBaseUtil.PEA_PROJECT_NODE_FIRST))
+            // as the project pages open a project's detail: the project's id from the list (QueryProjectView.cs:78)
+            using (var host = new ViewAndAuditForm(new institutionCreatedInfo { projectId = Project("示例四期应急报送项目").projectId }, CrmwBaseUtil.PEA_PROJECT_NODE_FIRST))
             using (var acts = new Replies((Action<Form>)(form =>
             {
                 DataGridView rows = Replies.Get<DataGridView>(form, "dgvProjectDetail");
@@ -138,7 +139,7 @@ namespace Alnonex.Framework.Tests
             string opinion = Path.Combine(Path.GetTempPath(), "hj09外部意见" + Guid.NewGuid().ToString("N").Substring(0, 6) + ".pdf");
             File.WriteAllText(opinion, "%PDF-1.4 outside opinion");
             string[] listed = null, ids = null;
-            using (var form = new OuterSuggestionForm(new PeaProject { projectId = 50004 }))
+            using (var form = new OuterSuggestionForm(Project("示例四期应急报送项目")))
             using (var acts = new Replies((Action<Form>)(f =>
             {
                 Replies.Click(f, "tsbSubmit");
@@ -335,7 +336,10 @@ namespace Alnonex.Framework.Tests
         [Fact]
         public void InvestorConfirmsAnApplicationWithACustodyAccountAndAContact()
         {
-            using (var form = new ChoiceTrustAcountForm("A70001"))
+            var req = new QueryDirectAppOrderReq { reqHdr = BBsDataHandler.CreateReqHdr(FunctionNo.QUERY_DIRECT_APP_ORDER, false) };
+            DirectAppOrder order = BBsDataHandler.SynSendRequest<QueryDirectAppOrderReq, QueryDirectAppOrderResp>(FunctionNo.QUERY_DIRECT_APP_ORDER, req, 10000)
+                .orderList.Single(o => o.appCode == "A70001");
+            using (var form = new ChoiceTrustAcountForm(order.appCode))
             using (var acts = new Replies((Action<Form>)(f =>
             {
                 Replies.Click(f, "hbtChoiceContact");
@@ -404,6 +408,57 @@ namespace Alnonex.Framework.Tests
             }
             Replies.Click(view, "tsbQuery");
             Assert.Equal("1", Convert.ToString(grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["topic"].Value) == topic).Cells["reviewStatus"].Value));
+
+            // its attachment, downloaded as a host does before it shows a file, under a first review (PpnInofDisAuditForm)
+            var one = new QueryOneInfoDisclosureReq { disclosureId = id, disclosureIdSpecified = true, reqHdr = BBsDataHandler.CreateReqHdr(FunctionNo.QUERY_ONE_INFO_DISCLOSURE, false) };
+            long file = BBsDataHandler.SynSendRequest<QueryOneInfoDisclosureReq, QueryOneInfoDisclosureResp>(FunctionNo.QUERY_ONE_INFO_DISCLOSURE, one).disclosureContentList.Single().billId;
+            string path = BBsDataHandler.DownloadAndGetSaveFile(file.ToString(), true);
+            using (var audit = new PpnInofDisAuditForm(path, 2))
+            using (new Replies((Action<Form>)(f => { shown = f.Text + "|" + Replies.Get<AxAcroPDFLib.AxAcroPDF>(f, "axAcroPDF1").src; Replies.Set(f, "lbAuditInfo", "附件齐全"); Replies.Click(f, "tsbAudit"); })))
+            {
+                Assert.Equal(DialogResult.OK, audit.ShowDialog());
+                Assert.Equal("附件齐全", audit.AuditInfo);
+            }
+            Assert.Equal("《定向发行协议》变更-初审|" + path, shown);
+            Assert.Equal("%PDF-1.4 directed disclosure", File.ReadAllText(path));
+        }
+
+        /// <summary>Job 49: the directed product's dialogs (PpnBondInfoForm, PpnInofDisForm), opened by their host to modify a product of
+        /// the product list (120071), show it and hand the edited product back.</summary>
+        [Fact]
+        public void DirectedProductDialogsEditTheProductTheirHostHandsThem()
+        {
+            var req = new QueryBondInfoListReq { bondCode = "260001", reqHdr = BBsDataHandler.CreateReqHdr(FunctionNo.BBS_PREPARE_QUERY_BOND_LIST, false) };
+            BondInfo bond = BBsDataHandler.SynSendRequest<QueryBondInfoListReq, QueryBondInfoListResp>(FunctionNo.BBS_PREPARE_QUERY_BOND_LIST, req).bondInfoList.Single();
+            string shown = null;
+            using (var form = new PpnBondInfoForm(2, bond))
+            using (var acts = new Replies((Action<Form>)(f =>
+            {
+                shown = f.Text + "|" + Replies.Get<dynamic>(f, "bondCode").Value + "|" + Replies.Get<dynamic>(f, "bondFullName").Value;
+                Replies.Set(f, "bondShortName", "26示例PPN001");
+                Replies.Click(f, "toolBtnSave");
+            }), DialogResult.OK))
+            {
+                Assert.Equal(DialogResult.OK, form.ShowDialog());
+                Assert.Contains("修改成功", acts.Texts.Last());
+                Assert.Equal("26示例PPN001", form.basicRow.bondShortName);
+            }
+            Assert.StartsWith("非公开定向发行产品信息维护", shown);
+            Assert.EndsWith("|260001|" + bond.bondFullName, shown);
+
+            using (var form = new PpnInofDisForm((int)BaseUtil.FormState.Modify, bond))
+            using (var acts = new Replies((Action<Form>)(f =>
+            {
+                shown = f.Text + "|" + Replies.Get<dynamic>(f, "bondCode").Value;
+                Replies.Set(f, "bondFullName", "示例定向债务融资工具");
+                Replies.Click(f, "toolBtnSave");
+            }), DialogResult.OK))
+            {
+                Assert.Equal(DialogResult.OK, form.ShowDialog());
+                Assert.Contains("修改成功", acts.Texts.Last());
+                Assert.Equal("示例定向债务融资工具", form.basicRow.bondFullName);
+            }
+            Assert.Equal("定向信息披露管理-修改|260001", shown);
         }
 
         [Fact]
@@ -431,6 +486,14 @@ namespace Alnonex.Framework.Tests
                 Assert.Contains("不存在记录", acts.Texts[0]);
                 Assert.Contains("请选择一条记录", acts.Texts[1]);
             }
+        }
+
+        /// <summary>The filed project of that name, as the project list pages query it (QUERY_REPLENISH_FILE).</summary>
+        internal static PeaProject Project(string name)
+        {
+            var req = new QueryReplenishFileReq { reqHdr = BBsDataHandler.CreateReqHdr(FunctionNo.QUERY_REPLENISH_FILE, false), projectName = name };
+            return BBsDataHandler.SynSendRequest<QueryReplenishFileReq, QueryReplenishFileResp>(FunctionNo.QUERY_REPLENISH_FILE, req, 10000)
+                .peaprojectinfolist.Single(p => p.projectName == name);
         }
 
         /// <summary>A picker: makes the row whose column holds value current and presses the button with the given text.</summary>

@@ -116,6 +116,26 @@ namespace Alnonex.Framework.Tests
             Assert.Equal("示例实业有限公司2026年度第一期超短期融资券", product);
         }
 
+        /// <summary>Job 69: 新增受让需求 of the client side (RequireTranEdit), opened as its list page would: with a new record to save a
+        /// draft, then with that draft as the transferee list gives it (210001) to change it.</summary>
+        [Fact]
+        public void ClientTransfereeDraftIsSavedAndChanged()
+        {
+            decimal amount = decimal.Parse(Replies.Unique(6)) * 10;
+            Action<Form> fill = f => { Replies.Click(f, "btnSelectSponsor"); Replies.Click(f, "btnSelectCode"); Replies.Set(f, "hlLinkMan", "赵六");
+                Replies.Set(f, "hlContactWay", "010-11112222"); Replies.Set(f, "transLot", 200m); Replies.Set(f, "transMoney", amount); Replies.Click(f, "btnSave"); };
+            using (new Replies(fill, PickSponsor, PickProduct, DialogResult.Yes))
+                Assert.Equal(DialogResult.OK, ShowDialog(new RequireTranEdit(new Transferee(), "1")));
+            Transferee draft = Transferees().Single(t => t.transfereeAmount == amount);
+            Assert.Equal("1", draft.requireStatus);
+            string title = null, share = null;
+            using (new Replies((Action<Form>)(f => { title = f.Text; share = Value(f, "transLot"); Replies.Set(f, "transLot", 250m); Replies.Click(f, "btnSave"); }), DialogResult.Yes, DialogResult.OK))
+                Assert.Equal(DialogResult.OK, ShowDialog(new RequireTranEdit(draft, "2")));
+            Assert.Equal("编辑受让需求", title);
+            Assert.Equal(200m, decimal.Parse(share));
+            Assert.Equal(250m, Transferees().Single(t => t.transfereeAmount == amount).transfereeLot);
+        }
+
         /// <summary>Job 70: 需求展示 lists the requirements in 匹配中 on both sides and shows the requirement contact.</summary>
         [Fact]
         public void ShowcaseListsMatchingRequirementsAndTheContact()
