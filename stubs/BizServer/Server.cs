@@ -216,6 +216,10 @@ namespace BizServer
             Row fields = Flatten(req, Model(f.Str("request")));
             Type resp = Model(f.Str("response"));
             string bond = req.Child("reqHdr").Str("bondId");
+            // records that hold no appCode, asked for by an application's appCode, are those of the application's bond
+            List<Row> apps;
+            if (verb == "query" && bond == "" && fields.Str("appCode") != "" && !records.Any(r => r.ContainsKey("appCode")) && store.TryGetValue("directapporder", out apps))
+                bond = apps.Where(a => a.Str("appCode") == fields.Str("appCode")).Select(a => a.Str("bondId")).FirstOrDefault() ?? "";
             if (verb == "query")
                 return Query(records.Where(r => bond == "" || r.Str("bondId") == "" || r.Str("bondId") == bond).Select(r => Lacking(f, r)).ToList(), fields,
                     req.Child("reqHdr").Child("pageInfo"), resp, Bond(fields.Str("bondId") == "" ? bond : fields.Str("bondId")));

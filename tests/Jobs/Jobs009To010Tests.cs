@@ -342,14 +342,18 @@ namespace Alnonex.Framework.Tests
             using (var form = new ChoiceTrustAcountForm(order.appCode))
             using (var acts = new Replies((Action<Form>)(f =>
             {
+                LinkLabel agreement = Replies.Get<LinkLabel>(f, "downloadAddress");
+                Dialogs.Call(f, "downloadAddress_LinkClicked", agreement, new LinkLabelLinkClickedEventArgs(agreement.Links[0]));
                 Replies.Click(f, "hbtChoiceContact");
                 Replies.Click(f, "tbSava");
                 Replies.Get<DataGridView>(f, "dgvDirectAppOrder").Rows[1].Cells["check"].Value = true;
                 Replies.Click(f, "tbSava");
-            }), PickRow("grid", "contactName", "张三", "确定"), DialogResult.OK, DialogResult.Yes, DialogResult.OK))
+            }), DialogResult.Cancel, PickRow("grid", "contactName", "张三", "确定"), DialogResult.OK, DialogResult.Yes, DialogResult.OK))
             {
                 Assert.Equal(DialogResult.OK, form.ShowDialog());
-                Assert.Contains("请至少选择一个托管账户", acts.Texts[2]);
+                // the agreement of the application's product (80001 of bond 260001), as 点此下载 finds it (154014)
+                Assert.StartsWith("AgreementDetailForm", acts.Texts[1]);
+                Assert.Contains("请至少选择一个托管账户", acts.Texts[3]);
             }
             string[] accounts;
             using (var shown = new Alnonex.Framework.AddIns.AddInvestors.TrustAccountForm(null))
