@@ -35,9 +35,42 @@ namespace Alnonex.Framework.Tests
             Assert.Equal(new[] { title + ".pdf" }, files);
         }
 
-        /// <summary>Creates a disclosure through 新增信息披露 (CLNCreatNewDisclosureForm, opened by the page's add handler: the
-        /// issuer's page that hosts it is not in the code base): a title, a type, a notice number picked from the created
-        /// instruments, a PDF attachment; then queries the page by the title.</summary>
+        [Fact]
+        public void DisclosureIsCreatedFromTheAuditPage()
+        {
+            Control view = client.Open("信息披露审核");
+            string title = CreateDisclosure(view);
+            Assert.Equal(new[] { title + "|2" }, Replies.Get<DataGridView>(view, "dgvSingleEnter").Rows.Cast<DataGridViewRow>()
+                .Select(r => r.Cells["clnDisTitle"].Value + "|" + r.Cells["clnDisAuditStatus"].Value));
+        }
+
+        /// <summary>Job 35: the acceptance dialog (CLNAuditAcceptDisclosureForm), opened as its host would with a disclosure of the
+        /// acceptance list (180506), shows its title, notice number and attachment, and opens its disclosure range.</summary>
+        [Fact]
+        public void AcceptanceDialogShowsADisclosureOfTheList()
+        {
+            string title = CreateDisclosure(client.Open("信息披露受理"));
+            var req = new AddIns.Models.QueryclndisclosurelistforauditReq { clnDisTitle = title, reqHdr = AddIns.Common.BBsDataHandler.CreateReqHdr(AddIns.Common.FunctionNo.CLN_QUERY_LIST_FOR_AUDIT, false) };
+            AddIns.Models.CLNDisclosureInfo info = AddIns.Common.BBsDataHandler.SynSendRequest<AddIns.Models.QueryclndisclosurelistforauditReq, AddIns.Models.QueryclndisclosurelistforauditResp>(
+                AddIns.Common.FunctionNo.CLN_QUERY_LIST_FOR_AUDIT, req).disclosureinfolist.Single();
+            string[] shown = null;
+            using (var form = new AddIns.CLNAuditAcceptDisclosureForm(AddIns.CLNConst.PageStyle.VIEW, info))
+            using (var replies = new Replies((Action<Form>)(f =>
+            {
+                shown = new string[] { f.Text, Convert.ToString(Replies.Get<dynamic>(f, "txtTitle").Value), Convert.ToString(Replies.Get<dynamic>(f, "txtRegNoticeNumber").Value) }
+                    .Concat(Replies.Column(Replies.Get<DataGridView>(f, "dgvAttachList"), "colFileName")).ToArray();
+                Replies.Click(f, "btnSelectInfoTarget");
+                f.Close();
+            })))
+            {
+                form.ShowDialog();
+                Assert.StartsWith("SelectDisclosureRangeForm", replies.Texts.Last());
+            }
+            Assert.Equal(new[] { "信息披露查看", title, "中市协注[2026]CLN1号", title + ".pdf" }, shown);
+        }
+
+        /// <summary>Creates a disclosure through 新增 of the page (CLNCreatNewDisclosureForm): a title, a type, a notice number
+        /// picked from the created instruments, a PDF attachment; then queries the page by the title.</summary>
         private static string CreateDisclosure(Control view)
         {
             string title = "信息披露" + Replies.Unique(8);
@@ -54,7 +87,7 @@ namespace Alnonex.Framework.Tests
                 Replies.Click(f, "btnSubmit");
             };
             using (new Replies(fill, PickNoticeNumber))
-                Dialogs.Call(view, "toolBtnAdd_Click", view, EventArgs.Empty);
+                Replies.Click(view, "btnAdd");
             Replies.Set(view, "txtTitle", title);
             Replies.Click(view, "btnQuery");
             return title;
@@ -141,7 +174,7 @@ namespace Alnonex.Framework.Tests
             };
             using (var replies = new Replies(fill, PickNoticeNumber, DialogResult.OK, DialogResult.OK))
             {
-                Dialogs.Call(view, "toolBtnAdd_Click", view, EventArgs.Empty);
+                Replies.Click(view, "btnAdd");
                 Assert.Contains(replies.Texts, t => t.Contains("附件不能为空！"));
                 Assert.Contains(replies.Texts, t => t.Contains("不能上传非PDF文件"));
             }
