@@ -88,6 +88,9 @@ namespace BizServer
             Console.WriteLine("{0} {1} {2}", fn, f == null ? "unknown" : f.Str("verb"), f == null ? "" : f.Str("family"));
             DateTime now = DateTime.Now;
             StoredFile file = Find(req);
+            if (fn == 110009 && req.ContainsKey("postIdList")) // a post-set request is reviewed as the posts it adds
+                req["operRightsDetailAuditInfoList"] = ((List<Row>)req["postIdList"]).Select(p => new Row { { "postId", p.Values.First() }, { "changeFlag", "1" },
+                    { "postName", Family("post").Where(q => q.Str("postId") == Convert.ToString(p.Values.First(), CultureInfo.InvariantCulture)).Select(q => q.Str("postName")).FirstOrDefault() ?? "" } }).ToList();
             switch (fn)
             {
                 case 100001: return Login(req, false);
@@ -107,6 +110,9 @@ namespace BizServer
                 case 909994: return Typed(new Row { { "fileId", file == null ? "" : file.Id }, { "filePath", file == null ? "" : file.Path } });
                 case 180015: return Typed(new Row { { "filesize", file == null ? 0L : file.Data.LongLength } });
                 case 109011: return Typed(new Row { { "progress", 100L } });
+                case 160209: // the project as filed (family project) with its opening details (family opendetail)
+                    return Typed(new Row { { "projectInfo", Family("project").Where(p => p.Str("projectId") == req.Str("projectId")).Take(1).Select(p => AsElement(p, Model("PeaProject"))).ToList() },
+                        { "openDetails", Family("opendetail").Where(d => d.Str("projectId") == req.Str("projectId")).Select(d => AsElement(d, Model("peaOpenDetail"))).ToList() } });
                 case 100021: // a notice's attachments: the "fileId,fileName" entries of the fileName list it was sent with (SetNoticeReq)
                     List<Row> notices;
                     store.TryGetValue("notice", out notices);
@@ -213,18 +219,24 @@ namespace BizServer
             List<Row> records;
             if (!store.TryGetValue(f.Str("family"), out records))
                 store[f.Str("family")] = records = new List<Row>();
+            // an add with a key keeps a record per value of each key list (an assignment of projectId[] and operId[])
+            string split = verb == "add" ? f.Str("key").Split(',').FirstOrDefault(k => req.ContainsKey(k) && req[k] is List<Row>) : null;
+            if (split != null)
+                return ((List<Row>)req[split]).Select(v => Store(f, new Row(req) { [split] = v.Values.FirstOrDefault() })).ToList().LastOrDefault() ?? Typed(new Row());
             Row fields = Flatten(req, Model(f.Str("request")));
             Type resp = Model(f.Str("response"));
             string bond = req.Child("reqHdr").Str("bondId");
             if (verb == "query")
-                return Query(records.Where(r => bond == "" || r.Str("bondId") == "" || r.Str("bondId") == bond).Select(r => Lacking(f, r)).ToList(), fields,
+                return Query(records.Where(r => (bond == "" || r.Str("bondId") == "" || r.Str("bondId") == bond) && InRange(f, r, fields)).Select(r => Lacking(f, r)).ToList(), fields,
                     req.Child("reqHdr").Child("pageInfo"), resp, Bond(fields.Str("bondId") == "" ? bond : fields.Str("bondId")));
             var answer = new Row();
             if (verb == "ws")
             {
                 // A web-service change: data holds tables (<tb name="TBL_X">) whose <row COLUMN="value" .../> rows become records
                 // of family x (a time yyyy-MM-dd HH:mm:ss as yyyyMMddHHmmss, as the tables give it back), while under <cmd type="del">
-                // a <row>COLUMN='value'</row> removes the records it names.
+                // a <row>COLUMN='value'</row> removes the records it names; a <row COLUMN="value">filter</row> changes those its filter names.
+                long changed = 0;
+                Func<XAttribute, object> value = a => Regex.Replace(a.Value, @"^(\d{4})-(\d\d)-(\d\d) (\d\d):(\d\d):(\d\d)$", "$1$2$3$4$5$6");
                 foreach (XElement tb in XDocument.Parse(fields.Str("data")).Descendants("tb"))
                 {
                     string family = Regex.Replace(tb.Attribute("name").Value.ToLowerInvariant(), "^tbl_|_", "");
@@ -234,11 +246,19 @@ namespace BizServer
                     {
                         if (row.Ancestors("cmd").Any(c => (string)c.Attribute("type") == "del"))
                             records.RemoveAll(r => Matches(r, Where(row.Value).ToList(), true));
+                        else if (row.Value.Trim() != "")
+                            foreach (Row record in records.Where(r => Matches(r, Where(row.Value).ToList(), true)))
+                            {
+                                foreach (XAttribute a in row.Attributes())
+                                    record[Field(a.Name.LocalName)] = value(a);
+                                changed++;
+                            }
                         else
-                            records.Add(new Row(row.Attributes().ToDictionary(a => Field(a.Name.LocalName),
-                                a => (object)Regex.Replace(a.Value, @"^(\d{4})-(\d\d)-(\d\d) (\d\d):(\d\d):(\d\d)$", "$1$2$3$4$5$6"))) { ["id"] = ++lastId });
+                            records.Add(new Row(row.Attributes().ToDictionary(a => Field(a.Name.LocalName), value)) { ["id"] = ++lastId });
                     }
                 }
+                if (Props(resp).Any(p => p.Name == "effectrow"))
+                    answer["effectrow"] = changed;
                 foreach (PropertyInfo p in Props(resp).Where(p => p.PropertyType.Name == "ReturnMessage"))
                     answer[p.Name] = new List<Row> { new Row { { "flag", "0" }, { "message", "" } } };
                 return Typed(answer);
@@ -287,7 +307,10 @@ namespace BizServer
                 byte[] data = System.Text.Encoding.UTF8.GetBytes(string.Join("\r\n", lines));
                 return Typed(new Row { { "filePath", Keep(fileId, fileId + "/" + fields.Str("fileName") + ".xls", data).Path } });
             }
-            var keys = f.Str("key") == "" ? Criteria(fields, true) : Criteria(fields, false).Where(k => f.Str("key").Split(',').Contains(k.Key)).ToList();
+            var named = new Row(fields);
+            foreach (string k in f.Str("key").Split(',').Where(k => k != "" && !fields.ContainsKey(k))) // a key column of the request's list rows (auditId of auditOpList)
+                named[k] = fields.Values.OfType<List<Row>>().SelectMany(r => r).Where(r => r.ContainsKey(k)).Select(r => new Row { { k, r[k] } }).ToList();
+            var keys = f.Str("key") == "" ? Criteria(fields, true) : Criteria(named, false).Where(k => f.Str("key").Split(',').Contains(k.Key)).ToList();
             if (bond != "" && keys.Count == 0)
                 keys.Add(new KeyValuePair<string, HashSet<string>>("bondId", new HashSet<string> { bond }));
             List<Row> matched = records.Where(r => Matches(r, keys, true)).ToList();
@@ -311,12 +334,41 @@ namespace BizServer
         }
 
         /// <summary>The values the set column of functions.txt gives each record an add or a change writes (name=value,...;
-        /// @id is the record's id, @name the request header's field of that name, $name the record's own field, as the request gave it, or empty).</summary>
-        private static void Preset(Row f, Row record, Row req)
+        /// @id is the record's id, @date and @time the server's clock, @name the request header's field of that name, $name the record's own field,
+        /// as the request gave it, or empty ($a+b:x>y;... the values of a and b joined, read through the pairs), &amp;family(field).name the field
+        /// of the record of that family whose familyId, field or store id is the record's field; -name drops a flag of the request the record does not keep).</summary>
+        private void Preset(Row f, Row record, Row req)
         {
+            foreach (string name in f.Str("set").Split(',').Where(s => s.StartsWith("-")))
+                record.Remove(name.Substring(1));
             foreach (string[] pair in f.Str("set").Split(',').Select(s => s.Split('=')).Where(p => p.Length == 2))
-                record[pair[0]] = pair[1] == "@id" ? record["id"] : pair[1].StartsWith("@") ? req.Child("reqHdr").Str(pair[1].Substring(1))
+            {
+                Match join = Regex.Match(pair[1], @"^&(\w+)\((\w+)\)\.(\w+)$"), map = Regex.Match(pair[1], @"^\$([\w+]+):(.*)$");
+                Row other = join.Success && record.Str(join.Groups[2].Value) != "" ? Family(join.Groups[1].Value).FirstOrDefault(r => r.Str(join.Groups[1].Value + "Id") == record.Str(join.Groups[2].Value)
+                    || r.Str(join.Groups[2].Value) == record.Str(join.Groups[2].Value) || r.Str("id") == record.Str(join.Groups[2].Value)) : null;
+                string joined = map.Success ? string.Concat(map.Groups[1].Value.Split('+').Select(record.Str)) : "";
+                record[pair[0]] = pair[1] == "@id" ? record["id"] : pair[1] == "@date" ? Date(DateTime.Now) : pair[1] == "@time" ? Time(DateTime.Now)
+                    : join.Success ? (other != null && other.ContainsKey(join.Groups[3].Value) ? other[join.Groups[3].Value] : "")
+                    : map.Success ? map.Groups[2].Value.Split(';').Select(m => m.Split('>')).Where(m => m[0] == joined).Select(m => m[1]).DefaultIfEmpty(joined).First()
+                    : pair[1].StartsWith("@") ? req.Child("reqHdr").Str(pair[1].Substring(1))
                     : pair[1].StartsWith("$") ? (record.ContainsKey(pair[1].Substring(1)) ? record[pair[1].Substring(1)] : "") : pair[1];
+            }
+        }
+
+        /// <summary>The records of a family (none when the store has no such family).</summary>
+        private List<Row> Family(string name)
+        {
+            List<Row> records;
+            return store.TryGetValue(name, out records) ? records : new List<Row>();
+        }
+
+        /// <summary>Whether a record is within the bounds the key column of a query names (operOpDate>=beginDate,operOpDate<=endDate:
+        /// the record's field against the request's, when the request gives one).</summary>
+        private static bool InRange(Row f, Row record, Row fields)
+        {
+            return f.Str("key").Split(',').Select(k => Regex.Match(k, @"^(\w+)(>=|<=)(\w+)$")).Where(m => m.Success && fields.ContainsKey(m.Groups[3].Value) && !Row.IsEmpty(fields[m.Groups[3].Value]))
+                .All(m => !record.ContainsKey(m.Groups[1].Value) || Math.Sign(decimal.Parse(record.Str(m.Groups[1].Value), CultureInfo.InvariantCulture)
+                    - decimal.Parse(fields.Str(m.Groups[3].Value), CultureInfo.InvariantCulture)) != (m.Groups[2].Value == ">=" ? -1 : 1));
         }
 
         /// <summary>A record as a query answers it: the set column of a query gives the fields the record lacks.</summary>
@@ -336,7 +388,9 @@ namespace BizServer
         {
             var criteria = Criteria(fields, false);
             var web = Web(fields.Str("data"));
-            List<Row> hits = records.Where(r => Matches(r, criteria, false) && web.All(c => !r.ContainsKey(c.Key) || c.Value.Contains(r.Str(c.Key)))).ToList();
+            var filter = Tokens(WebUtility.HtmlDecode(Regex.Match(fields.Str("data"), "<row>(.*?)</row>", RegexOptions.Singleline).Groups[1].Value));
+            List<Row> hits = records.Where(r => Matches(r, criteria, false) && web.All(c => !r.ContainsKey(c.Key) || c.Value.Contains(r.Str(c.Key)))
+                && Meets(r, filter, 0, filter.Count)).ToList();
             int start = page.Str("start") == "" ? 0 : int.Parse(page.Str("start"));
             int limit = page.Str("limit") == "" ? 0 : int.Parse(page.Str("limit"));
             List<Row> shown = hits.Skip(start).Take(limit > 0 ? limit : int.MaxValue).ToList();
@@ -393,12 +447,46 @@ namespace BizServer
             return criteria;
         }
 
-        /// <summary>The criteria of a web-service query: the filter of its data (<root><db><tb name=..><row>filter</row>) or the
-        /// values it names (<para name="COLUMN">value</para> of a command); a record is held to those of its own fields only.</summary>
+        /// <summary>The criteria of a web-service command: the values it names (<para name="COLUMN">value</para>); a record is held
+        /// to those of its own fields only.</summary>
         private static List<KeyValuePair<string, HashSet<string>>> Web(string data)
         {
-            return Where(Regex.Match(data, "<row>(.*?)</row>", RegexOptions.Singleline).Groups[1].Value).Concat(Regex.Matches(data, "<para name=\"(\\w+)\">([^<]+)</para>")
-                .Cast<Match>().Select(m => new KeyValuePair<string, HashSet<string>>(Field(m.Groups[1].Value), new HashSet<string> { WebUtility.HtmlDecode(m.Groups[2].Value) }))).ToList();
+            return Regex.Matches(data, "<para name=\"(\\w+)\">([^<]+)</para>")
+                .Cast<Match>().Select(m => new KeyValuePair<string, HashSet<string>>(Field(m.Groups[1].Value), new HashSet<string> { WebUtility.HtmlDecode(m.Groups[2].Value) })).ToList();
+        }
+
+        /// <summary>The words, quoted values and signs of a web-service query's filter (<root><db><tb name=..><row>filter</row>).</summary>
+        private static List<string> Tokens(string filter)
+        {
+            return Regex.Matches(filter, @"'(?:[^']|'')*'|[\w.]+|[<>!=]+|\S").Cast<Match>().Select(m => m.Value).ToList();
+        }
+
+        /// <summary>Whether a record meets the filter tokens from..to: COLUMN = 'value', COLUMN like 'pattern' (% and _) and COLUMN is [not] null
+        /// joined by and/or, in parentheses; a term on a column the record lacks, or of another form (a subquery, a function), holds.</summary>
+        private static bool Meets(Row record, List<string> t, int from, int to)
+        {
+            Func<int, int> close = i => { for (int depth = 0; ; i++) { depth += t[i] == "(" ? 1 : t[i] == ")" ? -1 : 0; if (depth == 0 || i == to - 1) return i; } };
+            for (int i = from, depth = 0; i < to; i++) // the outermost "or", else the outermost "and", splits the filter
+            {
+                depth += t[i] == "(" ? 1 : t[i] == ")" ? -1 : 0;
+                if (depth == 0 && t[i].Equals("or", StringComparison.OrdinalIgnoreCase))
+                    return Meets(record, t, from, i) || Meets(record, t, i + 1, to);
+            }
+            for (int i = from; i < to; i++)
+            {
+                if (t[i] == "(")
+                    i = close(i);
+                else if (t[i].Equals("and", StringComparison.OrdinalIgnoreCase))
+                    return Meets(record, t, from, i) && Meets(record, t, i + 1, to);
+            }
+            if (from < to && t[from] == "(" && close(from) == to - 1)
+                return from + 1 < to && t[from + 1].Equals("select", StringComparison.OrdinalIgnoreCase) || Meets(record, t, from + 1, to - 1);
+            string name = from < to ? Field(t[from]) : "", op = from + 1 < to ? t[from + 1].ToLowerInvariant() : "", literal = from + 2 < to ? t[from + 2] : "";
+            if (to - from < 3 || !record.ContainsKey(name) || op != "is" && !literal.StartsWith("'"))
+                return true;
+            string value = record.Str(name), text = literal.Length < 2 ? "" : literal.Substring(1, literal.Length - 2).Replace("''", "'");
+            return op == "=" ? value == text : op == "like" ? Regex.IsMatch(value, "^" + Regex.Escape(text).Replace("%", ".*").Replace("_", ".") + "$", RegexOptions.Singleline)
+                : op == "is" ? (literal.Equals("not", StringComparison.OrdinalIgnoreCase) ? value != "" : value == "") : true;
         }
 
         /// <summary>The criteria of a web-service filter: each COLUMN = 'value' of a filter without "or", on the field of that

@@ -268,9 +268,14 @@ namespace Alnonex.Framework.Tests
             Control view = client.Open("系统操作日志");
             hsPager pager = Replies.Get<hsPager>(view, "hsPager");
             pager.PageSize = 2;
-            Replies.Click(view, "toolBtnQuery");
             DataGridView grid = Replies.Get<DataGridView>(view, "dgvOperLogs");
-            // BizServerData/store/operatelog.txt holds three entries
+            // BizServerData/store/operatelog.txt holds three entries, two of 2026-12-01 and one of 2026-12-02
+            Replies.Set(view, "dtpBeginDate", new DateTime(2026, 12, 2));
+            Replies.Set(view, "dtpEndDate", new DateTime(2026, 12, 2));
+            Replies.Click(view, "toolBtnQuery");
+            Assert.Equal(new[] { "新增错误号" }, Replies.Column(grid, "functionName"));
+            Replies.Set(view, "dtpBeginDate", new DateTime(2026, 12, 1));
+            Replies.Click(view, "toolBtnQuery");
             Assert.Equal(new[] { "新增产品科目", "发送公告" }, Replies.Column(grid, "functionName"));
             Assert.Equal(3, pager.RecordCount);
             pager.GoToPage(2);
@@ -330,7 +335,7 @@ namespace Alnonex.Framework.Tests
         }
 
         /// <summary>Sends a notice to all institutions through the send page, with one attachment uploaded by its upload dialog.</summary>
-        private string SendNotice(string title)
+        private string SendNotice(string title, bool product = false)
         {
             Control view = client.Open("发送公告");
             string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "公告附件" + Replies.Unique(6) + ".txt");
@@ -339,7 +344,11 @@ namespace Alnonex.Framework.Tests
                 Replies.Click(view, "btnUp");
             Assert.Equal(file, Replies.Column(Replies.Get<DataGridView>(view, "dgvUpFileList"), "filePath").Last());
             Replies.Set(view, "txtNoticeTitle", title);
-            Replies.Set(view, "cmbNoticeType", "0");
+            Replies.Set(view, "cmbNoticeType", product ? "1" : "0");
+            if (product) // 产品公告: the product is picked on 产品选择
+                using (new Replies((Action<Form>)(f => { Select(Replies.Get<DataGridView>(f, "grid"), 0);
+                    f.Controls.OfType<FlowLayoutPanel>().SelectMany(p => p.Controls.OfType<System.Windows.Forms.Button>()).First(b => b.Text == "确定").PerformClick(); })))
+                    Replies.Click(view, "btnSelectBond");
             Replies.Get<CheckBox>(view, "hsCheckBoxAllMem").Checked = true;
             Replies.Set(view, "rhNoticeContent", "平台将于周日停机维护。");
             using (var ui = new Replies(DialogResult.Yes, DialogResult.OK))
@@ -362,9 +371,12 @@ namespace Alnonex.Framework.Tests
         public void NoticeIsSentAndListed()
         {
             string title = "停机维护公告" + Replies.Unique(6);
-            SendNotice(title);
+            SendNotice(title, true);
             DataGridView grid = QueryNotices(client.Open("系统公告"), title);
             Assert.Equal(new[] { title }, Replies.Column(grid, "colNoticeTitle"));
+            // the product it names and when it was sent
+            Assert.Equal(new[] { "260001", "26示例SCP001", DateTime.Now.ToString("yyyyMMdd") },
+                new[] { "colBondCode", "colBondName", "inputDate" }.Select(c => Replies.Column(grid, c)[0]));
         }
 
         [Fact]

@@ -144,14 +144,21 @@ namespace Alnonex.Framework.Tests
                 Replies.Click(view, "sbtnBatchOpen");
                 Assert.Contains(steps.Texts, t => t.Contains("操作成功"));
             }
+            // a batch 不通过 waits for review as a batch rejection (6: 初稿批量不通过), not as an opening (3: 初稿批量开屏)
+            grid.Rows[0].Cells[0].Value = true;
+            using (new Replies(Do(form => { Replies.Set(form, "commentTxt", "材料不全"); Replies.All(form).OfType<ToolStrip>().First().Items[0].PerformClick(); }), DialogResult.Yes, DialogResult.OK))
+                Replies.Click(view, "sbtnNoPass");
 
             Control review = client.Open("报送项目复核管理2");
             DataGridView reviews = Replies.Get<DataGridView>(review, "hsDataGridView1");
             Replies.Set(review, "projectName", "");
-            Replies.Set(review, "auditTypeTxt", "3");
             Replies.Set(review, "auditStatusTxt", "");
-            Replies.Click(review, "btnQuery");
-            Assert.True(Replies.Wait(() => Replies.Column(reviews, "auditStatusC").Contains("0")));
+            foreach (string type in new[] { "3", "6" })
+            {
+                Replies.Set(review, "auditTypeTxt", type);
+                Replies.Click(review, "btnQuery");
+                Assert.True(Replies.Wait(() => Replies.Column(reviews, "auditStatusC").Length == 1 && Replies.Column(reviews, "auditStatusC").Contains("0")));
+            }
         }
 
         [Fact]
@@ -203,9 +210,11 @@ namespace Alnonex.Framework.Tests
             AsOperator(2, "协会用户管理", view =>
             {
                 DataGridView grid = Replies.Get<DataGridView>(view, "projectInfoDgv");
-                Replies.Set(view, "tlblprojectName", "示例一期定向票据项目");
+                // one assignment of two projects
+                Replies.Set(view, "tlblprojectName", "");
                 Replies.Click(view, "toolBtnQuery");
-                grid.Rows[0].Cells[0].Value = true;
+                foreach (string id in new[] { "50001", "50003" })
+                    grid.Rows[Array.IndexOf(Replies.Column(grid, "projectId"), id)].Cells[0].Value = true;
                 using (var steps = new Replies(Do(form =>
                 {
                     CheckedListBox opers = Replies.Get<CheckedListBox>(form, "operList");
@@ -218,13 +227,16 @@ namespace Alnonex.Framework.Tests
                     Assert.Contains(steps.Texts, t => t.Contains("操作成功"));
                 }
 
-                Replies.Set(view, "tlblprojectName", "示例二期资产支持票据项目");
-                Replies.Click(view, "toolBtnQuery");
-                grid.Rows[0].Cells[0].Value = true;
-                using (var steps = new Replies(DialogResult.OK))
+                foreach (string name in new[] { "示例二期资产支持票据项目", "示例一期定向票据项目", "示例三期项目收益票据项目" })
                 {
-                    Replies.Click(view, "toolBtnOpenerAssignment");
-                    Assert.Contains(steps.Texts, t => t.Contains("当前项目示例二期资产支持票据项目已有操作员，请勿重复操作"));
+                    Replies.Set(view, "tlblprojectName", name);
+                    Replies.Click(view, "toolBtnQuery");
+                    grid.Rows[0].Cells[0].Value = true;
+                    using (var steps = new Replies(DialogResult.OK))
+                    {
+                        Replies.Click(view, "toolBtnOpenerAssignment");
+                        Assert.Contains(steps.Texts, t => t.Contains("当前项目" + name + "已有操作员，请勿重复操作"));
+                    }
                 }
                 string[] assigned = null;
                 using (new Replies(Do(form => { assigned = Replies.Get<CheckedListBox>(form, "operList").CheckedItems.Cast<dynamic>().Select(o => (string)o.operName).ToArray(); form.Close(); })))
@@ -284,6 +296,28 @@ namespace Alnonex.Framework.Tests
             }
             Assert.Equal(new[] { "3" }, before);
             Assert.Equal(new[] { "4" }, after);
+
+            // 不通过 on another project's first draft ends it as not passed (2: 通知修改后重新申报) with its comment
+            Control view = client.Open("报送项目审核管理");
+            DataGridView grid = Replies.Get<DataGridView>(view, "projectInfoDgv");
+            Replies.Set(view, "tlblprojectName", "");
+            Replies.Click(view, "btnQuery");
+            grid.ClearSelection();
+            grid.Rows[Array.IndexOf(Replies.Column(grid, "projectId"), "50005")].Selected = true;
+            using (new Replies(Do(detail =>
+            {
+                DataGridView details = Replies.Get<DataGridView>(detail, "opeanDetailDgv");
+                Dialogs.Call(detail, "opeanDetailDgv_CellContentClick", details, new DataGridViewCellEventArgs(details.Columns["kp"].Index, 0));
+                after = new[] { "status", "notThrouthCause" }.Select(c => Replies.Column(details, c)[0]).ToArray();
+                Replies.Click(detail, "tsbCancel");
+            }), Do(open =>
+            {
+                Replies.Get<ComboBox>(open, "dcbOpenResult").SelectedValue = "1";
+                Replies.Set(open, "mtbComment", "材料不全");
+                Replies.Click(open, "tsbSubmit");
+            }), DialogResult.Yes, DialogResult.OK))
+                Replies.Click(view, "tsbView");
+            Assert.Equal(new[] { "2", "材料不全" }, after);
         }
 
         [Fact]

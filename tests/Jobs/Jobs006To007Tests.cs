@@ -198,6 +198,15 @@ namespace Alnonex.Framework.Tests
             using (Reply(f => { files = Replies.Column(Replies.Get<DataGridView>(f, "dgvUpFileList"), "fileName"); f.Close(); }))
                 Dialogs.Call(view, "opeanDetailContentClick1", grid, new DataGridViewCellEventArgs(grid.Columns["operate"].Index, row));
             Assert.Equal(new[] { "示例实业有限公司2026年度第一期超短期融资券募集说明书.pdf" }, files);
+
+            // the title filter (TITLE like '%...%') keeps the disclosures whose title holds the words given
+            foreach (string words in new[] { "第一期超短期融资券挂牌", "第九期" })
+                using (new Replies())
+                {
+                    Replies.Set(view, "txtInfoTitle", words);
+                    Replies.Click(view, "btnQuery");
+                    Assert.Equal(words == "第九期", !Replies.Column(grid, "title").Contains("示例实业有限公司2026年度第一期超短期融资券挂牌文件"));
+                }
         }
 
         [Fact]
@@ -223,6 +232,9 @@ namespace Alnonex.Framework.Tests
         [Fact]
         public void SingleEnterpriseDisclosureIsSubmitted()
         {
+            // the internal login (LoginService) keeps no operator code, which the application is entered and withdrawn under
+            var identity = (Alnonex.Framework.AddIns.Common.HsIdentity)client.Start.Communication.DBFactory.Identity;
+            identity.OperCode = identity.OperCode ?? "admin";
             Control view = client.Open("单笔企业信息披露主界面");
             string title = "挂牌文件" + Replies.Unique(8);
             string pdf = System.IO.Path.Combine(System.IO.Path.GetTempPath(), title + ".pdf");
@@ -264,6 +276,28 @@ namespace Alnonex.Framework.Tests
             int row = Array.IndexOf(Replies.Column(grid, "title"), title);
             Assert.Equal(new[] { "暂存", "挂牌文件", "1", "3" }, new[] { "colStatusName", "announcementTypeName", "isDirectional", "bondType" }
                 .Select(c => Convert.ToString(grid.Rows[row].Cells[c].Value)));
+
+            // 提交, then 撤回: each finds the application by its id and transfer and changes its status (0 submitted, 6 withdrawn);
+            // the list finds it by a part of its title
+            Func<string> status = () =>
+            {
+                Replies.Set(view, "txtTitle", title.Substring(4));
+                Replies.Click(view, "tsbQuery");
+                Assert.Equal(new[] { title }, Replies.Column(grid, "title"));
+                grid.ClearSelection();
+                grid.Rows[0].Selected = true;
+                return Convert.ToString(grid.Rows[0].Cells["status"].Value);
+            };
+            status();
+            using (var replies = new Replies(DialogResult.Yes, DialogResult.OK))
+            {
+                Replies.Click(view, "tsbSubmit");
+                Assert.Contains(replies.Texts, t => t.Contains("操作成功"));
+            }
+            Assert.Equal("0", status());
+            using (new Replies(DialogResult.Yes))
+                Replies.Click(view, "hsToolStripButton1");
+            Assert.Equal("6", status());
         }
 
         [Fact]

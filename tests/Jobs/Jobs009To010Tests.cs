@@ -60,16 +60,23 @@ namespace Alnonex.Framework.Tests
             }
             Assert.Equal("SL50004-YJ", cell("50004", "processNo"));
 
-            string loaded = null;
+            string[] loaded = null;
+            Func<Form, string[]> project = form => new[] { "projectNameTxt", "bondTypeCmb", "regAmountTxt" }.Select(n => Convert.ToString((object)Replies.Get<dynamic>(form, n).Value)).ToArray();
             using (new Replies((Action<Form>)(form =>
             {
-                loaded = Convert.ToString(Replies.Get<dynamic>(form, "projectNameTxt").Value);
+                loaded = project(form);
                 Replies.Set(form, "projectNameTxt", "示例五期应急报送项目（更名）");
                 Replies.All(form).OfType<ToolStrip>().Last().Items[1].PerformClick();
             }), DialogResult.Yes, DialogResult.OK))
                 click("50005", "benEdit");
-            Assert.Equal("示例五期应急报送项目", loaded);
+            Assert.Equal(new[] { "示例五期应急报送项目", "6", "20000000" }, loaded);
             Assert.Equal("示例五期应急报送项目（更名）", cell("50005", "projectName"));
+
+            // 保存 (a save, not a submission) keeps the project as it was read, and the emergency list still finds it
+            using (new Replies((Action<Form>)(form => { loaded = project(form); Replies.All(form).OfType<ToolStrip>().Last().Items[0].PerformClick(); }), DialogResult.Yes, DialogResult.OK))
+                click("50005", "benEdit");
+            Assert.Equal(new[] { "示例五期应急报送项目（更名）", "6", "20000000" }, loaded);
+            Assert.Equal(new[] { "示例五期应急报送项目（更名）", "6" }, new[] { cell("50005", "projectName"), cell("50005", "bondType") });
         }
 
         [Fact]

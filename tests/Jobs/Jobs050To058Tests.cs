@@ -249,13 +249,17 @@ namespace Alnonex.Framework.Tests
                     Replies.Expect(replies.Texts, "产品回拨", "选择回拨产品");
                 }
                 Assert.Equal(new[] { "45000" }, Replies.Column(grid, "bondFirForAmount"));
+                // the two bonds as the server keeps them: codes, names and amounts before the callback; entered, not yet reviewed
+                Assert.Equal(new[] { "260001", "26示例SCP001", "50000", "260002", "26示例SCP002", "30000", "1" },
+                    new[] { "bondFirCode", "bondFirName", "bondFirOrgAmount", "bondSecCode", "bondSecName", "bondSecOrgAmount", "auditStatus" }.Select(c => Replies.Column(grid, c)[0]));
                 grid.CurrentCell = grid.Rows[0].Cells["bondSecForAmount"];
                 Assert.False(Replies.Get<ToolStripItem>(view, "hsFunctionToolStripButton1").Enabled);
 
+                // 修改: the other bond's amount is balanced against the amounts before the callback (50000 + 30000)
                 grid.CurrentCell = grid.Rows[0].Cells["bondFirForAmount"];
-                using (new Replies(new Action<Form>(f => EnterCallback(f, false, 40000m))))
+                using (new Replies(new Action<Form>(f => { Replies.Set(f, "bondFirForAmount", 40000m); Dialogs.Call(f, "bondFirForAmount_Leave", null, EventArgs.Empty); Replies.Click(f, "tbcQuery"); })))
                     Replies.Click(view, "tbcNew");
-                Assert.Equal(new[] { "40000" }, Replies.Column(grid, "bondFirForAmount"));
+                Assert.Equal(new[] { "40000", "40000" }, new[] { "bondFirForAmount", "bondSecForAmount" }.Select(c => Replies.Column(grid, c)[0]));
 
                 grid.CurrentCell = grid.Rows[0].Cells["bondFirForAmount"];
                 using (var replies = new Replies(DialogResult.Yes, DialogResult.OK))

@@ -291,13 +291,14 @@ namespace Alnonex.Framework.Tests
                 Assert.Contains("操作成功", steps.Texts[2]);
             }
             Assert.Equal("改名操作员", name);
+            Assert.Equal("3", OperatorAudits().Single(a => a.auditId == 1101).auditStatus);
         }
 
         /// <summary>Job 73: 操作员岗位设置 sends the ticked posts for review; a returned post request is withdrawn by its requester.</summary>
         [Fact]
         public void OperatorPostsAreSetAndAReturnedRequestWithdrawn()
         {
-            var oper = new OperatorInfo { operId = 3, operCode = "postoper01", operName = "岗位操作员", memCode = "0000000" };
+            var oper = new OperatorInfo { operId = 3, operCode = "xhcz01", operName = "协会操作员乙", memCode = "0000000" };
             string[] posts = null;
             Action<Form> tick = f =>
             {
@@ -309,7 +310,13 @@ namespace Alnonex.Framework.Tests
             using (new Replies(tick, DialogResult.Yes, DialogResult.OK))
                 ShowDialog(new OperatorPostSetForm(oper));
             Assert.Contains("产品录入岗", posts);
-            Assert.Single(OperatorAudits(), a => a.operId == 3 && a.auditStatus == "1");
+            OperatorAuditInfo request = Assert.Single(OperatorAudits(), a => a.operId == 3 && a.auditStatus == "1");
+            // its review shows the operator and the post asked for
+            string[] shown = null;
+            using (new Replies((Action<Form>)(f => { shown = new[] { Value(f, "txtOpCode"), Value(f, "txtOpName"), Value(f, "txtMemCode") }
+                .Concat(Replies.Get<TreeView>(f, "tvPostSet").Nodes.Cast<TreeNode>().Select(n => n.Text)).ToArray(); f.Close(); })))
+                ShowDialog(new OperatorPostSetAuditDetailForm(request));
+            Assert.Equal(new[] { "xhcz01", "协会操作员乙", "0000000", "(+)产品录入岗" }, shown);
 
             var returned = new OperatorAuditInfo { auditId = 1102, auditType = "1" };
             using (new Replies((Action<Form>)(f => Replies.Click(f, "hfbBack")), DialogResult.Yes, DialogResult.OK))
