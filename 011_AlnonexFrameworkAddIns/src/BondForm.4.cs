@@ -323,8 +323,8 @@ namespace Alnonex.Framework.AddIns
             }
             // 产品信息
             BondFullInfo bondFillInfo = packBondInfo();
-            // Only Audit and Edit states act on submit. Any other state confirms and packs, then
-            // does nothing.
+            // Only Audit, Edit and addition states act on submit. Any other state confirms and packs,
+            // then does nothing.
             if (FormState.Audit.Equals(state))
             {
                 // 复核验证
@@ -404,6 +404,20 @@ namespace Alnonex.Framework.AddIns
                 catch (Exception ex)
                 {
                     MsgBoxUtility.ShowError("产品修改失败：" + ex.Message);
+                }
+            }
+            else if (FormState.addition.Equals(state))
+            {
+                try
+                {
+                    bondMgrService.additionalBond(packBasicReqInfo(), packElementReqInfo(), packPublishReqInfo(), packSubscribeReqInfo(),
+                        packRepayInfoList(), packStageRepayInfoList(), "0");
+                    MsgBoxUtility.ShowTips("产品补录成功！");
+                    DialogResult = DialogResult.OK;
+                }
+                catch (Exception ex)
+                {
+                    MsgBoxUtility.ShowError("产品补录失败：" + ex.Message);
                 }
             }
         }

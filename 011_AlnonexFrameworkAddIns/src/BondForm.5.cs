@@ -645,7 +645,7 @@ namespace Alnonex.Framework.AddIns
                                 this.showData(fullInfo);
                             }
                         }
-                        else if (FormState.Edit.Equals(this.state))
+                        else if (FormState.Edit.Equals(this.state) || FormState.addition.Equals(this.state))
                         {
                             this.showData(fullInfo);
                         }

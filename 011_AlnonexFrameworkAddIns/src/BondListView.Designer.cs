@@ -64,6 +64,7 @@ namespace Alnonex.Framework.AddIns
             this.prepareCompleteBtn = new Alnonex.Framework.UIFrame.hsFunctionToolStripButton();
             this.auditBtn = new Alnonex.Framework.UIFrame.hsFunctionToolStripButton();
             this.hsFunctionToolStripButton3 = new Alnonex.Framework.UIFrame.hsFunctionToolStripButton();
+            this.additionBtn = new Alnonex.Framework.UIFrame.hsFunctionToolStripButton();
             this.hsPanel1.SuspendLayout();
             this.hsPager1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.bindingNavigator)).BeginInit();
@@ -427,7 +428,8 @@ namespace Alnonex.Framework.AddIns
             this.benEdit,
             this.prepareCompleteBtn,
             this.auditBtn,
-            this.hsFunctionToolStripButton3});
+            this.hsFunctionToolStripButton3,
+            this.additionBtn});
             this.hsToolStrip1.Location = new System.Drawing.Point(0, 0);
             this.hsToolStrip1.Name = "hsToolStrip1";
             this.hsToolStrip1.RenderMode = System.Windows.Forms.ToolStripRenderMode.System;
@@ -507,6 +509,14 @@ namespace Alnonex.Framework.AddIns
             this.hsFunctionToolStripButton3.ToolTipText = "查看";
             this.hsFunctionToolStripButton3.Click += new System.EventHandler(this.viewClk);
             // 
+            // additionBtn
+            // 
+            this.additionBtn.CustomTheme = false;
+            this.additionBtn.FunctionID = "2";
+            this.additionBtn.Name = "additionBtn";
+            this.additionBtn.Text = "补录";
+            this.additionBtn.Click += new System.EventHandler(this.additionClk);
+            // 
             // BondListView
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
@@ -546,6 +556,7 @@ namespace Alnonex.Framework.AddIns
         private System.Windows.Forms.BindingNavigator bindingNavigator;
         private System.Windows.Forms.BindingNavigator bindingNavigator1;
         private Alnonex.Framework.UIFrame.hsFunctionToolStripButton prepareCompleteBtn;
+        private Alnonex.Framework.UIFrame.hsFunctionToolStripButton additionBtn;
         private System.Windows.Forms.DataGridViewTextBoxColumn bondId;
         private System.Windows.Forms.DataGridViewTextBoxColumn bondCode;
         private System.Windows.Forms.DataGridViewTextBoxColumn bondShortName;

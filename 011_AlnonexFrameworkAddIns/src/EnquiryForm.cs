@@ -97,9 +97,9 @@ namespace Alnonex.Framework.AddIns
             {
                 foreach (EnquiryResult res in resp.enquiryList)
                 {
-                    // In edit mode the record being edited is among the results, since its memCode
-                    // is loaded into the field.
-                    if (string.Equals(memCode, res.memCode))
+                    // In edit mode the record being edited is among the results; it is no duplicate
+                    // of itself.
+                    if (string.Equals(memCode, res.memCode) && (enquiryResult == null || res.id != enquiryResult.id))
                     {
                         return true;
                     }

@@ -49,6 +49,8 @@ namespace Alnonex.Framework.AddIns
 			this.coLeaderCode = new System.Windows.Forms.DataGridViewTextBoxColumn();
 			this.coLeader = new System.Windows.Forms.DataGridViewTextBoxColumn();
 			this.regNoticeNumber = new Alnonex.Framework.HSControls.hsLabelTextBox();
+			this.hsToolStrip1 = new Alnonex.Framework.HSControls.hsToolStrip();
+			this.cancel = new Alnonex.Framework.UIFrame.hsFunctionToolStripButton();
 			this.hsPanel1.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.dicBondType)).BeginInit();
 			this.hsGroupBox2.SuspendLayout();
@@ -232,11 +234,27 @@ namespace Alnonex.Framework.AddIns
 			this.regNoticeNumber.Size = new System.Drawing.Size(252, 21);
 			this.regNoticeNumber.TabIndex = 0;
 			// 
+			// hsToolStrip1
+			// 
+			this.hsToolStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.cancel});
+			this.hsToolStrip1.Name = "hsToolStrip1";
+			this.hsToolStrip1.RenderMode = System.Windows.Forms.ToolStripRenderMode.System;
+			this.hsToolStrip1.TabIndex = 1;
+			// 
+			// cancel
+			// 
+			this.cancel.CommandType = Alnonex.Framework.HSControls.HSButton_CommandType.Cancel;
+			this.cancel.CustomTheme = false;
+			this.cancel.Name = "cancel";
+			this.cancel.Text = "取消";
+			this.cancel.Click += new System.EventHandler(this.cancel_Click);
+			// 
 			// RegNoticeViewForm
 			// 
 			this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-			this.ClientSize = new System.Drawing.Size(599, 406);
+			this.ClientSize = new System.Drawing.Size(599, 431);
 			// 
 			// 
 			// 
@@ -254,6 +272,7 @@ namespace Alnonex.Framework.AddIns
 			this.ColorTable.ControlCloseBoxPressed = System.Drawing.Color.FromArgb(((int)(((byte)(171)))), ((int)(((byte)(53)))), ((int)(((byte)(17)))));
 			this.ColorTable.InnerBorder = System.Drawing.Color.FromArgb(((int)(((byte)(200)))), ((int)(((byte)(250)))), ((int)(((byte)(250)))), ((int)(((byte)(250)))));
 			this.Controls.Add(this.hsPanel1);
+			this.Controls.Add(this.hsToolStrip1);
 			this.Name = "RegNoticeViewForm";
 			this.ParentContainer = this.components;
 			this.Text = "查看注册通知书信息";
@@ -293,5 +312,7 @@ namespace Alnonex.Framework.AddIns
         private System.Windows.Forms.DataGridViewTextBoxColumn coLeaderCode;
         private System.Windows.Forms.DataGridViewTextBoxColumn coLeader;
         private Alnonex.Framework.HSControls.hsLabelComboBox dicBondType;
+        private Alnonex.Framework.HSControls.hsToolStrip hsToolStrip1;
+        private Alnonex.Framework.UIFrame.hsFunctionToolStripButton cancel;
     }
 }

@@ -111,6 +111,63 @@ namespace Alnonex.Framework.Tests
         }
 
         /// <summary>
+        /// Job 51, 补录 on 暂存产品管理: the chosen product opens with what it holds; what is entered and submitted there is kept.
+        /// </summary>
+        [Fact]
+        public void SavedProductIsBackEnteredFromTheList()
+        {
+            string code = Replies.Unique(8);
+            NewBond(code, "补" + code);
+            Control view = QueryBondList(code);
+            DataGridView grid = Replies.Get<DataGridView>(view, "hsDataGridView1");
+            grid.CurrentCell = grid.Rows[0].Cells["bondCode"];
+            string shown = null;
+            Action<Form> enter = f =>
+            {
+                Assert.True(Replies.Wait(() => Replies.Get<hsLabelTextBox>(f, "bondCode").Value != ""));
+                shown = Replies.Get<hsLabelTextBox>(f, "bondShortName").Value;
+                Replies.Set(f, "contactName", "补录人");
+                foreach (string date in new[] { "publishDateB", "publishDateE", "valueDate", "consignPayEndDate", "subBeginDate", "subEndDate" })
+                    Replies.Set(f, date, DateTime.Today);
+                Replies.Set(f, "maturityDate", DateTime.Today.AddYears(1));
+                Replies.Set(f, "subRateUpper", 5m);
+                Replies.Set(f, "regAmount", 100000m);
+                Replies.FillRequired(f, "btnQuery_BeforeAutoValidate");
+                Replies.Click(f, "btnQuery");
+            };
+            using (var replies = new Replies(enter, DialogResult.Yes, DialogResult.OK))
+            {
+                Replies.Click(view, "additionBtn");
+                Replies.Expect(replies.Texts, "", "确认提交", "产品补录成功！");
+            }
+            Assert.Equal("补" + code, shown);
+            string bondId = ((ObjectView<BondInfo>)grid.Rows[0].DataBoundItem).Object.bondId;
+            var req = new QueryOneBondInfoReq { reqHdr = BBsDataHandler.CreateReqHdr(120067), bondId = bondId };
+            Assert.Equal("补录人", BBsDataHandler.SynSendRequest<QueryOneBondInfoReq, QueryOneBondInfoResp>(120067, req).bondFullInfo.bondBasicInfo.contactName);
+        }
+
+        /// <summary>
+        /// Job 53, 挂牌准备完成确认 (opened as its host opens it, with the bondId of a product the bond list query gives): shows the
+        /// product and confirms it.
+        /// </summary>
+        [Fact]
+        public void ListingPreparationIsConfirmedForAListedProduct()
+        {
+            string code = Replies.Unique(8);
+            NewBond(code, "挂" + code);
+            DataGridView grid = Replies.Get<DataGridView>(QueryBondList(code), "hsDataGridView1");
+            string bondId = ((ObjectView<BondInfo>)grid.Rows[0].DataBoundItem).Object.bondId;
+            string shown = null;
+            using (var replies = new Replies(new Action<Form>(f => { shown = Replies.Get<hsLabelTextBox>(f, "bondCode").Value; Replies.Click(f, "prepareFinish"); }), DialogResult.Yes, DialogResult.OK))
+            using (var form = new TalveraBondPrepareConfirm(bondId))
+            {
+                Assert.Equal(DialogResult.OK, form.ShowDialog());
+                Replies.Expect(replies.Texts, "挂牌准备完成确认", "确定执行挂牌准备确认操作吗", "挂牌准备完成确认成功");
+            }
+            Assert.Equal(code, shown);
+        }
+
+        /// <summary>
         /// Job 54: the four product lists by role show the bonds the institution may work on; on 本方已发行的产品 a product
         /// and its underwriting group are shown; 查看 on 已参团的产品 makes the chosen bond the current product (top menu and
         /// identity) and opens its 产品管理 page.
@@ -479,8 +536,8 @@ namespace Alnonex.Framework.Tests
         }
 
         /// <summary>
-        /// Job 53, 组团信息确认 (GroupForm; no page of the code opens it, so it is shown as its parameterless constructor
-        /// allows): lists the chosen product's underwriting group; 确认 confirms the group of a product.
+        /// Job 53, 组团信息确认 (its menu entry of 产品管理): lists the chosen product's underwriting group and closes on 关闭;
+        /// 确认 confirms the group of a product.
         /// </summary>
         [Fact]
         public void UnderwritingGroupIsListedAndConfirmed()
@@ -489,9 +546,11 @@ namespace Alnonex.Framework.Tests
             string[] members = null;
             try
             {
-                using (var form = new GroupForm())
-                using (new Replies(new Action<Form>(f => { members = Replies.Column(Replies.Get<DataGridView>(f, "hsDataGridView1"), "memFullName"); Replies.Click(f, "benEdit"); })))
-                    Assert.Equal(DialogResult.Cancel, form.ShowDialog());
+                using (var replies = new Replies(new Action<Form>(f => { members = Replies.Column(Replies.Get<DataGridView>(f, "hsDataGridView1"), "memFullName"); Replies.Click(f, "benEdit"); })))
+                {
+                    Menu("组团信息确认");
+                    Replies.Expect(replies.Texts, "组团信息确认");
+                }
             }
             finally
             {
@@ -505,10 +564,9 @@ namespace Alnonex.Framework.Tests
             ChooseProduct(code);
             try
             {
-                using (var form = new GroupForm())
                 using (var replies = new Replies(new Action<Form>(f => Replies.Click(f, "btnAdd")), DialogResult.OK))
                 {
-                    Assert.Equal(DialogResult.OK, form.ShowDialog());
+                    Menu("组团信息确认");
                     Replies.Expect(replies.Texts, "组团信息确认", "组团完成！");
                 }
             }
@@ -516,6 +574,12 @@ namespace Alnonex.Framework.Tests
             {
                 ClosePages("产品管理");
             }
+        }
+
+        /// <summary>Opens a dialog by its entry in the main window's menu group 产品管理 (BizServerData/menus.txt).</summary>
+        private void Menu(string title)
+        {
+            client.MainForm.MenuStrip.Items.OfType<ToolStripMenuItem>().Single(g => g.Text == "产品管理").DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == title).PerformClick();
         }
 
         private HsIdentity Identity

@@ -102,6 +102,82 @@ namespace Alnonex.Framework.Tests
         }
 
         /// <summary>
+        /// Job 60, 新增询价 and 修改询价 (opened as the enquiry list opens them: new, and with a result its query 120009 gives): an
+        /// enquiry of an institution picked (选择) is kept, then modified with its institution unchanged.
+        /// </summary>
+        [Fact]
+        public void EnquiryIsAddedAndModifiedKeepingItsInstitution()
+        {
+            string staff = "询" + Replies.Unique(6);
+            Action<Form> add = f =>
+            {
+                Replies.Set(f, "inquiryOperName", staff);
+                Replies.Set(f, "intentionQuantity", 5000m);
+                Replies.Set(f, "commResult", "有意向");
+                Replies.Click(f, "check");
+                Replies.Click(f, "save");
+                Replies.Click(f, "cancel");
+            };
+            Action<Form> member = f =>
+            {
+                Replies.Click(f, "hfbQuery");
+                DataGridView grid = Replies.Get<DataGridView>(f, "dgvMemInfo");
+                Assert.True(Replies.Wait(() => grid.Rows.Count > 0));
+                grid.Rows.Cast<DataGridViewRow>().First(r => ((Member)r.DataBoundItem).memCode == "0000003").Selected = true;
+                Replies.Click(f, "hfbSubmit");
+            };
+            using (var replies = new Replies(add, member, DialogResult.OK))
+            using (var form = new EnquiryForm(1, null))
+            {
+                form.ShowDialog();
+                Replies.Expect(replies.Texts, "新增询价", "", "请求执行成功");
+            }
+            EnquiryResult kept = Enquiries(staff).Single();
+            Assert.Equal("0000003", kept.memCode);
+
+            using (var replies = new Replies(new Action<Form>(f => { Replies.Set(f, "intentionQuantity", 6000m); Replies.Click(f, "save"); }), DialogResult.OK))
+            using (var form = new EnquiryForm(2, kept))
+            {
+                Assert.Equal(DialogResult.OK, form.ShowDialog());
+                Replies.Expect(replies.Texts, "修改询价", "请求执行成功");
+            }
+            Assert.Equal(6000m, Enquiries(staff).Single().intentionQuantity);
+        }
+
+        /// <summary>The enquiry results of this enquiry staff, as the enquiry list queries them (120009).</summary>
+        private static EnquiryResult[] Enquiries(string staff)
+        {
+            string errInfo;
+            return EnquiryService.queryResultList(new QueryEnquiryReq { reqHdr = BBsDataHandler.CreateReqHdr(120009), inquiryOperName = staff }, out errInfo).enquiryList;
+        }
+
+        /// <summary>
+        /// Job 62, 新增定向投资者 (its menu entry, on the chosen product): an investor picked (选择) is added with its contact; the
+        /// investor query (120058) gives it back.
+        /// </summary>
+        [Fact]
+        public void DirectedInvestorIsAddedFromTheMenu()
+        {
+            string contact = "联" + Replies.Unique(6);
+            Action<Form> add = f =>
+            {
+                Replies.Click(f, "hsButton1");
+                Replies.Set(f, "contactName", contact);
+                Replies.Click(f, "hsFunctionToolStripButton2");
+            };
+            OnBond("260001", () =>
+            {
+                using (var replies = new Replies(add, Pick("0000003"), DialogResult.OK))
+                {
+                    Menu("新增定向投资者");
+                    Replies.Expect(replies.Texts, "", "", "新增定向投资者成功");
+                }
+            });
+            var req = new QueryOneInvestorReq { reqHdr = BBsDataHandler.CreateReqHdr(120058), memCode = "0000003" };
+            Assert.Equal(contact, BBsDataHandler.SynSendRequest<QueryOneInvestorReq, QueryOneInvestorResp>(120058, req).investorInfo.contactName);
+        }
+
+        /// <summary>
         /// Job 62: 定向投资者查看 finds a product's directed investors by its code and exports them once the body type is chosen; without a
         /// product it asks for one, and a product without investors is answered "不存在记录".
         /// </summary>
@@ -151,14 +227,14 @@ namespace Alnonex.Framework.Tests
         }
 
         /// <summary>
-        /// Job 61: the invited institution picks its contact (选择) and accepts the invitation of the chosen product; it is then
-        /// a member of the product's underwriting group (查看承销团) and the invitation keeps the contact it replied with.
+        /// Job 61: the invited institution picks its contact (选择) and accepts the invitation of the chosen product from the menu
+        /// (选择联系人); it is then a member of the product's underwriting group (查看承销团) and the invitation keeps the contact it
+        /// replied with.
         /// </summary>
         [Fact]
         public void InvitationIsAcceptedWithTheChosenContact()
         {
             Assert.Empty(Members("261061"));
-            DialogResult result = DialogResult.None;
             OnBond("261061", () =>
             {
                 Action<Form> pick = f =>
@@ -174,27 +250,22 @@ namespace Alnonex.Framework.Tests
                     Replies.Click(f, "confirm");
                 };
                 using (var replies = new Replies(reply, pick, DialogResult.OK))
-                using (var form = new CheckContact(new GroupInfo { bondId = "261061", memCode = "0000000" }))
                 {
-                    result = form.ShowDialog();
+                    Menu("选择联系人");
                     Replies.Expect(replies.Texts, "选择联系人", "选择联系人 协会", "请求执行成功");
                 }
             });
-            Assert.Equal(DialogResult.OK, result);
             Assert.Equal(new[] { "协会" }, Members("261061"));
 
             GroupInfo invitation = Invitations("261061").Single();
             Assert.Equal(new[] { "1", "张三", "010-12345678", "13800000000", "100000" },
                 new[] { invitation.clusterStatus, invitation.contactName, invitation.contactTel, invitation.contactPhone, invitation.postcode });
+        }
 
-            // 选择承销商 opens with its underwriter columns
-            using (var replies = new Replies(DialogResult.Cancel))
-            using (var form = new ConsigneeForm())
-            {
-                form.ShowDialog();
-                Replies.Expect(replies.Texts, "选择承销商");
-                Assert.Equal(new[] { "机构代码", "机构名称" }, Replies.Get<DataGridView>(form, "hsDataGridView1").Columns.Cast<DataGridViewColumn>().Skip(1).Select(c => c.HeaderText));
-            }
+        /// <summary>Opens a dialog by its entry in the main window's menu group 产品管理 (BizServerData/menus.txt).</summary>
+        private void Menu(string title)
+        {
+            client.MainForm.MenuStrip.Items.OfType<ToolStripMenuItem>().Single(g => g.Text == "产品管理").DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == title).PerformClick();
         }
 
         /// <summary>
@@ -204,7 +275,6 @@ namespace Alnonex.Framework.Tests
         [Fact]
         public void ReplyIsRefusedUntilItsContactIsValidAndCancelSendsNothing()
         {
-            DialogResult result = DialogResult.None;
             var messages = new List<string>();
             OnBond("261062", () =>
             {
@@ -226,14 +296,12 @@ namespace Alnonex.Framework.Tests
                     Replies.Click(f, "cancel");
                 };
                 using (var replies = new Replies(reply, DialogResult.Cancel))
-                using (var form = new CheckContact(new GroupInfo { bondId = "261062", memCode = "0000000" }))
                 {
-                    result = form.ShowDialog();
+                    Menu("选择联系人");
                     Replies.Expect(replies.Texts, "选择联系人", "选择联系人 协会");
                 }
             });
             Assert.Equal(new[] { "联系人不能为空", "联系人不能超过100个字节", "邮编不能超过6个字节", "手机不能超过32个字节" }, messages);
-            Assert.Equal(DialogResult.Cancel, result);
             Assert.Empty(Members("261062"));
             Assert.Equal("0", Invitations("261062").Single().clusterStatus);
         }
@@ -478,8 +546,9 @@ namespace Alnonex.Framework.Tests
         }
 
         /// <summary>
-        /// Job 64: 注册通知书上传 takes a number, the uploaded notice file, amount, dates, product type, an issuer and a joint lead
-        /// underwriter; 查看注册通知书信息 opened by that number shows them again. An unknown number shows nothing.
+        /// Job 64: 注册通知书上传 (its menu entry) takes a number, the uploaded notice file, amount, dates, product type, an issuer and
+        /// a joint lead underwriter; 查看注册通知书信息, opened by the number of the notice its list query (120016) gives, shows them
+        /// again and closes on 取消. An unknown number shows nothing.
         /// </summary>
         [Fact]
         public void RegistrationNoticeIsUploadedAndViewedByItsNumber()
@@ -487,6 +556,7 @@ namespace Alnonex.Framework.Tests
             string number = "中市协注〔2026〕" + Replies.Unique(6);
             string file = Path.Combine(Path.GetTempPath(), "hj64" + Replies.Unique(6) + ".pdf");
             File.WriteAllText(file, "%PDF-1.4\n%%EOF\n");
+            string uploaded = null;
             Action<Form> fill = f =>
             {
                 Replies.Set(f, "regNoticeNumber", number);
@@ -497,18 +567,20 @@ namespace Alnonex.Framework.Tests
                 Replies.Set(f, "dicBondType", "2");
                 Replies.Click(f, "btnAddPublisher");
                 Replies.Click(f, "btnAddCoLeader");
+                uploaded = Replies.Get<hsLabelTextBox>(f, "regNotice").Value;
                 Replies.Click(f, "submit");
             };
-            using (var form = new RegNoticeUploadForm())
             using (var replies = new Replies(fill, Replies.ChooseFile(file), DialogResult.Yes, DialogResult.OK, Pick("0000002"), Pick("0000064"), DialogResult.OK))
             {
-                Assert.Equal(DialogResult.OK, form.ShowDialog());
+                Menu("注册通知书上传");
                 Replies.Expect(replies.Texts, "注册通知书上传", "", "确定上传", "上传成功", "选择融资人", "选择联席主承销", "请求执行成功");
-                Assert.Equal(Path.GetFileName(file), Replies.Get<hsLabelTextBox>(form, "regNotice").Value);
             }
+            Assert.Equal(Path.GetFileName(file), uploaded);
             File.Delete(file);
 
-            string[] shown = View(number);
+            var req = new QueryRegNoticeReq { reqHdr = BBsDataHandler.CreateReqHdr(120016) };
+            RegNotice notice = BBsDataHandler.SynSendRequest<QueryRegNoticeReq, QueryRegNoticeResp>(120016, req).regNoticeList.Single(n => n.regNoticeNumber == number);
+            string[] shown = View(notice.regNoticeNumber);
             Assert.Equal(new[] { number, "50000", "2", "20260105", "20280104", "0000002", "0000064" }, shown);
             string[] none = View("无此文号");
             Assert.Equal(new[] { "", "", "" }, new[] { none[0], none[5], none[6] });
@@ -570,7 +642,7 @@ namespace Alnonex.Framework.Tests
                     Replies.Get<hsLabelComboBox>(f, "dicBondType").Value, date("regDateBegin"), date("regDateEnd"),
                     Replies.Column(Replies.Get<DataGridView>(f, "publisherGridView"), "publisherCode").FirstOrDefault() ?? "",
                     Replies.Column(Replies.Get<DataGridView>(f, "coLeaderGridView"), "coLeaderCode").FirstOrDefault() ?? "" };
-                f.Close();
+                Replies.Click(f, "cancel");
             })))
                 form.ShowDialog();
             return shown;

@@ -249,8 +249,8 @@ namespace Alnonex.Framework.Tests
         /// <summary>产品选择: queries the products and takes the first.</summary>
         private static readonly Action<Form> PickProduct = f => { Dialogs.Call(f, "query", null, EventArgs.Empty); Pick(f, "dgvProduct", 0); Dialogs.Call(f, "confirm", null, EventArgs.Empty); };
 
-        // Jobs 71-76: the dialogs of 013 have no host page in the code; each is opened as its host would open it, and the
-        // requests it makes are seen again through the queries such a page would make (110011, 110022, 110030).
+        // Jobs 71-76: the dialogs of 013 have no host page in the code; each is opened as its host would open it, with a record
+        // its list query gives, and the requests it makes are seen again through those queries (110011, 110022, 110030, 161504).
 
         /// <summary>Job 71: 操作员基本信息 (new) sends an operator for review; the request lists and its review shows what was entered.</summary>
         [Fact]
@@ -277,7 +277,7 @@ namespace Alnonex.Framework.Tests
         [Fact]
         public void OperatorRequestIsReturnedResubmittedAndPassed()
         {
-            var audit = new OperatorAuditInfo { auditId = 1101, auditType = "1" };
+            OperatorAuditInfo audit = OperatorAudits().Single(a => a.auditId == 1101);
             using (var steps = new Replies((Action<Form>)(f => Replies.Click(f, "hfbBack")), DialogResult.Yes, DialogResult.OK))
                 ShowDialog(new OperatorAuditDetailForm(audit));
             Assert.Equal("4", OperatorAudits().Single(a => a.auditId == 1101).auditStatus);
@@ -297,7 +297,7 @@ namespace Alnonex.Framework.Tests
         [Fact]
         public void OperatorPostsAreSetAndAReturnedRequestWithdrawn()
         {
-            var oper = new OperatorInfo { operId = 3, operCode = "postoper01", operName = "岗位操作员", memCode = "0000000" };
+            OperatorInfo oper = Operators().Single(o => o.operId == 3);
             string[] posts = null;
             Action<Form> tick = f =>
             {
@@ -311,7 +311,7 @@ namespace Alnonex.Framework.Tests
             Assert.Contains("产品录入岗", posts);
             Assert.Single(OperatorAudits(), a => a.operId == 3 && a.auditStatus == "1");
 
-            var returned = new OperatorAuditInfo { auditId = 1102, auditType = "1" };
+            OperatorAuditInfo returned = OperatorAudits().Single(a => a.auditId == 1102);
             using (new Replies((Action<Form>)(f => Replies.Click(f, "hfbBack")), DialogResult.Yes, DialogResult.OK))
                 ShowDialog(new OperatorPostSetAuditDetailForm(returned));
             using (new Replies((Action<Form>)(f => Replies.Click(f, "hfbDelete")), DialogResult.Yes, DialogResult.OK))
@@ -331,10 +331,10 @@ namespace Alnonex.Framework.Tests
             Assert.Equal("1", PostAudits().Single(a => a.postName == name).auditStatus);
 
             using (new Replies((Action<Form>)(f => Replies.Click(f, "hfbSubmit")), DialogResult.Yes, DialogResult.OK))
-                ShowDialog(new PostAuditDetailForm(new PostAuditInfo { auditId = 2201 }));
+                ShowDialog(new PostAuditDetailForm(PostAudits().Single(a => a.auditId == 2201)));
             Assert.Equal("3", PostAudits().Single(a => a.auditId == 2201).auditStatus);
 
-            var returned = new PostAuditInfo { auditId = 2202 };
+            PostAuditInfo returned = PostAudits().Single(a => a.auditId == 2202);
             using (new Replies((Action<Form>)(f => Replies.Click(f, "hfbBack")), DialogResult.Yes, DialogResult.OK))
                 ShowDialog(new PostAuditDetailForm(returned));
             using (new Replies((Action<Form>)(f => Replies.Click(f, "hfbDelete")), DialogResult.Yes, DialogResult.OK))
@@ -390,7 +390,7 @@ namespace Alnonex.Framework.Tests
 
             using (var steps = new Replies((Action<Form>)(f => { Replies.Click(f, "toolBtnPostAudit"); f.Close(); }), DialogResult.OK))
             {
-                ShowDialog(new OperatorPostSetForm(new OperatorInfo { operId = 4, memCode = ClientFixture.MemCode }));
+                ShowDialog(new OperatorPostSetForm(Operators().Single(o => o.operId == 4)));
                 Assert.Contains("请至少选择一个岗位", steps.Texts[1]);
             }
             using (var steps = new Replies((Action<Form>)(f => { Replies.Click(f, "hfbSubmit"); f.Close(); }), DialogResult.OK))
@@ -450,6 +450,13 @@ namespace Alnonex.Framework.Tests
         {
             var req = new QueryOperatorAuditReq { reqHdr = BBsDataHandler.CreateReqHdr(110011) };
             return BBsDataHandler.SynSendRequest<QueryOperatorAuditReq, QueryOperatorAuditResp>(110011, req).operAuditInfoList;
+        }
+
+        /// <summary>The operators of the institution, as their list page would query them (161504).</summary>
+        private static OperatorInfo[] Operators()
+        {
+            var req = new QueryAssociationOperReq { reqHdr = BBsDataHandler.CreateReqHdr(161504) };
+            return BBsDataHandler.SynSendRequest<QueryAssociationOperReq, QueryAssociationOperResp>(161504, req).operInfoList;
         }
 
         /// <summary>The post requests, as their list page would query them (110022).</summary>
