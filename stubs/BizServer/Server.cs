@@ -245,14 +245,22 @@ namespace BizServer
             }
             if (verb == "replace")
             {
-                // with a key, only the records of the key values the rows name are replaced; rows without one share a new value
+                // with a key, only the records of the key values the rows name are replaced, keeping the fields a row does not
+                // name; rows without one share a new value
                 List<Row> rows = fields.Values.OfType<List<Row>>().SelectMany(r => r).ToList();
                 string key = f.Str("key"), value = (++lastId).ToString();
                 foreach (Row row in rows.Where(row => key != "" && row.Str(key) == ""))
                     row[key] = value;
-                records.RemoveAll(r => key == "" || rows.Any(row => row.Str(key) == r.Str(key)));
+                List<Row> replaced = records.Where(r => key != "" && rows.Any(row => row.Str(key) == r.Str(key))).ToList();
+                records.RemoveAll(r => key == "" || replaced.Contains(r));
                 foreach (Row row in rows)
-                    records.Add(new Row(row) { ["id"] = ++lastId });
+                {
+                    var record = new Row(replaced.LastOrDefault(r => r.Str(key) == row.Str(key)) ?? new Row());
+                    foreach (var kv in row)
+                        record[kv.Key] = kv.Value;
+                    record["id"] = ++lastId;
+                    records.Add(record);
+                }
                 return Typed(answer);
             }
             if (verb == "add")

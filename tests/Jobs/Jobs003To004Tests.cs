@@ -11,9 +11,9 @@ using Xunit;
 namespace Alnonex.Framework.Tests
 {
     /// <summary>
-    /// Jobs 15-23 (parts 003 and 004): each screen opened as a menu opens it (a dialog without a host page as its
-    /// caller would create it), on the bond of BizServerData/store/bond.txt chosen as a bond list chooses it
-    /// (HsIdentity.OperRole), and driven through its own controls.
+    /// Jobs 15-23 (parts 003 and 004): each screen opened as a menu opens it (a dialog whose host page is not among the
+    /// parts with the record its host hands it, fetched through its family's query), on the bond of
+    /// BizServerData/store/bond.txt chosen as a bond list chooses it (HsIdentity.OperRole), and driven through its own controls.
     /// </summary>
     [Collection("Client")]
     public class Jobs003To004Tests
@@ -42,6 +42,13 @@ namespace Alnonex.Framework.Tests
                 Assert.StartsWith("A000000001|示例投资一号", Rows(Replies.Get<DataGridView>(view, "dgvTrustAccounts")).Single());
                 Assert.Equal("张三", Value(view, "contactName"));
                 Assert.False(Replies.Get<Control>(view, "btnAdd").Enabled);
+                // the offer's detail, as its host hands it the offer query's lines, accounts and clause
+                QueryInvPurchaseresResp offer = PurchaseResService.QueryInvPurchaseRes(new QueryInvPurchaseresReq());
+                using (Form detail = Show(new PurchaseOfferDetailForm(offer.purchaseResDetailList.ToList(), offer.accountFunds, offer.purchaseres.additionalClause)))
+                {
+                    Assert.Equal(new[] { "1000" }, Replies.Column(Replies.Get<DataGridView>(detail, "resDetail"), "purchaseAmount").Select(a => decimal.Parse(a).ToString("0")));
+                    Assert.Equal("A000000001", Convert.ToString(Replies.Get<DataGridView>(detail, "dgvTrustAccounts").Rows[0].Cells[0].Value));
+                }
 
                 offers.Rows[0].Cells[1].Value = 2000m;
                 using (new Replies(DialogResult.OK))
@@ -120,8 +127,12 @@ namespace Alnonex.Framework.Tests
                 AddOffer(view, 1500m);
                 try
                 {
-                    using (var check = (PlacingCheckForm)Show(new PlacingCheckForm()))
-                        Assert.Equal(new[] { "张三|1500" }, check.detailList.Select(r => r.contactName + "|" + r.purchaseTotal));
+                    using (new Replies((Action<Form>)(check =>
+                    {
+                        Assert.Equal(new[] { "张三|1500" }, ((PlacingCheckForm)check).detailList.Select(r => r.contactName + "|" + r.purchaseTotal));
+                        check.Close(); // its buttons have no handlers
+                    })))
+                        FromMenu("定价配售复核");
                 }
                 finally
                 {
@@ -170,12 +181,11 @@ namespace Alnonex.Framework.Tests
         {
             OnBond(() =>
             {
-                using (Form add = Show(new AddParchaseOrderForm()))
+                using (var tips = new Replies((Action<Form>)(add =>
                 {
                     Replies.Set(add, "combox", "A000000002  -");
                     Replies.Set(add, "receiveBox", "0000001  -");
-                    using (new Replies(PickFirst))
-                        Replies.Click(add, "hsButton2");
+                    Replies.Click(add, "hsButton2");
                     Replies.Set(add, "bankNo", "102100099996");
                     Replies.Set(add, "bankName", "示例银行北京分行");
                     Replies.Set(add, "bankAccountName", "示例投资二号");
@@ -184,11 +194,11 @@ namespace Alnonex.Framework.Tests
                     DataGridView lines = Replies.Get<DataGridView>(add, "dgvDetail");
                     lines.Rows[0].Cells[0].Value = 4.2m;
                     lines.Rows[0].Cells[1].Value = 500m;
-                    using (var tips = new Replies(DialogResult.OK))
-                    {
-                        Replies.Click(add, "tbcNew");
-                        Assert.Contains(tips.Texts, t => t.Contains("操作成功"));
-                    }
+                    Replies.Click(add, "tbcNew");
+                }), PickFirst, DialogResult.OK))
+                {
+                    FromMenu("申购定单请求-新增");
+                    Assert.Contains(tips.Texts, t => t.Contains("操作成功"));
                 }
                 PurchaseOrder order = Orders().Single(o => o.applicantAccount == "A000000002");
                 Assert.Equal(new[] { "示例投资二号", "0000001", "010-12345678" }, new[] { order.applicantName, order.appMemCode, order.contactPhone });
@@ -221,7 +231,7 @@ namespace Alnonex.Framework.Tests
             File.WriteAllText(file, "make-up order");
             OnBond(() =>
             {
-                using (Form add = Show(new AddParchaseOrderMakeUpForm()))
+                using (var tips = new Replies((Action<Form>)(add =>
                 {
                     Replies.Set(add, "applicationAccount", "A000000003");
                     Replies.Set(add, "applicationAccountName", "示例投资三号");
@@ -235,18 +245,17 @@ namespace Alnonex.Framework.Tests
                     // the investor as the member picker (MemQueryForm) gives it
                     Replies.Set(add, "invMan", "0000001");
                     Replies.Get<Control>(add, "invManName").Text = "示例证券股份有限公司";
-                    using (new Replies(Replies.ChooseFile(file), DialogResult.Yes, DialogResult.OK))
-                        Replies.Click(add, "hsButton8");
+                    Replies.Click(add, "hsButton8");
                     Assert.Equal("补录附件.txt", Replies.Get<Control>(add, "attachFile").Text);
                     Replies.Click(add, "hsFunctionToolStripButton1");
                     DataGridView lines = Replies.Get<DataGridView>(add, "dgvDetail");
                     lines.Rows[0].Cells[0].Value = 4m;
                     lines.Rows[0].Cells[1].Value = 300m;
-                    using (var tips = new Replies(DialogResult.OK))
-                    {
-                        Replies.Click(add, "tbcNew");
-                        Assert.Contains(tips.Texts, t => t.Contains("操作成功"));
-                    }
+                    Replies.Click(add, "tbcNew");
+                }), Replies.ChooseFile(file), DialogResult.Yes, DialogResult.OK, DialogResult.OK))
+                {
+                    FromMenu("申购定单补录-新增");
+                    Assert.Contains(tips.Texts, t => t.Contains("操作成功"));
                 }
                 PurchaseOrder order = MadeUpOrders().Single(o => o.applicantAccount == "A000000003");
                 Assert.Equal(new[] { "补录附件.txt", "0000001" }, new[] { order.fileName, order.appMemCode });
@@ -354,8 +363,8 @@ namespace Alnonex.Framework.Tests
         {
             OnBond(() =>
             {
-                var result = new DistResultDetail { bondCode = "260001", bondName = "26示例SCP001", trustAccount = "A000000001" };
-                using (Form add = Show(new AddDistOrderForm(result, null, "1", 20000m)))
+                DistResultDetail result = DistResults().distresultdetaillist.Single(d => d.trustAccount == "A000000001");
+                using (Form add = Show(new AddDistOrderForm(result, null, "1", result.distAmount)))
                 {
                     Assert.Equal("260001", Value(add, "txtBondCode"));
                     // the buyer as the member picker (SelectMemcodeForm) gives it
@@ -405,8 +414,10 @@ namespace Alnonex.Framework.Tests
         {
             OnBond(() =>
             {
-                var details = new List<DistResultDetail> { new DistResultDetail { orgName = "示例证券股份有限公司", trustAccount = "A000000002", purchaseAmount = 10000m } };
-                using (Form adjust = Show(new GroupDistForm(details, 8000m)))
+                QuerydistresultResp results = DistResults();
+                List<DistResultDetail> details = results.distresultdetaillist.OrderBy(d => d.trustAccount).ToList();
+                Assert.Equal(30000m, results.distresultlist.faceAmount);
+                using (Form adjust = Show(new GroupDistForm(details, results.distresultlist.faceAmount)))
                 {
                     Func<string, List<string>> submit = cause =>
                     {
@@ -417,16 +428,23 @@ namespace Alnonex.Framework.Tests
                             return dialogs.Texts;
                         }
                     };
-                    details[0].distAmount = 9000m;
-                    details[0].settlementAmount = 9000m;
+                    details[1].distAmount = 12000m;
+                    details[1].settlementAmount = 12000m;
                     Assert.Contains(submit("配售调整"), t => t.Contains("调整后的所有分销明细总额不得超过可分销总额"));
-                    details[0].distAmount = 0m;
+                    details[0].distAmount = details[1].distAmount = 0m;
                     Assert.Contains(submit("配售调整"), t => t.Contains("调整后的所有分销明细总额不能为0"));
-                    details[0].distAmount = 6000m;
+                    details[0].distAmount = 18000m;
                     details[0].settlementAmount = 0m;
                     Assert.Contains(submit("配售调整"), t => t.Contains("结算金额不能为空"));
+                    details[0].settlementAmount = 18000m;
+                    details[1].distAmount = details[1].settlementAmount = 12000m;
+                    using (new Replies(DialogResult.Yes, DialogResult.OK))
+                        Replies.Click(adjust, "changeSubmit");
                 }
-                using (Form confirm = Show(new SelectBankAndInfoForm("1", "0")))
+                results = DistResults();
+                Assert.Equal(new[] { 18000m, 12000m }, results.distresultdetaillist.OrderBy(d => d.trustAccount).Select(d => d.distAmount));
+                Assert.Equal(30000m, results.distresultlist.faceAmount);
+                using (Form confirm = Show(new SelectBankAndInfoForm("0", results.distresultdetaillist[0].detailId)))
                 using (var dialogs = new Replies(DialogResult.OK))
                 {
                     Replies.Click(confirm, "hfbSubmit");
@@ -442,7 +460,8 @@ namespace Alnonex.Framework.Tests
             File.WriteAllText(scan, "%PDF-1.4 registration scan");
             OnBond(() =>
             {
-                using (Form files = Show(new RegFileCreateAndUploadForm(BondId, "260001")))
+                BondBasicInfo bond = new RightService().selectByBondId(BondId).bondBasicInfo;
+                using (Form files = Show(new RegFileCreateAndUploadForm(bond.bondId, bond.bondCode)))
                 {
                     DataGridView rows = Replies.Get<DataGridView>(files, "regFilesDgv");
                     Assert.Equal(new[] { "02", "03", "04", "06" }, rows.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["fileType"].Value)));
@@ -471,7 +490,7 @@ namespace Alnonex.Framework.Tests
                     }
                 }
 
-                using (Form upload = Show(new UploadScanningForm(BondId, "260001", "26示例SCP001")))
+                using (Form upload = Show(new UploadScanningForm(bond.bondId, bond.bondCode, bond.bondShortName)))
                 {
                     using (new Replies(Replies.ChooseFile(scan)))
                         Replies.Click(upload, "btnSelectFile");
@@ -484,6 +503,29 @@ namespace Alnonex.Framework.Tests
                     }
                 }
             }, "2");
+        }
+
+        [Fact]
+        public void InvestorAndGroupPickersListWhatTheirQueriesGive()
+        {
+            OnBond(() =>
+            {
+                // the institutions of a role (BizServerData/store/member.txt: 6), as a page picking them opens it
+                using (Form investors = Show(new selectInvestorsForm("6", "", rows => { })))
+                {
+                    Replies.Click(investors, "hsFunctionToolStripButton2");
+                    Assert.Equal(new[] { "0000002" }, Replies.Get<DataGridView>(investors, "hsDataGridView1").Rows.Cast<DataGridViewRow>().Select(r => ((Member)r.DataBoundItem).memCode));
+                }
+                // the bond's formed group (group.txt), for the bond its host hands it
+                using (var group = (GroupSelectForm)Show(new GroupSelectForm(new RightService().selectByBondId(BondId).bondBasicInfo.bondId)))
+                {
+                    DataGridView grid = Replies.Get<DataGridView>(group, "groupGrid");
+                    Assert.Equal(new[] { "示例证券股份有限公司" }, Replies.Column(grid, "memName"));
+                    grid.Rows[0].Selected = true;
+                    Replies.Click(group, "hfbSubmit");
+                    Assert.Equal("0000001", group.groupInfo.memCode);
+                }
+            });
         }
 
         [Fact]
@@ -508,6 +550,18 @@ namespace Alnonex.Framework.Tests
                 new QueryMessageReq { reqHdr = BBsDataHandler.CreateReqHdr(FunctionNo.BBS_BASE_QUERY_MESSAGE), msgTitle = "26示例SCP001申购已开始" });
             Assert.Equal("1", read.messagelist.Single().msgStatus);
             Assert.Equal("FenrimexInfoView", client.Open("示例平台信息栏").GetType().Name);
+        }
+
+        /// <summary>The bond's distribution results (GroupDistService's query), as the distribution result page lists them.</summary>
+        private static QuerydistresultResp DistResults()
+        {
+            return GroupDistService.queryList(new QuerydistresultReq());
+        }
+
+        /// <summary>Opens a dialog from its entry in the main menu's 申购配售 group (BizServerData/menus.txt, type 3).</summary>
+        private void FromMenu(string title)
+        {
+            client.MainForm.MenuStrip.Items.OfType<ToolStripMenuItem>().Single(g => g.Text == "申购配售").DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == title).PerformClick();
         }
 
         /// <summary>The subscription orders, as PurchaseOrderService (internal to the add-ins) lists them for the order pages.</summary>
