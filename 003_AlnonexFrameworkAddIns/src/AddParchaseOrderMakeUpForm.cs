@@ -416,6 +416,7 @@ namespace Alnonex.Framework.AddIns
             this.hsButton1 = new HSControls.hsButton();
             this.attachFile = new HSControls.hsLinkLabel();
             this.hsButton8 = new HSControls.hsButton();
+            this.hsButton2 = new HSControls.hsButton();
             this.contactFax = new HSControls.hsLabelTextBox();
             this.contactEmail = new HSControls.hsLabelTextBox();
             this.contactPhone = new HSControls.hsLabelTextBox();
@@ -518,6 +519,7 @@ namespace Alnonex.Framework.AddIns
             this.hsGroupBox1.Controls.Add(this.hsButton1);
             this.hsGroupBox1.Controls.Add(this.attachFile);
             this.hsGroupBox1.Controls.Add(this.hsButton8);
+            this.hsGroupBox1.Controls.Add(this.hsButton2);
             this.hsGroupBox1.Controls.Add(this.hsGroupBox2);
             this.hsGroupBox1.Controls.Add(this.contactFax);
             this.hsGroupBox1.Controls.Add(this.contactEmail);
@@ -645,6 +647,16 @@ namespace Alnonex.Framework.AddIns
             this.hsButton8.Text = "附件上传";
             this.hsButton8.UseVisualStyleBackColor = false;
             this.hsButton8.Click += new System.EventHandler(this.hsButton8_Click);
+            // 
+            // hsButton2
+            // 
+            this.hsButton2.Location = new System.Drawing.Point(253, 155);
+            this.hsButton2.Name = "hsButton2";
+            this.hsButton2.Size = new System.Drawing.Size(40, 23);
+            this.hsButton2.TabIndex = 10;
+            this.hsButton2.Text = "选择";
+            this.hsButton2.UseVisualStyleBackColor = false;
+            this.hsButton2.Click += new System.EventHandler(this.hsButton2_Click_1);
             // 
             // contactFax
             // 
@@ -855,6 +867,7 @@ namespace Alnonex.Framework.AddIns
         UIFrame.hsFunctionToolStripButton hsFunctionToolStripButton3;
         HSControls.hsLinkLabel attachFile;
         HSControls.hsButton hsButton8;
+        HSControls.hsButton hsButton2;
         HSControls.hsButton hsButton1;
         HSControls.hsLabelTextBox invMan;
         HSControls.hsTextBox invManName;

@@ -38,6 +38,7 @@ namespace Alnonex.Framework.AddIns
             this.hsGroupBox1 = new Alnonex.Framework.HSControls.hsGroupBox();
             this.hsLabel2 = new Alnonex.Framework.HSControls.hsLabel();
             this.hsButton3 = new Alnonex.Framework.HSControls.hsButton();
+            this.hsButton2 = new Alnonex.Framework.HSControls.hsButton();
             this.invMan = new Alnonex.Framework.HSControls.hsLabelTextBox();
             this.bankAccount = new Alnonex.Framework.HSControls.hsLabelTextBox();
             this.bankNo = new Alnonex.Framework.HSControls.hsLabelTextBox();
@@ -129,6 +130,7 @@ namespace Alnonex.Framework.AddIns
             // 
             this.hsGroupBox1.Controls.Add(this.hsLabel2);
             this.hsGroupBox1.Controls.Add(this.hsButton3);
+            this.hsGroupBox1.Controls.Add(this.hsButton2);
             this.hsGroupBox1.Controls.Add(this.invMan);
             this.hsGroupBox1.Controls.Add(this.bankAccount);
             this.hsGroupBox1.Controls.Add(this.bankNo);
@@ -173,6 +175,16 @@ namespace Alnonex.Framework.AddIns
             this.hsButton3.Text = "选择";
             this.hsButton3.UseVisualStyleBackColor = false;
             this.hsButton3.Click += new System.EventHandler(this.hsButton3_Click);
+            // 
+            // hsButton2
+            // 
+            this.hsButton2.Location = new System.Drawing.Point(325, 144);
+            this.hsButton2.Name = "hsButton2";
+            this.hsButton2.Size = new System.Drawing.Size(40, 23);
+            this.hsButton2.TabIndex = 10;
+            this.hsButton2.Text = "选择";
+            this.hsButton2.UseVisualStyleBackColor = false;
+            this.hsButton2.Click += new System.EventHandler(this.hsButton2_Click);
             // 
             // invMan
             // 
@@ -512,6 +524,7 @@ namespace Alnonex.Framework.AddIns
         private Alnonex.Framework.HSControls.hsLabelTextBox bankName;
         private Alnonex.Framework.HSControls.hsLabelTextBox invMan;
         private Alnonex.Framework.HSControls.hsButton hsButton3;
+        private Alnonex.Framework.HSControls.hsButton hsButton2;
         private Alnonex.Framework.HSControls.hsLabel hsLabel2;
         private Alnonex.Framework.HSControls.DataGridViewNumericColumn dataGridViewTextBoxColumn1;
         private Alnonex.Framework.HSControls.DataGridViewNumericColumn dataGridViewTextBoxColumn2;

@@ -235,9 +235,8 @@ namespace Alnonex.Framework.Tests
                 {
                     Replies.Set(add, "applicationAccount", "A000000003");
                     Replies.Set(add, "applicationAccountName", "示例投资三号");
-                    Replies.Set(add, "contactName", "张三");
-                    Replies.Set(add, "contactPhone", "13800000000");
-                    Replies.Set(add, "contactFax", "010-12345679");
+                    Replies.Click(add, "hsButton2");
+                    Assert.Equal("13800000000", Value(add, "contactPhone"));
                     Replies.Set(add, "bankNo", "102100099996");
                     Replies.Set(add, "bankName", "示例银行北京分行");
                     Replies.Set(add, "bankAccountName", "示例投资三号");
@@ -252,7 +251,7 @@ namespace Alnonex.Framework.Tests
                     lines.Rows[0].Cells[0].Value = 4m;
                     lines.Rows[0].Cells[1].Value = 300m;
                     Replies.Click(add, "tbcNew");
-                }), Replies.ChooseFile(file), DialogResult.Yes, DialogResult.OK, DialogResult.OK))
+                }), PickFirst, Replies.ChooseFile(file), DialogResult.Yes, DialogResult.OK, DialogResult.OK))
                 {
                     FromMenu("申购定单补录-新增");
                     Assert.Contains(tips.Texts, t => t.Contains("操作成功"));
