@@ -549,8 +549,7 @@ namespace Alnonex.Framework.AddIns
         }
         private string fileNameByPath(string path)
         {
-            int i = path.LastIndexOf("\\");
-            return path.Substring(i+1);
+            return Path.GetFileName(path);
         }
         /// <summary>
         /// 加载

@@ -199,9 +199,8 @@ namespace Alnonex.Framework.AddIns
 
         private String fileNameByPath(String path)
         {
-            // With no backslash, LastIndexOf gives -1, so Substring(0) returns the whole string.
-            int index = path.LastIndexOf("\\");
-            return path.Substring(index + 1);
+            // The name after the last separator of the platform (the whole string when there is none).
+            return System.IO.Path.GetFileName(path);
         }
     }
 }

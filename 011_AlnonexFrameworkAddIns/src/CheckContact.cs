@@ -19,7 +19,6 @@ namespace Alnonex.Framework.AddIns
         public CheckContact(GroupInfo info)
         {
             InitializeComponent();
-            // info is stored but not read anywhere in this class.
             this.info = info;
         }
 
@@ -51,6 +50,7 @@ namespace Alnonex.Framework.AddIns
             // "1" is the value this dialog always sends as the reply result; the service method is
             // shared with the refuse path.
             req.confirmResult = "1";
+            req.bondId = info == null ? null : info.bondId;
 
             req.contactName = contactName.Value;
             req.contactTel = contactTel.Value;

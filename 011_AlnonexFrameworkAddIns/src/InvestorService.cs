@@ -46,7 +46,7 @@ namespace Alnonex.Framework.AddIns
         {
             // The header and send use the same add function number, and every method here follows
             // this pairing.
-            ReqHdr reqHdr = BBsDataHandler.CreateReqHdr(FunctionNo.BBS_PREPARE_ADD_INVESTOR);
+            ReqHdr reqHdr = BBsDataHandler.CreateReqHdr(FunctionNo.BBS_PREPARE_ADD_INVESTOR, true);
 
             SaveInvestorReq saveInvestorReq = new SaveInvestorReq();
             saveInvestorReq.reqHdr = reqHdr;

@@ -83,6 +83,8 @@ namespace BizServer
             if (Wire.Read(body, "$_file_pack").Count > 0)
                 return FilePiece(body);
             Row req = Wire.Read(body).FirstOrDefault() ?? new Row();
+            if (fn == 120001) // an invitation is replied by the session's member: its record of the bond named is changed
+                req["memCode"] = req.Child("reqHdr").Str("memCode");
             Row f;
             functions.TryGetValue(fn, out f);
             Console.WriteLine("{0} {1} {2}", fn, f == null ? "unknown" : f.Str("verb"), f == null ? "" : f.Str("family"));
@@ -248,6 +250,8 @@ namespace BizServer
                 // with a key, only the records of the key values the rows name are replaced; rows without one share a new value
                 List<Row> rows = fields.Values.OfType<List<Row>>().SelectMany(r => r).ToList();
                 string key = f.Str("key"), value = (++lastId).ToString();
+                foreach (Row row in rows) // each row's record takes the values of the set column
+                    Preset(f, row, req);
                 foreach (Row row in rows.Where(row => key != "" && row.Str(key) == ""))
                     row[key] = value;
                 records.RemoveAll(r => key == "" || rows.Any(row => row.Str(key) == r.Str(key)));
@@ -299,8 +303,15 @@ namespace BizServer
                     continue;
                 }
                 // a list of keys (operId[]) picks the records; it is not written into them
-                foreach (var kv in fields.Where(kv => kv.Value != null && !"".Equals(kv.Value) && !(kv.Value is List<Row> && keys.Any(k => k.Key == kv.Key))))
+                // a number the request declares without a *Specified flag is sent even when left at 0: a 0 there was not set
+                var written = fields.Where(kv => kv.Value != null && !"".Equals(kv.Value) && !(kv.Value is List<Row> && keys.Any(k => k.Key == kv.Key))
+                    && !(Row.IsEmpty(kv.Value) && !(kv.Value is string) && Model(f.Str("request")) != null && Model(f.Str("request")).GetProperty(kv.Key + "Specified") == null)).ToList();
+                foreach (var kv in written)
                     record[kv.Key] = kv.Value;
+                // a change of a project's opening detail also changes the project's own fields (PeaProject) in its record: the project list shows them
+                foreach (Row project in f.Str("family") == "opendetail" ? Family("project").Where(p => p.Str("projectId") == record.Str("projectId")) : new Row[0])
+                    foreach (var kv in written.Where(kv => Model("PeaProject").GetProperty(kv.Key) != null))
+                        project[kv.Key] = kv.Value;
                 if (verb != "modify" && !fields.Keys.Any(k => k.IndexOf("status", StringComparison.OrdinalIgnoreCase) >= 0))
                     record["status"] = verb;
                 Preset(f, record, req);
@@ -311,12 +322,41 @@ namespace BizServer
         }
 
         /// <summary>The values the set column of functions.txt gives each record an add or a change writes (name=value,...;
-        /// @id is the record's id, @name the request header's field of that name, $name the record's own field, as the request gave it, or empty).</summary>
-        private static void Preset(Row f, Row record, Row req)
+        /// @id is the record's id, @date and @time the server's clock, @name the request header's field of that name, $name the record's own field,
+        /// as the request gave it, or empty ($a+b:x>y;... the values of a and b joined, read through the pairs), &amp;family(field).name the field
+        /// of the record of that family whose familyId, field or store id is the record's field; -name drops a flag of the request the record does not keep).</summary>
+        private void Preset(Row f, Row record, Row req)
         {
+            foreach (string name in f.Str("set").Split(',').Where(s => s.StartsWith("-")))
+                record.Remove(name.Substring(1));
             foreach (string[] pair in f.Str("set").Split(',').Select(s => s.Split('=')).Where(p => p.Length == 2))
-                record[pair[0]] = pair[1] == "@id" ? record["id"] : pair[1].StartsWith("@") ? req.Child("reqHdr").Str(pair[1].Substring(1))
+            {
+                Match join = Regex.Match(pair[1], @"^&(\w+)\((\w+)\)\.(\w+)$"), map = Regex.Match(pair[1], @"^\$([\w+]+):(.*)$");
+                Row other = join.Success && record.Str(join.Groups[2].Value) != "" ? Family(join.Groups[1].Value).FirstOrDefault(r => r.Str(join.Groups[1].Value + "Id") == record.Str(join.Groups[2].Value)
+                    || r.Str(join.Groups[2].Value) == record.Str(join.Groups[2].Value) || r.Str("id") == record.Str(join.Groups[2].Value)) : null;
+                string joined = map.Success ? string.Concat(map.Groups[1].Value.Split('+').Select(record.Str)) : "";
+                record[pair[0]] = pair[1] == "@id" ? record["id"] : pair[1] == "@date" ? Date(DateTime.Now) : pair[1] == "@time" ? Time(DateTime.Now)
+                    : join.Success ? (other != null && other.ContainsKey(join.Groups[3].Value) ? other[join.Groups[3].Value] : "")
+                    : map.Success ? map.Groups[2].Value.Split(';').Select(m => m.Split('>')).Where(m => m[0] == joined).Select(m => m[1]).DefaultIfEmpty(joined).First()
+                    : pair[1].StartsWith("@") ? req.Child("reqHdr").Str(pair[1].Substring(1))
                     : pair[1].StartsWith("$") ? (record.ContainsKey(pair[1].Substring(1)) ? record[pair[1].Substring(1)] : "") : pair[1];
+            }
+        }
+
+        /// <summary>The records of a family (none when the store has no such family).</summary>
+        private List<Row> Family(string name)
+        {
+            List<Row> records;
+            return store.TryGetValue(name, out records) ? records : new List<Row>();
+        }
+
+        /// <summary>Whether a record is within the bounds the key column of a query names (operOpDate>=beginDate,operOpDate<=endDate:
+        /// the record's field against the request's, when the request gives one).</summary>
+        private static bool InRange(Row f, Row record, Row fields)
+        {
+            return f.Str("key").Split(',').Select(k => Regex.Match(k, @"^(\w+)(>=|<=)(\w+)$")).Where(m => m.Success && fields.ContainsKey(m.Groups[3].Value) && !Row.IsEmpty(fields[m.Groups[3].Value]))
+                .All(m => !record.ContainsKey(m.Groups[1].Value) || Math.Sign(decimal.Parse(record.Str(m.Groups[1].Value), CultureInfo.InvariantCulture)
+                    - decimal.Parse(fields.Str(m.Groups[3].Value), CultureInfo.InvariantCulture)) != (m.Groups[2].Value == ">=" ? -1 : 1));
         }
 
         /// <summary>A record as a query answers it: the set column of a query gives the fields the record lacks.</summary>

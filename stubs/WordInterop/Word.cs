@@ -1,8 +1,8 @@
 // Stand-in for Word's interop assembly (namespace Microsoft.Office.Interop.Word). 004's
-// Commons/Utility/WordToPdfUtils.cs opens a document with Word and exports it as PDF. Word cannot
-// be started here, so creating the Application throws, as the real interop does when Word is not
-// installed, and every other member throws the same way.
-using System.Runtime.InteropServices;
+// Commons/Utility/WordToPdfUtils.cs opens a document with Word and exports it as PDF. Word is a host program that
+// cannot run here: this plain stand-in lets the code go on. Open keeps the document's path, the PDF export writes a
+// one-page PDF that names the document (iTextSharp), Close and Quit end nothing.
+using System.IO;
 
 namespace Microsoft.Office.Interop.Word
 {
@@ -18,25 +18,15 @@ namespace Microsoft.Office.Interop.Word
 
     public class Application
     {
-        // REGDB_E_CLASSNOTREG: the Word COM class is not registered.
-        internal static COMException NotAvailable()
-        {
-            return new COMException("Microsoft Word is not available on this system.", unchecked((int)0x80040154));
-        }
-
-        public Application()
-        {
-            throw NotAvailable();
-        }
+        private readonly Documents documents = new Documents();
 
         public Documents Documents
         {
-            get { throw NotAvailable(); }
+            get { return documents; }
         }
 
         public void Quit(ref object saveChanges, ref object originalFormat, ref object routeDocument)
         {
-            throw NotAvailable();
         }
     }
 
@@ -44,30 +34,48 @@ namespace Microsoft.Office.Interop.Word
     {
         internal Documents() { }
 
+        /// <summary>The document at fileName; a file that is not there fails as Word's open does.</summary>
         public Document Open(ref object fileName, ref object confirmConversions, ref object readOnly, ref object addToRecentFiles,
             ref object passwordDocument, ref object passwordTemplate, ref object revert, ref object writePasswordDocument,
             ref object writePasswordTemplate, ref object format, ref object encoding, ref object visible,
             ref object openAndRepair, ref object documentDirection, ref object noEncodingDialog, ref object xmlTransform)
         {
-            throw Application.NotAvailable();
+            string path = (string)fileName;
+            if (!File.Exists(path))
+                throw new FileNotFoundException("The document does not exist.", path);
+            return new Document(path);
         }
     }
 
     public class Document
     {
-        internal Document() { }
+        private readonly string path;
 
+        internal Document(string path)
+        {
+            this.path = path;
+        }
+
+        /// <summary>Writes outputFileName as a PDF of one page that names the document (its file name, also the PDF's title).</summary>
         public void ExportAsFixedFormat(string outputFileName, WdExportFormat exportFormat, bool openAfterExport,
             WdExportOptimizeFor optimizeFor, WdExportRange range, int from, int to, WdExportItem item,
             bool includeDocProps, bool keepIRM, WdExportCreateBookmarks createBookmarks, bool docStructureTags,
             bool bitmapMissingFonts, bool useISO19005_1, ref object fixedFormatExtClassPtr)
         {
-            throw Application.NotAvailable();
+            string name = Path.GetFileName(path);
+            using (var stream = new FileStream(outputFileName, FileMode.Create))
+            {
+                var pdf = new iTextSharp.text.Document();
+                iTextSharp.text.pdf.PdfWriter.GetInstance(pdf, stream);
+                pdf.AddTitle(name);
+                pdf.Open();
+                pdf.Add(new iTextSharp.text.Paragraph(name));
+                pdf.Close();
+            }
         }
 
         public void Close(ref object saveChanges, ref object originalFormat, ref object routeDocument)
         {
-            throw Application.NotAvailable();
         }
     }
 }

@@ -379,6 +379,10 @@ namespace Alnonex.Framework.Tests
                 Control view = client.Open("分销确认");
                 Replies.Click(view, "tbcQuery");
                 DataGridView orders = Replies.Get<DataGridView>(view, "dgvDistOrder");
+                // the order 示例证券 sold to the association waits for its confirmation too
+                DataGridViewRow sold = orders.Rows.Cast<DataGridViewRow>().Single(r => ((DistOrder)r.DataBoundItem).creditTrustAccount == "B000000009");
+                Assert.Equal(new[] { "260001", "示例证券股份有限公司", "A000000001", "未确认" }, new[] { "bondCode", "memName", "debitTrustAccount", "confirmStatus" }
+                    .Select(c => Convert.ToString(sold.Cells.Cast<DataGridViewCell>().Single(x => x.OwningColumn.DataPropertyName == c).FormattedValue)));
                 Func<DataGridViewRow> row = () => orders.Rows.Cast<DataGridViewRow>().Single(r => ((DistOrder)r.DataBoundItem).creditTrustAccount == "B000000001");
                 Assert.Equal(new[] { "0000001", "102100099996", "张三" },
                     new[] { ((DistOrder)row().DataBoundItem).buyerMemCode, ((DistOrder)row().DataBoundItem).bankNo, ((DistOrder)row().DataBoundItem).contactName });
@@ -405,6 +409,15 @@ namespace Alnonex.Framework.Tests
         {
             OnBond(() =>
             {
+                // the issuers a distribution may name (role 6), as selectInvestorsForm finds them
+                using (Form pick = Show(new selectInvestorsForm("6", "", null)))
+                {
+                    Replies.Click(pick, "hsFunctionToolStripButton2");
+                    Assert.Equal(new[] { "示例实业有限公司" }, Replies.Column(Replies.Get<DataGridView>(pick, "hsDataGridView1"), "Column2"));
+                }
+                // a distribution result made for the bond (130201) is in its result list (130202)
+                GroupDistService.creatDistReault(new CreatdistreaultReq { trustAccount = "A000000003", trustAccountName = "示例投资", settlementType = 1 });
+                Assert.Contains("A000000003", GroupDistService.queryList(new QuerydistresultReq()).distresultdetaillist.Select(d => d.trustAccount));
                 var details = new List<DistResultDetail> { new DistResultDetail { orgName = "示例证券股份有限公司", trustAccount = "A000000002", purchaseAmount = 10000m } };
                 using (Form adjust = Show(new GroupDistForm(details, 8000m)))
                 {

@@ -400,32 +400,38 @@ namespace Alnonex.Framework.Tests
         }
 
         [Fact]
-        public void RegistrationNoticesOfABatchAreWordFilesAndWordIsNeededToConvertThem()
+        public void RegistrationNoticesOfABatchAreWordFilesUploadedWithTheirPdf()
         {
             string pdf = Path.Combine(Path.GetTempPath(), "hj05注册通知书" + Guid.NewGuid().ToString("N").Substring(0, 6) + ".pdf");
             string docx = Path.ChangeExtension(pdf, ".docx");
             File.WriteAllText(pdf, "%PDF-1.4 notice");
             File.WriteAllText(docx, "notice");
             Control view = client.Open("报送项目审核管理");
+            string[] listed = null, pdfIds = null;
             using (var steps = new Replies(Do(batch =>
             {
                 Replies.Click(batch, "tsbSubmit");
                 Replies.Click(batch, "uploadBtn");
+                DataGridView rows = Replies.Get<DataGridView>(batch, "dgvUpFileList");
+                listed = Replies.Column(rows, "filePath");
+                pdfIds = Replies.Column(rows, "pdfId");
                 Replies.Click(batch, "tsbCancel");
             }), DialogResult.OK, Do(files =>
             {
                 Dialogs.Call(files, "llbAddFile_Click", files, EventArgs.Empty);
                 Dialogs.Call(files, "llbAddFile_Click", files, EventArgs.Empty);
                 Replies.Click(files, "btnUpLoad");
-                Assert.True(Replies.Wait(() => Replies.Get<Control>(files, "btnUpLoad").Enabled));
-                Replies.Click(files, "btnCancel");
-            }), Replies.ChooseFile(pdf), DialogResult.OK, Replies.ChooseFile(docx), DialogResult.Yes, DialogResult.OK))
+                Assert.True(Replies.Wait(() => files.DialogResult == DialogResult.OK));
+            }), Replies.ChooseFile(pdf), DialogResult.OK, Replies.ChooseFile(docx), DialogResult.Yes))
             {
                 Replies.Click(view, "tsbRegNoticeNumberPeaOpen");
                 Assert.Contains(steps.Texts, t => t.Contains("请上传附件！"));
                 Assert.Contains(steps.Texts, t => t.Contains("文件格式非法，允许上传的文件格式：doc,docx"));
-                Assert.Contains(steps.Texts, t => t.Contains("文件上传失败") && t.Contains("Microsoft Word is not available"));
+                Assert.DoesNotContain(steps.Texts, t => t.Contains("文件上传失败"));
             }
+            // the Word file is listed with the PDF made of it (Word's export) uploaded beside it
+            Assert.Equal(new[] { Path.GetFileName(docx) }, listed);
+            Assert.NotEqual("", pdfIds.Single());
             File.Delete(pdf);
             File.Delete(docx);
         }

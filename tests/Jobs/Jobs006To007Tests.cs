@@ -2,6 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
+using Alnonex.Framework.AddIns;
+using Alnonex.Framework.AddIns.Common;
+using Alnonex.Framework.AddIns.Models;
 using Xunit;
 
 namespace Alnonex.Framework.Tests
@@ -191,6 +194,18 @@ namespace Alnonex.Framework.Tests
             Dialogs.Call(view, "opeanOrgContentClick", orgs, new DataGridViewCellEventArgs(orgs.Columns["secondMemFullName"].Index, 0));
             DataGridView grid = Replies.Get<DataGridView>(view, "dgvInfoQueryGrid");
             Assert.Contains("示例实业有限公司2026年度第一期超短期融资券挂牌文件", Replies.Column(grid, "title"));
+            // 债项详细 shows a debt of the issuer as the publisher-debt query (180130) gives it; asking again adds nothing
+            Func<PublisherDebt[]> debts = () => BBsDataHandler.SynSendRequest<PublisherDebtQueryReq, PublisherDebtQueryResp>(180130,
+                new PublisherDebtQueryReq { reqHdr = BBsDataHandler.CreateReqHdr(180130), req = new WSRequest { token = "a", data = "" } }).publisherdebt;
+            PublisherDebt debt = debts().Single(d => d.bondCode == "26DRP001");
+            Assert.Equal(debts().Length, debts().Length);
+            using (var detail = new BondDetailForm(debt))
+            {
+                detail.Show();
+                Application.DoEvents();
+                Assert.Equal(new[] { "示例实业有限公司2026年度第一期债权融资计划", "债权融资计划", "4.5" },
+                    new[] { "txtBondFullName", "txtBondType", "txtPublishRate" }.Select(t => (string)Replies.Get<dynamic>(detail, t).Value));
+            }
 
             string[] files = null;
             int row = Array.IndexOf(Replies.Column(grid, "applyId"), "A2026000001");

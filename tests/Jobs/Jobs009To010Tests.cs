@@ -130,6 +130,13 @@ namespace Alnonex.Framework.Tests
             }
             Assert.Equal("初核", before);
             Assert.Equal(CrmwBaseUtil.INS_CREATED_STATUS_SUCCESS, status);
+
+            // the project list (报送项目审核管理, 160601) shows the audit too, and the detail keeps the amount the audit did not send
+            var list = new QueryReplenishFileReq { reqHdr = BBsDataHandler.CreateReqHdr(FunctionNo.QUERY_REPLENISH_FILE), projectName = "示例四期应急报送项目" };
+            PeaProject project = BBsDataHandler.SynSendRequest<QueryReplenishFileReq, QueryReplenishFileResp>(FunctionNo.QUERY_REPLENISH_FILE, list).peaprojectinfolist.Single();
+            Assert.Equal(new[] { CrmwBaseUtil.INS_CREATED_STATUS_SUCCESS, "材料齐备，同意" }, new[] { project.regNoticeStatus, project.reserve1 });
+            var detail = new ViewinstitutioncreatedReq { reqHdr = BBsDataHandler.CreateReqHdr(163012), projectId = 50004 };
+            Assert.Equal(20000000m, BBsDataHandler.SynSendRequest<ViewinstitutioncreatedReq, ViewinstitutioncreatedResp>(163012, detail).institution.detailedDebtCirculation);
         }
 
         [Fact]

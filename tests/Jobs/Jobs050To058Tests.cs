@@ -80,8 +80,8 @@ namespace Alnonex.Framework.Tests
         }
 
         /// <summary>
-        /// Job 51: on 暂存产品管理 a new product (editable) is modified through 修改, passed through 复核, after which 准备完成
-        /// opens for it and is confirmed.
+        /// Job 51: on 暂存产品管理 a new product (editable) is modified through 修改; 复核 不通过 returns it (editable, not ready),
+        /// then 复核 passes it, after which 准备完成 opens for it and is confirmed.
         /// </summary>
         [Fact]
         public void SavedProductIsModifiedReviewedAndPrepared()
@@ -95,6 +95,16 @@ namespace Alnonex.Framework.Tests
             using (new Replies(new Action<Form>(f => { Replies.Set(f, "bondShortName", "改" + code); Replies.Click(f, "btnQuery"); }), DialogResult.Yes, DialogResult.OK))
                 Replies.Click(view, "benEdit");
             Assert.Equal(new[] { "改" + code }, Replies.Column(grid, "bondShortName"));
+
+            using (var replies = new Replies(new Action<Form>(f => Replies.Click(f, "btnAuditNotPass")), DialogResult.Yes, DialogResult.OK))
+            {
+                Replies.Click(view, "auditBtn");
+                Replies.Expect(replies.Texts, "复核", "确定复核不通过吗？", "产品复核成功！");
+            }
+            grid.CurrentCell = grid.Rows[0].Cells["bondCode"];
+            Assert.Equal("复核不通过", Convert.ToString(grid.Rows[0].Cells["status"].FormattedValue));
+            Assert.True(Replies.Get<ToolStripItem>(view, "benEdit").Enabled);
+            Assert.False(Replies.Get<ToolStripItem>(view, "prepareCompleteBtn").Enabled);
 
             using (var replies = new Replies(new Action<Form>(f => Replies.Click(f, "btnAuditPass")), DialogResult.Yes, DialogResult.OK))
             {

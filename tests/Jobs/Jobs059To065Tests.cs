@@ -89,8 +89,16 @@ namespace Alnonex.Framework.Tests
 
             string shown = null;
             decimal quantity = 0;
-            using (new Replies(new Action<Form>(f => { shown = Replies.Get<Control>(f, "commResult").Text; quantity = Replies.Get<hsLabelNumericEditor>(f, "intentionQuantity").Value; f.Close(); })))
+            string[] ways = null;
+            using (new Replies(new Action<Form>(f =>
+            {
+                shown = Replies.Get<Control>(f, "commResult").Text;
+                quantity = Replies.Get<hsLabelNumericEditor>(f, "intentionQuantity").Value;
+                ways = ((IEnumerable<SubSysDictInfo>)Replies.Get<hsLabelComboBox>(f, "commType").DataSource).Select(d => d.subEntryName).ToArray();
+                f.Close();
+            })))
                 Replies.Click(view, "replyView");
+            Assert.Equal(new[] { "电话", "邮件", "传真", "当面沟通" }, ways);
             Assert.Equal("有投资意向", shown);
             Assert.Equal(3000m, quantity);
 
@@ -130,6 +138,30 @@ namespace Alnonex.Framework.Tests
                 Replies.Click(view, "btnImport");
             Assert.Contains("示例证券股份有限公司", File.ReadAllText(file));
             File.Delete(file);
+
+            // an investor added (定向投资者, 新增) while a product is chosen is that product's and is in the investor list (120055)
+            string code = Replies.Unique(7);
+            var texts = new List<string>();
+            OnBond("260001", () =>
+            {
+                Action<Form> add = f =>
+                {
+                    Replies.Set(f, "memCode", code);
+                    Replies.Set(f, "memName", "投资者" + code);
+                    Replies.Click(f, "hsFunctionToolStripButton2");
+                };
+                using (var replies = new Replies(add, DialogResult.OK))
+                using (var form = new DirectionalInvestorsForm(BaseUtil.FormState.Add, new GroupInfo()))
+                {
+                    Assert.Equal(DialogResult.OK, form.ShowDialog());
+                    texts = replies.Texts;
+                }
+            });
+            Assert.Contains(texts, t => t.Contains("新增定向投资者成功"));
+            var list = new QueryDirectionalInvestorsReq { reqHdr = BBsDataHandler.CreateReqHdr(FunctionNo.BBS_PREPARE_QUERY_INVESTOR) };
+            GroupInfo added = BBsDataHandler.SynSendRequest<QueryDirectionalInvestorsReq, QueryDirectionalInvestorsResp>(FunctionNo.BBS_PREPARE_QUERY_INVESTOR, list)
+                .investorList.Single(i => i.memCode == code);
+            Assert.Equal(new[] { "投资者" + code, "260001" }, new[] { added.memName, added.bondId });
         }
 
         /// <summary>Queries 询价邀请 and selects the invitation about bond 260001.</summary>
@@ -157,6 +189,11 @@ namespace Alnonex.Framework.Tests
         [Fact]
         public void InvitationIsAcceptedWithTheChosenContact()
         {
+            // the products the association is invited to are in its product list, where it chooses them
+            Control products = client.Open("已参团的产品");
+            Replies.Click(products, "toolBtnQuery");
+            Assert.Superset(new HashSet<string> { "261061", "261062" }, new HashSet<string>(Replies.Get<DataGridView>(products, "dgvBondList").Rows.Cast<DataGridViewRow>()
+                .Select(r => ((BondInfo)r.DataBoundItem).bondCode)));
             Assert.Empty(Members("261061"));
             DialogResult result = DialogResult.None;
             OnBond("261061", () =>
@@ -183,9 +220,13 @@ namespace Alnonex.Framework.Tests
             Assert.Equal(DialogResult.OK, result);
             Assert.Equal(new[] { "协会" }, Members("261061"));
 
-            GroupInfo invitation = Invitations("261061").Single();
+            GroupInfo invitation = Invitations("261061").Single(i => i.memCode == "0000000");
             Assert.Equal(new[] { "1", "张三", "010-12345678", "13800000000", "100000" },
                 new[] { invitation.clusterStatus, invitation.contactName, invitation.contactTel, invitation.contactPhone, invitation.postcode });
+            // the reply answers its own invitation only: another member's of the product and the association's of another product stay open
+            GroupInfo other = Invitations("261061").Single(i => i.memCode == "0000064");
+            Assert.Equal(new[] { "0", "" }, new[] { other.clusterStatus, other.contactName ?? "" });
+            Assert.Equal("0", Invitations("261062").Single().clusterStatus);
 
             // 选择承销商 opens with its underwriter columns
             using (var replies = new Replies(DialogResult.Cancel))
@@ -317,7 +358,8 @@ namespace Alnonex.Framework.Tests
                 Assert.Equal(DialogResult.OK, audit.ShowDialog());
                 Replies.Expect(replies.Texts, "定向发行协议初审", "确定审核通过吗");
             }
-            Assert.Equal("材料齐全", Agreements().Single(a => a.agreementId == agreement.agreementId).auditRemark);
+            Agreement passed = Agreements().Single(a => a.agreementId == agreement.agreementId);
+            Assert.Equal(new[] { "材料齐全", "2" }, new[] { passed.auditRemark, passed.reviewStatus });
             File.Delete(file);
         }
 
@@ -327,9 +369,6 @@ namespace Alnonex.Framework.Tests
         {
             string first = Pdf(), second = Pdf();
             Agreement agreement = Add(first);
-            agreement.bondName = "26示例SCP001";
-            agreement.bondCode = "260001";
-            agreement.reserve = "add";
             string[] listed = null;
             Action<Form> modify = f =>
             {
@@ -347,6 +386,8 @@ namespace Alnonex.Framework.Tests
                 Replies.Expect(replies.Texts, "修改白名单协议", "选择文件上传", "操作成功");
             }
             Assert.Equal(new[] { Path.GetFileName(first) }, listed);
+            Agreement kept = Agreements().Single(a => a.agreementId == agreement.agreementId);
+            Assert.Equal(new[] { "add", "260001", "示例实业有限公司2026年度第一期超短期融资券" }, new[] { kept.reserve, kept.bondCode, kept.bondName });
             List<SubAgreement> files = AgreementService.querySubAgreementService(new QuerySubAgreementReq { agreementId = agreement.agreementId });
             Assert.Equal(new[] { Path.GetFileName(second) }, files.Select(a => a.agreementName));
             File.Delete(first);
@@ -437,7 +478,8 @@ namespace Alnonex.Framework.Tests
                 Assert.Equal(DialogResult.OK, new AuditDealForm(agreement, "1").ShowDialog());
                 Replies.Expect(replies.Texts, "定向发行协议复审", "不得超过200个字符", "确定审核通过吗");
             }
-            Assert.Equal("补充材料", Agreements().Single(a => a.agreementId == agreement.agreementId).auditRemark);
+            Agreement rejected = Agreements().Single(a => a.agreementId == agreement.agreementId);
+            Assert.Equal(new[] { "补充材料", "1" }, new[] { rejected.auditRemark, rejected.reviewStatus });
             File.Delete(file);
         }
 
@@ -447,6 +489,10 @@ namespace Alnonex.Framework.Tests
             var form = new OperForm("add", null);
             Action<Form> choose = f =>
             {
+                // 主体类型 (110077) is a product or a registration notice, and a whitelist agreement is a product's
+                var infos = Replies.Get<hsLabelComboBox>(f, "infos");
+                Assert.Equal(new[] { "产品", "注册通知书" }, ((IEnumerable<SubSysDictInfo>)infos.DataSource).Select(d => d.subEntryName));
+                Assert.Equal("产品", infos.Text);
                 Replies.Click(f, "bondSelect");
                 Replies.Click(f, "btnAdd");
                 DataGridView grid = Replies.Get<DataGridView>(f, "dgvAttachList");
