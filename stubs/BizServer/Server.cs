@@ -83,6 +83,8 @@ namespace BizServer
             if (Wire.Read(body, "$_file_pack").Count > 0)
                 return FilePiece(body);
             Row req = Wire.Read(body).FirstOrDefault() ?? new Row();
+            if (fn == 120001) // an invitation is replied by the session's member: its record of the bond named is changed
+                req["memCode"] = req.Child("reqHdr").Str("memCode");
             Row f;
             functions.TryGetValue(fn, out f);
             Console.WriteLine("{0} {1} {2}", fn, f == null ? "unknown" : f.Str("verb"), f == null ? "" : f.Str("family"));
@@ -273,6 +275,8 @@ namespace BizServer
                 // name; rows without one share a new value
                 List<Row> rows = fields.Values.OfType<List<Row>>().SelectMany(r => r).ToList();
                 string key = f.Str("key"), value = (++lastId).ToString();
+                foreach (Row row in rows) // each row's record takes the values of the set column
+                    Preset(f, row, req);
                 foreach (Row row in rows.Where(row => key != "" && row.Str(key) == ""))
                     row[key] = value;
                 List<Row> replaced = records.Where(r => key != "" && rows.Any(row => row.Str(key) == r.Str(key))).ToList();
@@ -334,8 +338,15 @@ namespace BizServer
                     continue;
                 }
                 // a list of keys (operId[]) picks the records; it is not written into them
-                foreach (var kv in fields.Where(kv => kv.Value != null && !"".Equals(kv.Value) && !(kv.Value is List<Row> && keys.Any(k => k.Key == kv.Key))))
+                // a number the request declares without a *Specified flag is sent even when left at 0: a 0 there was not set
+                var written = fields.Where(kv => kv.Value != null && !"".Equals(kv.Value) && !(kv.Value is List<Row> && keys.Any(k => k.Key == kv.Key))
+                    && !(Row.IsEmpty(kv.Value) && !(kv.Value is string) && Model(f.Str("request")) != null && Model(f.Str("request")).GetProperty(kv.Key + "Specified") == null)).ToList();
+                foreach (var kv in written)
                     record[kv.Key] = kv.Value;
+                // a change of a project's opening detail also changes the project's own fields (PeaProject) in its record: the project list shows them
+                foreach (Row project in f.Str("family") == "opendetail" ? Family("project").Where(p => p.Str("projectId") == record.Str("projectId")) : new Row[0])
+                    foreach (var kv in written.Where(kv => Model("PeaProject").GetProperty(kv.Key) != null))
+                        project[kv.Key] = kv.Value;
                 if (verb != "modify" && !fields.Keys.Any(k => k.IndexOf("status", StringComparison.OrdinalIgnoreCase) >= 0))
                     record["status"] = verb;
                 Preset(f, record, req);
