@@ -39,6 +39,9 @@ namespace BizServer
         {
             users = Wire.Load(Path.Combine(dataDir, "users.txt"));
             menus = Wire.Load(Path.Combine(dataDir, "menus.txt"));
+            foreach (Row menu in menus) // its rights as MenuInfo.funcInfoList: one FuncInfo per function number
+                menu["funcInfoList"] = menu.Str("funcInfoList").Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries)
+                    .Select(n => new Row { { "functionNo", long.Parse(n) } }).ToList();
             dictionary = Wire.Load(Path.Combine(dataDir, "dictionary.txt"));
             foreach (Row f in Wire.Load(Path.Combine(dataDir, "functions.txt")))
                 functions[int.Parse(f.Str("fn"))] = f;
