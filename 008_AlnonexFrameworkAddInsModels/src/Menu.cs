@@ -41,6 +41,8 @@ namespace Alnonex.Framework.AddIns.Models {
         private string remarkField;
         
         private string menuTypeField;
+        
+        private FuncInfo[] funcInfoListField;
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public long menuId {
@@ -209,6 +211,16 @@ namespace Alnonex.Framework.AddIns.Models {
             }
             set {
                 this.menuTypeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("funcInfoList", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public FuncInfo[] funcInfoList {
+            get {
+                return this.funcInfoListField;
+            }
+            set {
+                this.funcInfoListField = value;
             }
         }
     }

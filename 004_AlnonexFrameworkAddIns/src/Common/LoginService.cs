@@ -260,6 +260,7 @@ namespace Alnonex.Framework.AddIns.Common
                     OperOpRights_MenuInfos[index].remark = menu.remark;
                     OperOpRights_MenuInfos[index].shortCut = menu.shortCut;
                     OperOpRights_MenuInfos[index].toolBtn = menu.toolBtn;
+                    OperOpRights_MenuInfos[index].funcInfoList = menu.funcInfoList;
 
                     index++;
                 }
