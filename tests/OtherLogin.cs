@@ -10,21 +10,22 @@ namespace Alnonex.Framework.Tests
     /// </summary>
     public sealed class OtherLogin : MarshalByRefObject
     {
-        /// <summary>Logs in as the operator and runs the job (a lambda that captures nothing) in that client.</summary>
-        public static void Run(ClientFixture client, string memCode, string operCode, string operPwd, Action<ClientFixture> job)
+        /// <summary>Logs in as the operator, opens the screen from its menu and runs the job on it (a lambda that captures
+        /// nothing: it crosses into the other domain).</summary>
+        public static void Run(ClientFixture client, string memCode, string operCode, string operPwd, string group, string screen, Action<Control> job)
         {
             var setup = new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile };
             AppDomain domain = AppDomain.CreateDomain(operCode, null, setup);
             var other = (OtherLogin)domain.CreateInstanceAndUnwrap(typeof(OtherLogin).Assembly.FullName, typeof(OtherLogin).FullName);
-            other.Job(client.ConfigFile, memCode, operCode, operPwd, job);
+            other.Job(client.ConfigFile, new[] { memCode, operCode, operPwd, group, screen }, job);
         }
 
-        public void Job(string configFile, string memCode, string operCode, string operPwd, Action<ClientFixture> job)
+        public void Job(string configFile, string[] login, Action<Control> job)
         {
-            var other = new ClientFixture(configFile, memCode, operCode, operPwd);
+            var other = new ClientFixture(configFile, login[0], login[1], login[2]);
             try
             {
-                job(other);
+                job(other.OpenMenu(login[3], login[4]));
             }
             catch (Exception ex)
             {

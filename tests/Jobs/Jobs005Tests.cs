@@ -200,8 +200,10 @@ namespace Alnonex.Framework.Tests
         [Fact]
         public void ManagerAssignsOperatorsToAProjectButNotTwice()
         {
-            AsOperator(2, "协会用户管理", view =>
+            AsOperator("xhgl01", "xhgl0123", view =>
             {
+                // the staff's buttons: the menu's rights show them
+                Assert.True(Replies.Get<ToolStripItem>(view, "toolBtnOpenerAssignment").Available && Replies.Get<ToolStripItem>(view, "toolBtnOpenerModify").Available);
                 DataGridView grid = Replies.Get<DataGridView>(view, "projectInfoDgv");
                 Replies.Set(view, "tlblprojectName", "示例一期定向票据项目");
                 Replies.Click(view, "toolBtnQuery");
@@ -236,7 +238,7 @@ namespace Alnonex.Framework.Tests
         [Fact]
         public void ProjectDetailIsShownToTheManagerAndRefusedToAnOperatorNotOnIt()
         {
-            AsOperator(2, "协会用户管理", view =>
+            AsOperator("xhgl01", "xhgl0123", view =>
             {
                 Replies.Set(view, "tlblprojectName", "示例一期定向票据项目");
                 Replies.Click(view, "toolBtnQuery");
@@ -246,7 +248,7 @@ namespace Alnonex.Framework.Tests
                     Assert.Contains(steps.Texts, t => t.Contains("示例一期凭证") && t.Contains("示例实业有限公司"));
                 }
             });
-            AsOperator(3, "协会用户管理", view =>
+            AsOperator("xhcz01", "xhcz0123", view =>
             {
                 Replies.Set(view, "tlblprojectName", "示例一期定向票据项目");
                 Replies.Click(view, "toolBtnQuery");
@@ -491,26 +493,10 @@ namespace Alnonex.Framework.Tests
             return answers;
         }
 
-        /// <summary>
-        /// Opens a screen as another operator of the association office (associationoper.txt) would after logging in,
-        /// drives it, and closes it again.
-        /// </summary>
-        private void AsOperator(long operId, string screen, Action<Control> step)
+        /// <summary>协会用户管理 from the menu of an association operator's login (users.txt): xhgl01 is staff, xhcz01 an operator.</summary>
+        private void AsOperator(string operCode, string operPwd, Action<Control> step)
         {
-            var identity = (Alnonex.Framework.AddIns.Common.HsIdentity)client.Start.Communication.DBFactory.Identity;
-            long own = identity.OperId;
-            identity.OperId = operId;
-            Control view = null;
-            try
-            {
-                view = client.Open(screen);
-                step(view);
-            }
-            finally
-            {
-                identity.OperId = own;
-                if (view != null) view.FindForm().Close();
-            }
+            OtherLogin.Run(client, "8888888", operCode, operPwd, "项目备案", "协会用户管理", step);
         }
     }
 }

@@ -210,17 +210,19 @@ namespace Alnonex.Framework.Tests
         [Fact]
         public void PlannedIssuanceProjectIsAddedListedAndModified()
         {
-            string name = "计划" + Replies.Unique(8);
-            AsMember("0000001", "示例证券", () =>
+            AsUnderwriter(view =>
             {
-                ClosePages("计划发行项目管理");
-                Control view = client.Open("计划发行项目管理");
+                // the seeded project of the underwriter is listed; 新增 and 修改 are offered to a member other than the platform
+                DataGridView grid = Replies.Get<DataGridView>(view, "tempBondGridView");
+                Replies.Click(view, "btnQuery");
+                Assert.True(Replies.Wait(() => Replies.Column(grid, "产品全称").Contains("示例实业有限公司2026年度第二期超短期融资券")));
+                Assert.True(Replies.Get<ToolStripItem>(view, "btnAdd").Available && Replies.Get<ToolStripItem>(view, "benEdit").Available);
+                string name = "计划" + Replies.Unique(8);
                 using (var replies = new Replies(new Action<Form>(f => FillPlannedProject(f, name)), new Action<Form>(PickIssuer), DialogResult.OK))
                 {
                     Replies.Click(view, "btnAdd");
                     Replies.Expect(replies.Texts, "新增计划发行项目", "选择融资人", "新增计划发行项目成功");
                 }
-                DataGridView grid = Replies.Get<DataGridView>(view, "tempBondGridView");
                 Assert.True(Replies.Wait(() => Replies.Column(grid, "产品全称").Contains(name)));
 
                 grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells["产品全称"].Value == name).Cells["产品全称"];
@@ -404,11 +406,9 @@ namespace Alnonex.Framework.Tests
         [Fact]
         public void PlannedIssuanceProjectNeedsAnIssuerWithAnAmount()
         {
-            string name = "缺" + Replies.Unique(8);
-            AsMember("0000001", "示例证券", () =>
+            AsUnderwriter(view =>
             {
-                ClosePages("计划发行项目管理");
-                Control view = client.Open("计划发行项目管理");
+                string name = "缺" + Replies.Unique(8);
                 Action<Form> fill = f =>
                 {
                     FillPlannedFields(f, name);
@@ -461,21 +461,10 @@ namespace Alnonex.Framework.Tests
             Replies.Click(form, "hsFunctionToolStripButton1");
         }
 
-        /// <summary>Runs an action with the screens as an operator of another institution sees them (the identity's member).</summary>
-        private void AsMember(string memCode, string memName, Action action)
+        /// <summary>计划发行项目管理 from the menu of the underwriter's login (users.txt cx01, member 0000064).</summary>
+        private void AsUnderwriter(Action<Control> step)
         {
-            string code = Identity.MemCode, name = Identity.MemName;
-            Identity.MemCode = memCode;
-            Identity.MemName = memName;
-            try
-            {
-                action();
-            }
-            finally
-            {
-                Identity.MemCode = code;
-                Identity.MemName = name;
-            }
+            OtherLogin.Run(client, "0000064", "cx01", "cx0123", "产品管理", "计划发行项目管理", step);
         }
 
         /// <summary>

@@ -59,6 +59,17 @@ namespace Alnonex.Framework.Tests
             Assert.True(screen.Visible);
         }
 
+        /// <summary>A menu's rights (menus.txt funcInfoList) reach its screen: the controls a Designer hides show when their
+        /// function is among them (导出 has FunctionID 5), and so do those without a function (变更).</summary>
+        [Fact]
+        public void MenuItemGivesItsScreenTheMenusRights()
+        {
+            Control projects = client.OpenMenu("项目备案", "报送项目审核管理");
+            Assert.True(Replies.Get<ToolStripItem>(projects, "tsbPrint").Available);
+            Control rights = client.OpenMenu("项目备案", "协会管理员权限管理");
+            Assert.True(Replies.Get<ToolStripItem>(rights, "tsbModify").Available);
+        }
+
         [Fact]
         public void DialogMenuItemOpensItsDialog()
         {
