@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using System.Reflection;
@@ -9,6 +10,7 @@ using Alnonex.Framework.AddIns.BaseData;
 using Alnonex.Framework.AddIns.Models;
 using Alnonex.Framework.Entity;
 using Alnonex.Framework.HSControls;
+using Alnonex.Framework.AddIns.Common;
 using Xunit;
 using FormState = Alnonex.Framework.AddIns.BaseUtil.FormState;
 
@@ -179,6 +181,33 @@ namespace Alnonex.Framework.Tests
         {
             AddError("额度不足");
             Control view = client.Open("系统错误号复核管理");
+            Review(view, "dgvSysConfigAudit");
+        }
+
+        /// <summary>
+        /// Jobs 6 and 8 from their menus: each 复核类型 the page offers (dictionary 110008) finds the changes waiting of that
+        /// type (BizServerData/store/error.txt, sysconfig.txt, entered by another operator), and one is reviewed.
+        /// </summary>
+        [Theory]
+        [InlineData("系统错误号复核管理", "15;16;17;18", "18", 1801L)]
+        [InlineData("系统配置复核管理", "4;5;6;38", "38", 3801L)]
+        public void WaitingChangesAreFoundByTheirReviewTypeAndReviewed(string screen, string types, string type, long auditId)
+        {
+            Control view = client.OpenMenu("系统管理", screen);
+            DicComboBox auditTypes = Replies.Get<DicComboBox>(view, "auditTypes");
+            DataGridView grid = Replies.Get<DataGridView>(view, "dgvSysConfigAudit");
+            foreach (string each in types.Split(';'))
+            {
+                auditTypes.SelectedIndex = Replies.Get<List<SubSysDictInfo>>(auditTypes, "list").FindIndex(d => d.subEntry == each);
+                Assert.Equal(each, auditTypes.Data);
+                Replies.Click(view, "toolBtnQuery");
+                // changes entered through the stand-in's add carry no type and pass every filter
+                string[] found = grid.Rows.Cast<DataGridViewRow>().Select(r => Audit(r).auditType ?? "").Distinct().ToArray();
+                Assert.Contains(each, found);
+                Assert.Empty(found.Where(t => t != each && t != ""));
+            }
+            Assert.Equal(type, auditTypes.Data);
+            Assert.Contains(auditId, grid.Rows.Cast<DataGridViewRow>().Select(r => Audit(r).auditId));
             Review(view, "dgvSysConfigAudit");
         }
 
