@@ -553,7 +553,6 @@ namespace Alnonex.Framework.AddIns
             this.dataGridViewLinkColumn1.Name = "dataGridViewLinkColumn1";
             this.dataGridViewLinkColumn1.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.dataGridViewLinkColumn1.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
-            this.dataGridViewLinkColumn1.Text = "下载";
             this.dataGridViewLinkColumn1.Width = 75;
             // 
             // dataGridViewTextBoxColumn1

@@ -151,8 +151,8 @@ namespace Alnonex.Framework.Tests
         }
 
         /// <summary>
-        /// Job 53: 产品管理 opens on 产品操作默认首页, which shows the chosen product and the institution's role in it; 查看产品信息
-        /// shows the whole product.
+        /// Job 53: 产品管理 opens on 产品操作默认首页, which shows the chosen product and the institution's role in it, its
+        /// 挂牌结果确认 and pushes; 查看产品信息 shows the whole product.
         /// </summary>
         [Fact]
         public void ProductHomePageShowsTheChosenProduct()
@@ -166,6 +166,13 @@ namespace Alnonex.Framework.Tests
                 Assert.Equal("26示例SCP001", Replies.Get<Control>(home, "lbBondShortName").Text);
                 Assert.Equal("50,000.00", Replies.Get<Control>(home, "lbBondScale").Text);
                 Assert.Equal("簿记", Replies.Get<Control>(home, "lbRoles").Text);
+                // bond 260001 waits for 挂牌结果确认 and offers its pushes (handResult 1, reserve1/reserve2 2): the platform sees them
+                Assert.True(new[] { "handOutOverBtn", "pushBondInfoToInford", "pushRecordBtn" }.All(b => Replies.Get<Control>(home, b).Visible));
+                using (var replies = new Replies(DialogResult.Yes, DialogResult.OK))
+                {
+                    Replies.Click(home, "pushBondInfoToInford");
+                    Replies.Expect(replies.Texts, "确认推送产品信息", "推送成功");
+                }
                 string shown = null;
                 using (new Replies(new Action<Form>(f => { shown = Replies.Get<hsLabelTextBox>(f, "bondCode").Value; f.Close(); })))
                     Replies.Click(home, "btnViewBond");

@@ -132,6 +132,20 @@ namespace Alnonex.Framework.Tests
             File.Delete(file);
         }
 
+        /// <summary>Job 60: 查看创设信息 of the invitation about bond 260001 finds the institution that created it by the bond's
+        /// registration notice (BizServerData/store/institutioncreate.txt) and shows it.</summary>
+        [Fact]
+        public void CreationInfoOfTheEnquiredBondIsShown()
+        {
+            Control view = client.OpenMenu("产品管理", "询价邀请");
+            SelectEnquiry(view, Replies.Get<DataGridView>(view, "dgvEnquiryReq"));
+            using (var replies = new Replies(DialogResult.Cancel))
+            {
+                Replies.Click(view, "btnView");
+                Assert.StartsWith("ShowDetailForm3", Assert.Single(replies.Texts));
+            }
+        }
+
         /// <summary>Queries 询价邀请 and selects the invitation about bond 260001.</summary>
         private static void SelectEnquiry(Control view, DataGridView grid)
         {
