@@ -553,8 +553,12 @@ namespace Alnonex.Framework.Tests
             Replies.Set(view, "bondCode", code);
             Replies.Set(view, "bondShortName", shortName);
             Replies.Set(view, "bondFullName", shortName + "全称");
-            Replies.Set(view, "regNoticeNumber", "备" + code);
-            Replies.Set(view, "recordAccountNo", "A" + code);
+            // the read-only 创设备案文件编号 is picked among the registration notices, and brings the creating institution's account
+            using (new Replies(new Action<Form>(PickFirstRow)))
+                Replies.Click(view, "btnRegNoticeNumber");
+            Replies.Click(view, "btnRecordAccountNo");
+            Assert.Equal(new[] { "中市协注[2026]CLN1号", "B000000001", "示例银行股份有限公司" },
+                new[] { "regNoticeNumber", "recordAccountNo", "createInstFullName" }.Select(f => Replies.Get<hsLabelTextBox>(view, f).Value));
             Replies.Set(view, "bondTerm", "1");
             Replies.Set(view, "termUnit", "2");
             Replies.Set(view, "businessDay", "北京");
