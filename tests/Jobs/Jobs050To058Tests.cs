@@ -192,8 +192,14 @@ namespace Alnonex.Framework.Tests
             try
             {
                 ClosePages("产品补录");
-                Control entry = client.Open("产品补录");
+                Control entry = client.OpenMenu("产品管理", "产品补录");
                 Assert.Equal("260001", Replies.Get<hsLabelTextBox>(entry, "bondCode").Value);
+                // the fields it requires but shows read-only come with the product
+                Assert.All(new[] { "valueDate", "maturityDate", "registrDate", "listCirculatingDate", "corpusCashDate", "publishDateB", "publishDateE",
+                    "noticeDate", "consignPayEndDate", "consignPayEndTime", "subBeginDate", "subEndDate", "subBeginTime", "subEndTime" },
+                    f => Assert.True(((dynamic)Replies.Get<object>(entry, f)).Checked, f));
+                Assert.All(new[] { "bookManagerName", "publishComputeMode", "rationModel", "appType" }, f => Assert.NotEqual("", ((dynamic)Replies.Get<object>(entry, f)).Value));
+                Assert.Equal("20270405", Replies.Get<Control>(entry, "actualDate").Text);
                 Replies.Set(entry, "contactName", "李四");
                 Replies.FillRequired(entry, "btnQuery_BeforeAutoValidate");
                 using (var replies = new Replies(DialogResult.Yes, DialogResult.OK))
