@@ -153,6 +153,15 @@ namespace Alnonex.Framework.Tests
             return grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => Convert.ToString(r.Cells[column].Value)).ToArray();
         }
 
+        /// <summary>The common dialog (file, folder) a modal form shows for.</summary>
+        public static CommonDialog Dialog(Form form)
+        {
+            for (Type t = form.GetType(); t != null; t = t.BaseType)
+                foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public))
+                    if (typeof(CommonDialog).IsAssignableFrom(f.FieldType) && f.GetValue(form) != null) return (CommonDialog)f.GetValue(form);
+            throw new InvalidOperationException(form.GetType().Name + " is no common dialog");
+        }
+
         /// <summary>A field of the owner, declared on its class or on a base class (a designer's controls).</summary>
         public static T Get<T>(object owner, string field)
         {

@@ -409,7 +409,7 @@ namespace Alnonex.Framework.Tests
             System.IO.Directory.CreateDirectory(folder);
             using (new Replies((Action<Form>)(f => { DataGridView files = Replies.Get<DataGridView>(f, "dgvFiles"); Assert.Contains(file, Replies.Column(files, "fileName"));
                 Select(files, Array.IndexOf(Replies.Column(files, "fileName"), file)); Button(f, "下载附件").PerformClick(); f.Close(); }),
-                (Action<Form>)(f => { ((FolderBrowserDialog)Dialog(f)).SelectedPath = folder; f.DialogResult = DialogResult.OK; }), DialogResult.OK))
+                (Action<Form>)(f => { ((FolderBrowserDialog)Replies.Dialog(f)).SelectedPath = folder; f.DialogResult = DialogResult.OK; }), DialogResult.OK))
                 Replies.Click(view, "btnView");
             Assert.Equal(System.IO.File.ReadAllText(file), System.IO.File.ReadAllText(System.IO.Path.Combine(folder, System.IO.Path.GetFileName(file))));
 
@@ -535,15 +535,6 @@ namespace Alnonex.Framework.Tests
             grid.ClearSelection();
             grid.CurrentCell = grid.Rows[row].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
             grid.Rows[row].Selected = true;
-        }
-
-        /// <summary>The common dialog (file or folder dialog) whose window a form is.</summary>
-        private static CommonDialog Dialog(Form form)
-        {
-            for (Type t = form.GetType(); t != null; t = t.BaseType)
-                foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public))
-                    if (typeof(CommonDialog).IsAssignableFrom(f.FieldType) && f.GetValue(form) != null) return (CommonDialog)f.GetValue(form);
-            throw new InvalidOperationException(form.GetType().Name + " is no common dialog");
         }
 
         /// <summary>A tool strip button of a form by its text.</summary>

@@ -184,7 +184,7 @@ namespace Alnonex.Framework.Tests
         [Fact]
         public void DisclosuresAreQueriedByIssuerWithTheirFiles()
         {
-            Control view = client.Open("融资人信息披露查询");
+            Control view = client.OpenMenu("信息披露", "融资人信息披露查询");
             Replies.Click(view, "btnOrgQuery");
             DataGridView orgs = Replies.Get<DataGridView>(view, "dgvOrgQueryGrid");
             Assert.Equal(new[] { "示例实业有限公司" }, Replies.Column(orgs, "secondMemFullName"));
@@ -195,9 +195,20 @@ namespace Alnonex.Framework.Tests
             string[] files = null;
             int row = Array.IndexOf(Replies.Column(grid, "applyId"), "A2026000001");
             grid.Rows[row].Selected = true;
-            using (Reply(f => { files = Replies.Column(Replies.Get<DataGridView>(f, "dgvUpFileList"), "fileName"); f.Close(); }))
+            // 下载 saves the file (BizServerData/files/A2026000001-1.pdf) into the folder chosen
+            string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "disc" + Replies.Unique(6));
+            System.IO.Directory.CreateDirectory(folder);
+            using (Reply(f =>
+            {
+                DataGridView list = Replies.Get<DataGridView>(f, "dgvUpFileList");
+                files = Replies.Column(list, "fileName");
+                list.Rows[0].Selected = true;
+                Dialogs.Call(f, "opeanDetailContentClick", list, new DataGridViewCellEventArgs(list.Columns["btnDownLoad"].Index, 0));
+                f.Close();
+            }, (Action<Form>)(f => { ((FolderBrowserDialog)Replies.Dialog(f)).SelectedPath = folder; f.DialogResult = DialogResult.OK; }), DialogResult.OK))
                 Dialogs.Call(view, "opeanDetailContentClick1", grid, new DataGridViewCellEventArgs(grid.Columns["operate"].Index, row));
             Assert.Equal(new[] { "示例实业有限公司2026年度第一期超短期融资券募集说明书.pdf" }, files);
+            Assert.StartsWith("%PDF", System.IO.File.ReadAllText(System.IO.Path.Combine(folder, files[0])));
         }
 
         [Fact]
