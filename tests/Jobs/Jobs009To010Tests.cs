@@ -269,67 +269,68 @@ namespace Alnonex.Framework.Tests
             Assert.DoesNotContain(draft, Replies.Column(grid, "appCode"));
         }
 
+        /// <summary>Job 48: two operators of the association (users.txt xhgl01, xhcz01) review an application from the menu,
+        /// the second review by the other one; the list is exported.</summary>
         [Fact]
         public void ReviewersAuditAnApplicationTwiceByTwoOperatorsAndExportTheList()
         {
-            Control view = client.Open("审核新增定向投资者申请单");
+            OtherLogin.Run(client, "8888888", "xhgl01", "xhgl0123", "定向投资者", "审核新增定向投资者申请单", view =>
+            {
+                // a member other than the platform is offered the reviews
+                Assert.True(new[] { "tbAuditF", "tbAuditS", "tbLook", "tbDownLode" }.All(b => Replies.Get<ToolStripItem>(view, b).Available));
+                Assert.Equal("3", ApplicationStatus(view));
+                using (new Replies(new Action<Form>(PassReview), DialogResult.OK))
+                    Dialogs.Call(view, "tbAuditF_Click", view, EventArgs.Empty);
+                Assert.Equal("4", ApplicationStatus(view));
+                Assert.False(Replies.Get<ToolStripItem>(view, "tbAuditS").Enabled);
+                using (var acts = new Replies(DialogResult.OK))
+                {
+                    Dialogs.Call(view, "tbAuditS_Click", view, EventArgs.Empty);
+                    Assert.Contains(MsgStrUtility.TipAuditFNotEqualAuditS, acts.Texts.Single());
+                }
+            });
+            OtherLogin.Run(client, "8888888", "xhcz01", "xhcz0123", "定向投资者", "审核新增定向投资者申请单", view =>
+            {
+                Assert.Equal("4", ApplicationStatus(view));
+                Assert.True(Replies.Get<ToolStripItem>(view, "tbAuditS").Enabled);
+                using (new Replies(new Action<Form>(PassReview), DialogResult.OK))
+                    Dialogs.Call(view, "tbAuditS_Click", view, EventArgs.Empty);
+                Assert.Equal("5", ApplicationStatus(view));
+                string shown = null;
+                using (new Replies((Action<Form>)(look =>
+                {
+                    shown = Convert.ToString(Replies.Get<dynamic>(look, "dicAppStatus").Value);
+                    look.Close();
+                })))
+                    Dialogs.Call(view, "tbLook_Click", view, EventArgs.Empty);
+                Assert.Equal("5", shown);
+
+                string file = Path.Combine(Path.GetTempPath(), "hj09" + Guid.NewGuid().ToString("N") + ".xls");
+                using (var acts = new Replies(Replies.ChooseFile(file), DialogResult.OK))
+                {
+                    Replies.Click(view, "sbtnExport");
+                    Assert.Contains("导出成功", acts.Texts.Last());
+                }
+                string[] lines = File.ReadAllLines(file);
+                File.Delete(file);
+                Assert.Contains(lines, l => l.StartsWith("A70001\t"));
+            });
+        }
+
+        /// <summary>Queries the page and selects application A70001; returns its status.</summary>
+        private static string ApplicationStatus(Control view)
+        {
             DataGridView grid = Replies.Get<DataGridView>(view, "dgvDirectAppOrder");
             Replies.Click(view, "toolBtnQuery");
-            Func<string> status = () =>
-            {
-                grid.ClearSelection();
-                grid.Rows[Array.IndexOf(Replies.Column(grid, "appCode"), "A70001")].Selected = true;
-                return Replies.Column(grid, "applyStatus")[grid.SelectedRows[0].Index];
-            };
-            Action<Form> pass = audit =>
-            {
-                Replies.All(audit).OfType<RichTextBox>().First().Text = "同意";
-                Replies.All(audit).OfType<Button>().First(b => b.Text == "通过").PerformClick();
-            };
-            Assert.Equal("3", status());
-            using (new Replies(pass, DialogResult.OK))
-                Dialogs.Call(view, "tbAuditF_Click", view, EventArgs.Empty);
-            Assert.Equal("4", status());
-            Assert.False(Replies.Get<ToolStripItem>(view, "tbAuditS").Enabled);
-            using (var acts = new Replies(DialogResult.OK))
-            {
-                Dialogs.Call(view, "tbAuditS_Click", view, EventArgs.Empty);
-                Assert.Contains(MsgStrUtility.TipAuditFNotEqualAuditS, acts.Texts.Single());
-            }
+            grid.ClearSelection();
+            grid.Rows[Array.IndexOf(Replies.Column(grid, "appCode"), "A70001")].Selected = true;
+            return Replies.Column(grid, "applyStatus")[grid.SelectedRows[0].Index];
+        }
 
-            var identity = (HsIdentity)client.Start.Communication.DBFactory.Identity;
-            long own = identity.OperId;
-            identity.OperId = own + 1;
-            try
-            {
-                Assert.Equal("4", status());
-                Assert.True(Replies.Get<ToolStripItem>(view, "tbAuditS").Enabled);
-                using (new Replies(pass, DialogResult.OK))
-                    Dialogs.Call(view, "tbAuditS_Click", view, EventArgs.Empty);
-            }
-            finally
-            {
-                identity.OperId = own;
-            }
-            Assert.Equal("5", status());
-            string shown = null;
-            using (new Replies((Action<Form>)(look =>
-            {
-                shown = Convert.ToString(Replies.Get<dynamic>(look, "dicAppStatus").Value);
-                look.Close();
-            })))
-                Dialogs.Call(view, "tbLook_Click", view, EventArgs.Empty);
-            Assert.Equal("5", shown);
-
-            string file = Path.Combine(Path.GetTempPath(), "hj09" + Guid.NewGuid().ToString("N") + ".xls");
-            using (var acts = new Replies(Replies.ChooseFile(file), DialogResult.OK))
-            {
-                Replies.Click(view, "sbtnExport");
-                Assert.Contains("导出成功", acts.Texts.Last());
-            }
-            string[] lines = File.ReadAllLines(file);
-            File.Delete(file);
-            Assert.Contains(lines, l => l.StartsWith("A70001\t"));
+        private static void PassReview(Form audit)
+        {
+            Replies.All(audit).OfType<RichTextBox>().First().Text = "同意";
+            Replies.All(audit).OfType<Button>().First(b => b.Text == "通过").PerformClick();
         }
 
         [Fact]
