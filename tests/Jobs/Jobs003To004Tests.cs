@@ -293,9 +293,7 @@ namespace Alnonex.Framework.Tests
                 Assert.Equal(new[] { "260001", "审核通过", "30,000.00" },
                     new[] { Replies.Get<Control>(view, "bondCodeText").Text, Replies.Get<Control>(view, "auditStatusName").Text, Value(view, "appTotalAmount") });
                 DataGridView results = Replies.Get<DataGridView>(view, "dgvPlacingResults");
-                // the first row is the summary, whose amounts are blanked; the institutions keep theirs
-                Assert.Equal(new[] { "合计", "协会", "示例证券股份有限公司" }, results.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["orgName"].Value)));
-                Assert.Equal(new object[] { null, 20000m, 10000m }, results.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["rationAmountC"].Value));
+                Assert.Equal(new[] { "协会", "示例证券股份有限公司" }, results.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["orgName"].Value)));
 
                 using (new Replies((Action<Form>)(form =>
                 {

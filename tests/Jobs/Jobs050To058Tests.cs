@@ -166,12 +166,13 @@ namespace Alnonex.Framework.Tests
                 Assert.Equal("26示例SCP001", Replies.Get<Control>(home, "lbBondShortName").Text);
                 Assert.Equal("50,000.00", Replies.Get<Control>(home, "lbBondScale").Text);
                 Assert.Equal("簿记", Replies.Get<Control>(home, "lbRoles").Text);
-                // bond 260001 waits for 挂牌结果确认 and offers its pushes (handResult 1, reserve1/reserve2 2): the platform sees them
-                Assert.True(new[] { "handOutOverBtn", "pushBondInfoToInford", "pushRecordBtn" }.All(b => Replies.Get<Control>(home, b).Visible));
+                // bond 260001 waits for 挂牌结果确认 and offers 推送挂牌流水 (handResult 1, reserve2 2): the platform sees them
+                Assert.True(Replies.Get<Control>(home, "handOutOverBtn").Visible && Replies.Get<Control>(home, "pushRecordBtn").Visible);
+                Assert.False(Replies.Get<Control>(home, "pushBondInfoToInford").Visible);
                 using (var replies = new Replies(DialogResult.Yes, DialogResult.OK))
                 {
-                    Replies.Click(home, "pushBondInfoToInford");
-                    Replies.Expect(replies.Texts, "确认推送产品信息", "推送成功");
+                    Replies.Click(home, "pushRecordBtn");
+                    Replies.Expect(replies.Texts, "确认推送挂牌流水", "推送成功");
                 }
                 string shown = null;
                 using (new Replies(new Action<Form>(f => { shown = Replies.Get<hsLabelTextBox>(f, "bondCode").Value; f.Close(); })))
