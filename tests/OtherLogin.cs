@@ -10,9 +10,9 @@ namespace Alnonex.Framework.Tests
     /// </summary>
     public sealed class OtherLogin : MarshalByRefObject
     {
-        /// <summary>Logs in as the operator, opens the screen from its menu and runs the job on it (a lambda that captures
-        /// nothing: it crosses into the other domain).</summary>
-        public static void Run(ClientFixture client, string memCode, string operCode, string operPwd, string group, string screen, Action<Control> job)
+        /// <summary>Logs in as the operator, opens the screen from its menu and runs the job on that client and screen (a
+        /// lambda that captures nothing: it crosses into the other domain).</summary>
+        public static void Run(ClientFixture client, string memCode, string operCode, string operPwd, string group, string screen, Action<ClientFixture, Control> job)
         {
             var setup = new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile };
             AppDomain domain = AppDomain.CreateDomain(operCode, null, setup);
@@ -20,12 +20,12 @@ namespace Alnonex.Framework.Tests
             other.Job(client.ConfigFile, new[] { memCode, operCode, operPwd, group, screen }, job);
         }
 
-        public void Job(string configFile, string[] login, Action<Control> job)
+        public void Job(string configFile, string[] login, Action<ClientFixture, Control> job)
         {
             var other = new ClientFixture(configFile, login[0], login[1], login[2]);
             try
             {
-                job(other.OpenMenu(login[3], login[4]));
+                job(other, other.OpenMenu(login[3], login[4]));
             }
             catch (Exception ex)
             {

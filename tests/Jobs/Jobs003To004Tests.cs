@@ -54,6 +54,49 @@ namespace Alnonex.Framework.Tests
             });
         }
 
+        /// <summary>
+        /// Job 15: an offer entered by one operator is reviewed by another of the same institution (users.txt fh01), who
+        /// chooses the bond in 已参团的产品 and opens 生成申购要约 from the menu; the one who entered it is not offered the review.
+        /// </summary>
+        [Fact]
+        public void OfferIsReviewedByAnotherOperator()
+        {
+            OnBond(() =>
+            {
+                Control view = client.Open("生成申购要约");
+                Replies.Click(view, "btnRefresh");
+                AddOffer(view, 1200m);
+                Assert.False(Replies.Get<Control>(view, "btnAudit").Enabled);
+                try
+                {
+                    OtherLogin.Run(client, "0000000", "fh01", "fh0123", "产品管理", "已参团的产品", (other, list) =>
+                    {
+                        other.Open("北金所顶部菜单"); // the product bar a chosen product is shown in, as the main window has it
+                        Replies.Click(list, "toolBtnQuery");
+                        DataGridView bonds = Replies.Get<DataGridView>(list, "dgvBondList");
+                        bonds.CurrentCell = bonds.Rows.Cast<DataGridViewRow>().First(r => ((BondInfo)r.DataBoundItem).bondCode == "260001").Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                        using (new Replies())
+                            Replies.Click(list, "showBtn");
+                        Control offer = other.OpenMenu("申购配售", "生成申购要约");
+                        Replies.Click(offer, "btnRefresh");
+                        Assert.True(Replies.Get<Control>(offer, "btnAudit").Enabled);
+                        Assert.False(Replies.Get<Control>(offer, "btnEdit").Enabled);
+                        using (var replies = new Replies(DialogResult.Yes, DialogResult.OK))
+                        {
+                            Replies.Click(offer, "btnAudit");
+                            Replies.Expect(replies.Texts, "您确定复核通过吗", "操作成功");
+                        }
+                        Assert.False(Replies.Get<Control>(offer, "btnAudit").Enabled);
+                    });
+                }
+                finally
+                {
+                    Replies.Click(view, "btnRefresh");
+                    WithdrawOffer(view);
+                }
+            });
+        }
+
         [Fact]
         public void OfferWithoutContactOrOverTheListingScaleIsRefused()
         {

@@ -200,7 +200,7 @@ namespace Alnonex.Framework.Tests
         [Fact]
         public void ManagerAssignsOperatorsToAProjectButNotTwice()
         {
-            AsOperator("xhgl01", "xhgl0123", view =>
+            AsOperator("xhgl01", "xhgl0123", (other, view) =>
             {
                 // the staff's buttons: the menu's rights show them
                 Assert.True(Replies.Get<ToolStripItem>(view, "toolBtnOpenerAssignment").Available && Replies.Get<ToolStripItem>(view, "toolBtnOpenerModify").Available);
@@ -238,7 +238,7 @@ namespace Alnonex.Framework.Tests
         [Fact]
         public void ProjectDetailIsShownToTheManagerAndRefusedToAnOperatorNotOnIt()
         {
-            AsOperator("xhgl01", "xhgl0123", view =>
+            AsOperator("xhgl01", "xhgl0123", (other, view) =>
             {
                 Replies.Set(view, "tlblprojectName", "示例一期定向票据项目");
                 Replies.Click(view, "toolBtnQuery");
@@ -248,7 +248,7 @@ namespace Alnonex.Framework.Tests
                     Assert.Contains(steps.Texts, t => t.Contains("示例一期凭证") && t.Contains("示例实业有限公司"));
                 }
             });
-            AsOperator("xhcz01", "xhcz0123", view =>
+            AsOperator("xhcz01", "xhcz0123", (other, view) =>
             {
                 Replies.Set(view, "tlblprojectName", "示例一期定向票据项目");
                 Replies.Click(view, "toolBtnQuery");
@@ -494,7 +494,7 @@ namespace Alnonex.Framework.Tests
         }
 
         /// <summary>协会用户管理 from the menu of an association operator's login (users.txt): xhgl01 is staff, xhcz01 an operator.</summary>
-        private void AsOperator(string operCode, string operPwd, Action<Control> step)
+        private void AsOperator(string operCode, string operPwd, Action<ClientFixture, Control> step)
         {
             OtherLogin.Run(client, "8888888", operCode, operPwd, "项目备案", "协会用户管理", step);
         }

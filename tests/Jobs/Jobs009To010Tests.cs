@@ -274,7 +274,7 @@ namespace Alnonex.Framework.Tests
         [Fact]
         public void ReviewersAuditAnApplicationTwiceByTwoOperatorsAndExportTheList()
         {
-            OtherLogin.Run(client, "8888888", "xhgl01", "xhgl0123", "定向投资者", "审核新增定向投资者申请单", view =>
+            OtherLogin.Run(client, "8888888", "xhgl01", "xhgl0123", "定向投资者", "审核新增定向投资者申请单", (other, view) =>
             {
                 // a member other than the platform is offered the reviews
                 Assert.True(new[] { "tbAuditF", "tbAuditS", "tbLook", "tbDownLode" }.All(b => Replies.Get<ToolStripItem>(view, b).Available));
@@ -289,7 +289,7 @@ namespace Alnonex.Framework.Tests
                     Assert.Contains(MsgStrUtility.TipAuditFNotEqualAuditS, acts.Texts.Single());
                 }
             });
-            OtherLogin.Run(client, "8888888", "xhcz01", "xhcz0123", "定向投资者", "审核新增定向投资者申请单", view =>
+            OtherLogin.Run(client, "8888888", "xhcz01", "xhcz0123", "定向投资者", "审核新增定向投资者申请单", (other, view) =>
             {
                 Assert.Equal("4", ApplicationStatus(view));
                 Assert.True(Replies.Get<ToolStripItem>(view, "tbAuditS").Enabled);

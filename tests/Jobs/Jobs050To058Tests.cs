@@ -224,7 +224,7 @@ namespace Alnonex.Framework.Tests
         [Fact]
         public void PlannedIssuanceProjectIsAddedListedAndModified()
         {
-            AsUnderwriter(view =>
+            AsUnderwriter((other, view) =>
             {
                 // the seeded project of the underwriter is listed; 新增 and 修改 are offered to a member other than the platform
                 DataGridView grid = Replies.Get<DataGridView>(view, "tempBondGridView");
@@ -420,7 +420,7 @@ namespace Alnonex.Framework.Tests
         [Fact]
         public void PlannedIssuanceProjectNeedsAnIssuerWithAnAmount()
         {
-            AsUnderwriter(view =>
+            AsUnderwriter((other, view) =>
             {
                 string name = "缺" + Replies.Unique(8);
                 Action<Form> fill = f =>
@@ -476,7 +476,7 @@ namespace Alnonex.Framework.Tests
         }
 
         /// <summary>计划发行项目管理 from the menu of the underwriter's login (users.txt cx01, member 0000064).</summary>
-        private void AsUnderwriter(Action<Control> step)
+        private void AsUnderwriter(Action<ClientFixture, Control> step)
         {
             OtherLogin.Run(client, "0000064", "cx01", "cx0123", "产品管理", "计划发行项目管理", step);
         }
