@@ -218,8 +218,8 @@ namespace Alnonex.Framework.Tests
         }
 
         /// <summary>
-        /// Job 53: 产品管理 opens on 产品操作默认首页, which shows the chosen product and the institution's role in it; 查看产品信息
-        /// shows the whole product.
+        /// Job 53: 产品管理 opens on 产品操作默认首页, which shows the chosen product and the institution's role in it, its
+        /// 挂牌结果确认 and pushes; 查看产品信息 shows the whole product.
         /// </summary>
         [Fact]
         public void ProductHomePageShowsTheChosenProduct()
@@ -233,6 +233,14 @@ namespace Alnonex.Framework.Tests
                 Assert.Equal("26示例SCP001", Replies.Get<Control>(home, "lbBondShortName").Text);
                 Assert.Equal("50,000.00", Replies.Get<Control>(home, "lbBondScale").Text);
                 Assert.Equal("簿记", Replies.Get<Control>(home, "lbRoles").Text);
+                // bond 260001 waits for 挂牌结果确认 and offers 推送挂牌流水 (handResult 1, reserve2 2): the platform sees them
+                Assert.True(Replies.Get<Control>(home, "handOutOverBtn").Visible && Replies.Get<Control>(home, "pushRecordBtn").Visible);
+                Assert.False(Replies.Get<Control>(home, "pushBondInfoToInford").Visible);
+                using (var replies = new Replies(DialogResult.Yes, DialogResult.OK))
+                {
+                    Replies.Click(home, "pushRecordBtn");
+                    Replies.Expect(replies.Texts, "确认推送挂牌流水", "推送成功");
+                }
                 string shown = null;
                 using (new Replies(new Action<Form>(f => { shown = Replies.Get<hsLabelTextBox>(f, "bondCode").Value; f.Close(); })))
                     Replies.Click(home, "btnViewBond");
@@ -252,8 +260,14 @@ namespace Alnonex.Framework.Tests
             try
             {
                 ClosePages("产品补录");
-                Control entry = client.Open("产品补录");
+                Control entry = client.OpenMenu("产品管理", "产品补录");
                 Assert.Equal("260001", Replies.Get<hsLabelTextBox>(entry, "bondCode").Value);
+                // the fields it requires but shows read-only come with the product
+                Assert.All(new[] { "valueDate", "maturityDate", "registrDate", "listCirculatingDate", "corpusCashDate", "publishDateB", "publishDateE",
+                    "noticeDate", "consignPayEndDate", "consignPayEndTime", "subBeginDate", "subEndDate", "subBeginTime", "subEndTime" },
+                    f => Assert.True(((dynamic)Replies.Get<object>(entry, f)).Checked, f));
+                Assert.All(new[] { "bookManagerName", "publishComputeMode", "rationModel", "appType" }, f => Assert.NotEqual("", ((dynamic)Replies.Get<object>(entry, f)).Value));
+                Assert.Equal("20270405", Replies.Get<Control>(entry, "actualDate").Text);
                 Replies.Set(entry, "contactName", "李四");
                 Replies.FillRequired(entry, "btnQuery_BeforeAutoValidate");
                 using (var replies = new Replies(DialogResult.Yes, DialogResult.OK))
@@ -277,17 +291,19 @@ namespace Alnonex.Framework.Tests
         [Fact]
         public void PlannedIssuanceProjectIsAddedListedAndModified()
         {
-            string name = "计划" + Replies.Unique(8);
-            AsMember("0000001", "示例证券", () =>
+            AsUnderwriter((other, view) =>
             {
-                ClosePages("计划发行项目管理");
-                Control view = client.Open("计划发行项目管理");
+                // the seeded project of the underwriter is listed; 新增 and 修改 are offered to a member other than the platform
+                DataGridView grid = Replies.Get<DataGridView>(view, "tempBondGridView");
+                Replies.Click(view, "btnQuery");
+                Assert.True(Replies.Wait(() => Replies.Column(grid, "产品全称").Contains("示例实业有限公司2026年度第二期超短期融资券")));
+                Assert.True(Replies.Get<ToolStripItem>(view, "btnAdd").Available && Replies.Get<ToolStripItem>(view, "benEdit").Available);
+                string name = "计划" + Replies.Unique(8);
                 using (var replies = new Replies(new Action<Form>(f => FillPlannedProject(f, name)), new Action<Form>(PickIssuer), DialogResult.OK))
                 {
                     Replies.Click(view, "btnAdd");
                     Replies.Expect(replies.Texts, "新增计划发行项目", "选择融资人", "新增计划发行项目成功");
                 }
-                DataGridView grid = Replies.Get<DataGridView>(view, "tempBondGridView");
                 Assert.True(Replies.Wait(() => Replies.Column(grid, "产品全称").Contains(name)));
 
                 grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells["产品全称"].Value == name).Cells["产品全称"];
@@ -475,11 +491,9 @@ namespace Alnonex.Framework.Tests
         [Fact]
         public void PlannedIssuanceProjectNeedsAnIssuerWithAnAmount()
         {
-            string name = "缺" + Replies.Unique(8);
-            AsMember("0000001", "示例证券", () =>
+            AsUnderwriter((other, view) =>
             {
-                ClosePages("计划发行项目管理");
-                Control view = client.Open("计划发行项目管理");
+                string name = "缺" + Replies.Unique(8);
                 Action<Form> fill = f =>
                 {
                     FillPlannedFields(f, name);
@@ -532,21 +546,10 @@ namespace Alnonex.Framework.Tests
             Replies.Click(form, "hsFunctionToolStripButton1");
         }
 
-        /// <summary>Runs an action with the screens as an operator of another institution sees them (the identity's member).</summary>
-        private void AsMember(string memCode, string memName, Action action)
+        /// <summary>计划发行项目管理 from the menu of the underwriter's login (users.txt cx01, member 0000064).</summary>
+        private void AsUnderwriter(Action<ClientFixture, Control> step)
         {
-            string code = Identity.MemCode, name = Identity.MemName;
-            Identity.MemCode = memCode;
-            Identity.MemName = memName;
-            try
-            {
-                action();
-            }
-            finally
-            {
-                Identity.MemCode = code;
-                Identity.MemName = name;
-            }
+            OtherLogin.Run(client, "0000064", "cx01", "cx0123", "产品管理", "计划发行项目管理", step);
         }
 
         /// <summary>
@@ -634,8 +637,12 @@ namespace Alnonex.Framework.Tests
             Replies.Set(view, "bondCode", code);
             Replies.Set(view, "bondShortName", shortName);
             Replies.Set(view, "bondFullName", shortName + "全称");
-            Replies.Set(view, "regNoticeNumber", "备" + code);
-            Replies.Set(view, "recordAccountNo", "A" + code);
+            // the read-only 创设备案文件编号 is picked among the registration notices, and brings the creating institution's account
+            using (new Replies(new Action<Form>(PickFirstRow)))
+                Replies.Click(view, "btnRegNoticeNumber");
+            Replies.Click(view, "btnRecordAccountNo");
+            Assert.Equal(new[] { "中市协注[2026]CLN1号", "B000000001", "示例银行股份有限公司" },
+                new[] { "regNoticeNumber", "recordAccountNo", "createInstFullName" }.Select(f => Replies.Get<hsLabelTextBox>(view, f).Value));
             Replies.Set(view, "bondTerm", "1");
             Replies.Set(view, "termUnit", "2");
             Replies.Set(view, "businessDay", "北京");
