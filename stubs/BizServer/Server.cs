@@ -86,8 +86,12 @@ namespace BizServer
             if (Wire.Read(body, "$_file_pack").Count > 0)
                 return FilePiece(body);
             Row req = Wire.Read(body).FirstOrDefault() ?? new Row();
-            if (fn == 120001) // an invitation is replied by the session's member: its record of the bond named is changed
+            if (fn == 120001) // an invitation is replied by the session's member: its record of the bond named (else the current one) is changed
+            {
                 req["memCode"] = req.Child("reqHdr").Str("memCode");
+                if (req.Str("bondId") == "")
+                    req["bondId"] = req.Child("reqHdr").Str("bondId");
+            }
             Row f;
             functions.TryGetValue(fn, out f);
             Console.WriteLine("{0} {1} {2}", fn, f == null ? "unknown" : f.Str("verb"), f == null ? "" : f.Str("family"));

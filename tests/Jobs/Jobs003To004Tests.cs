@@ -460,9 +460,6 @@ namespace Alnonex.Framework.Tests
         {
             OnBond(() =>
             {
-                // a distribution result made for the bond (130201) is in its result list (130202)
-                GroupDistService.creatDistReault(new CreatdistreaultReq { trustAccount = "A000000003", trustAccountName = "示例投资", settlementType = 1 });
-                Assert.Contains("A000000003", GroupDistService.queryList(new QuerydistresultReq()).distresultdetaillist.Select(d => d.trustAccount));
                 QuerydistresultResp results = DistResults();
                 List<DistResultDetail> details = results.distresultdetaillist.OrderBy(d => d.trustAccount).ToList();
                 Assert.Equal(30000m, results.distresultlist.faceAmount);
@@ -499,6 +496,9 @@ namespace Alnonex.Framework.Tests
                     Replies.Click(confirm, "hfbSubmit");
                     Assert.Contains(dialogs.Texts, t => t.Contains("请设置完整分销确认信息!"));
                 }
+                // a distribution result made for the bond (130201) is in its result list (130202)
+                GroupDistService.creatDistReault(new CreatdistreaultReq { trustAccount = "A000000003", trustAccountName = "示例投资", settlementType = 1 });
+                Assert.Contains("A000000003", GroupDistService.queryList(new QuerydistresultReq()).distresultdetaillist.Select(d => d.trustAccount));
             });
         }
 

@@ -291,9 +291,6 @@ namespace Alnonex.Framework.Tests
         [Fact]
         public void SingleEnterpriseDisclosureIsSubmitted()
         {
-            // the internal login (LoginService) keeps no operator code, which the application is entered and withdrawn under
-            var identity = (Alnonex.Framework.AddIns.Common.HsIdentity)client.Start.Communication.DBFactory.Identity;
-            identity.OperCode = identity.OperCode ?? "admin";
             Control view = client.Open("单笔企业信息披露主界面");
             string title = "挂牌文件" + Replies.Unique(8);
             string pdf = System.IO.Path.Combine(System.IO.Path.GetTempPath(), title + ".pdf");

@@ -161,6 +161,7 @@ namespace Alnonex.Framework.AddIns.Common
                     hsIdentity.MemName = response.memName;
                     hsIdentity.OperId = response.operId;
                     hsIdentity.OperName = response.operName;
+                    hsIdentity.OperCode = operCode;
                     hsIdentity.OperStatus = response.operStatus;
                     hsIdentity.SessionID = response.sessionId;
                 }
