@@ -318,7 +318,7 @@ namespace Alnonex.Framework.Tests
         [Fact]
         public void OperatorPostsAreSetAndAReturnedRequestWithdrawn()
         {
-            OperatorInfo oper = Operators().Single(o => o.operId == 3);
+            OperatorInfo oper = Operators().Single(o => o.operId == 1);
             string[] posts = null;
             Action<Form> tick = f =>
             {
@@ -330,13 +330,13 @@ namespace Alnonex.Framework.Tests
             using (new Replies(tick, DialogResult.Yes, DialogResult.OK))
                 ShowDialog(new OperatorPostSetForm(oper));
             Assert.Contains("产品录入岗", posts);
-            OperatorAuditInfo request = Assert.Single(OperatorAudits(), a => a.operId == 3 && a.auditStatus == "1");
+            OperatorAuditInfo request = Assert.Single(OperatorAudits(), a => a.operId == 1 && a.auditStatus == "1");
             // its review shows the operator and the post asked for
             string[] shown = null;
             using (new Replies((Action<Form>)(f => { shown = new[] { Value(f, "txtOpCode"), Value(f, "txtOpName"), Value(f, "txtMemCode") }
                 .Concat(Replies.Get<TreeView>(f, "tvPostSet").Nodes.Cast<TreeNode>().Select(n => n.Text)).ToArray(); f.Close(); })))
                 ShowDialog(new OperatorPostSetAuditDetailForm(request));
-            Assert.Equal(new[] { "xhcz01", "协会操作员乙", "0000000", "(+)产品录入岗" }, shown);
+            Assert.Equal(new[] { "admin", "系统管理员", "0000000", "(+)产品录入岗" }, shown);
 
             OperatorAuditInfo returned = OperatorAudits().Single(a => a.auditId == 1102);
             using (new Replies((Action<Form>)(f => Replies.Click(f, "hfbBack")), DialogResult.Yes, DialogResult.OK))
