@@ -228,7 +228,7 @@ namespace Alnonex.Framework.AddIns
             // New rows start with 0 in the first column so the grid never holds a null rate before
             // the user types one.
             int index = dgvDetail.Rows.Add();
-            dgvDetail.Rows[index].Cells[0].Value = 0;
+            dgvDetail.Rows[index].Cells[0].Value = 0m;
         }
         /// <summary>
         /// 删除数据

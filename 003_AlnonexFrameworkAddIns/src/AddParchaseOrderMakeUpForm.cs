@@ -240,7 +240,7 @@ namespace Alnonex.Framework.AddIns
             // A new row starts with 0 in the rate column, so the parsing check sees a number and
             // not an empty cell.
             int rolIndex = this.dgvDetail.Rows.Add();
-            this.dgvDetail.Rows[rolIndex].Cells[0].Value = 0;
+            this.dgvDetail.Rows[rolIndex].Cells[0].Value = 0m;
         }
 
         private void hsFunctionToolStripButton3_Click(object sender, EventArgs e)

@@ -708,7 +708,7 @@ namespace Alnonex.Framework.AddIns
         {
             int index = dgvOfferDetial.Rows.Add();
             // A new row starts with a rate of 0. Its amount is left for the user to enter.
-            dgvOfferDetial.Rows[index].Cells[0].Value = 0;
+            dgvOfferDetial.Rows[index].Cells[0].Value = 0m;
         }
         /// <summary>
         /// 申购明细删除按钮

@@ -83,7 +83,7 @@ namespace Alnonex.Framework.AddIns
             int index = this.dgvDetail.Rows.Add();
             // A new line starts with a rate of 0. The amount is left empty and shows as "0"
             // through the column's NullValue.
-            this.dgvDetail.Rows[index].Cells[0].Value = 0;
+            this.dgvDetail.Rows[index].Cells[0].Value = 0m;
         }
 
         private void hsFunctionToolStripButton3_Click(object sender, EventArgs e)

@@ -327,7 +327,7 @@ namespace Alnonex.Framework.AddIns
             int index = dgvDetail.Rows.Add();
             // A new row starts with rate 0, and its amount is left to the column's null display
             // value.
-            dgvDetail.Rows[index].Cells[0].Value = 0;
+            dgvDetail.Rows[index].Cells[0].Value = 0m;
         }
 
         /// <summary>

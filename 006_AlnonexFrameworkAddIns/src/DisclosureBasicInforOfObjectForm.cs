@@ -25,18 +25,18 @@ namespace Alnonex.Framework.AddIns
         {
             InitializeComponent();
             this.dgvBondQueryGrid.AutoGenerateColumns = false;
-            Common.Utility.ControlDgvFunction.DesignDatagridView(this.dgvBondQueryGrid);
+            Common.Utility.ControlDgvFunction.DesignDatagridView(this.dgvBondQueryGrid, true);
             this.dgvBookQueryGrid.AutoGenerateColumns = false;
-            Common.Utility.ControlDgvFunction.DesignDatagridView(this.dgvBookQueryGrid);
+            Common.Utility.ControlDgvFunction.DesignDatagridView(this.dgvBookQueryGrid, true);
         }
 
         public DisclosureBasicInforOfObjectForm(string applyId, String operType = null)
         {
             InitializeComponent();
             this.dgvBondQueryGrid.AutoGenerateColumns = false;
-            Common.Utility.ControlDgvFunction.DesignDatagridView(this.dgvBondQueryGrid);
+            Common.Utility.ControlDgvFunction.DesignDatagridView(this.dgvBondQueryGrid, true);
             this.dgvBookQueryGrid.AutoGenerateColumns = false;
-            Common.Utility.ControlDgvFunction.DesignDatagridView(this.dgvBookQueryGrid);
+            Common.Utility.ControlDgvFunction.DesignDatagridView(this.dgvBookQueryGrid, true);
             this.txtapply_id = applyId == null ? "" : applyId;
             if ((InfoDicEntry.OperateType.SELECT).ToString().Equals(operType))
             {

@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
@@ -124,6 +125,166 @@ namespace Alnonex.Framework.HSControls
             Rectangle r = new Rectangle(e.RowBounds.Left, e.RowBounds.Top, RowHeadersWidth, e.RowBounds.Height);
             TextRenderer.DrawText(e.Graphics, (e.RowIndex + 1).ToString(), RowHeadersDefaultCellStyle.Font ?? Font, r,
                 RowHeadersDefaultCellStyle.ForeColor, TextFormatFlags.VerticalCenter | TextFormatFlags.Right);
+        }
+
+        // Mono makes the form's BindingContext when it is first read; when a combo box editing control bound to its
+        // list reads it first, the grid rebinds and ends that edit. The grid reads it before any edit.
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            base.OnHandleCreated(e);
+            _ = BindingContext;
+        }
+
+        /// <summary>复选框、下拉框、链接列的单元格换为下面同名的单元格</summary>
+        protected override void OnColumnAdded(DataGridViewColumnEventArgs e)
+        {
+            DataGridViewCheckBoxColumn check = e.Column as DataGridViewCheckBoxColumn;
+            if (check != null && check.CellTemplate.GetType() == typeof(System.Windows.Forms.DataGridViewCheckBoxCell))
+            {
+                object trueValue = check.TrueValue, falseValue = check.FalseValue, indeterminateValue = check.IndeterminateValue;
+                bool threeState = check.ThreeState;
+                check.CellTemplate = new DataGridViewCheckBoxCell();
+                check.ThreeState = threeState;
+                check.TrueValue = trueValue;
+                check.FalseValue = falseValue;
+                check.IndeterminateValue = indeterminateValue;
+            }
+            if (e.Column.CellTemplate != null && e.Column.CellTemplate.GetType() == typeof(System.Windows.Forms.DataGridViewComboBoxCell))
+                e.Column.CellTemplate = new DataGridViewComboBoxCell();
+            DataGridViewLinkColumn link = e.Column as DataGridViewLinkColumn;
+            if (link != null && link.CellTemplate.GetType() == typeof(System.Windows.Forms.DataGridViewLinkCell))
+            {
+                bool useText = link.UseColumnTextForLinkValue;
+                link.CellTemplate = new DataGridViewLinkCell { UseColumnTextForLinkValue = useText };
+            }
+            base.OnColumnAdded(e);
+        }
+
+        /// <summary>
+        /// 复选框单元格：列设了 TrueValue/FalseValue/IndeterminateValue 时，勾选保存这些值，单元格按这些值显示勾选状态。
+        /// </summary>
+        private class DataGridViewCheckBoxCell : System.Windows.Forms.DataGridViewCheckBoxCell
+        {
+            private CheckState StateOf(object value)
+            {
+                if (value is CheckState) return (CheckState)value;
+                if (value != null && value.Equals(TrueValue)) return CheckState.Checked;
+                if (value != null && value.Equals(IndeterminateValue)) return CheckState.Indeterminate;
+                bool b;
+                if (value is bool || (value is IConvertible && !(value is string) && !(value is DBNull))) b = Convert.ToBoolean(value);
+                else bool.TryParse(Convert.ToString(value), out b);
+                return b ? CheckState.Checked : CheckState.Unchecked;
+            }
+
+            private object Formatted(object value)
+            {
+                CheckState state = StateOf(value);
+                return ThreeState ? (object)state : state == CheckState.Checked;
+            }
+
+            protected override object GetFormattedValue(object value, int rowIndex, ref DataGridViewCellStyle cellStyle,
+                TypeConverter valueTypeConverter, TypeConverter formattedValueTypeConverter, DataGridViewDataErrorContexts context)
+            {
+                if (value == null || DataGridView == null)
+                    return base.GetFormattedValue(value, rowIndex, ref cellStyle, valueTypeConverter, formattedValueTypeConverter, context);
+                return Formatted(value);
+            }
+
+            public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle,
+                TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
+            {
+                object value = null;
+                if (formattedValue is bool || formattedValue is CheckState)
+                {
+                    CheckState state = StateOf(formattedValue);
+                    value = state == CheckState.Checked ? TrueValue : state == CheckState.Unchecked ? FalseValue : IndeterminateValue;
+                }
+                return value ?? base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
+            }
+
+            // Mono draws and toggles the box from the edited value once it has changed, otherwise from a bool or
+            // CheckState value only; a value such as TrueValue is handed to it as the edited value.
+            private bool HandOver(object value)
+            {
+                if (EditingCellValueChanged || value == null || value is bool || value is CheckState) return false;
+                EditingCellFormattedValue = Formatted(value);
+                EditingCellValueChanged = true;
+                return true;
+            }
+
+            protected override void Paint(Graphics graphics, Rectangle clipBounds, Rectangle cellBounds, int rowIndex,
+                DataGridViewElementStates elementState, object value, object formattedValue, string errorText,
+                DataGridViewCellStyle cellStyle, DataGridViewAdvancedBorderStyle advancedBorderStyle, DataGridViewPaintParts paintParts)
+            {
+                bool handed = HandOver(value);
+                base.Paint(graphics, clipBounds, cellBounds, rowIndex, elementState, value, formattedValue, errorText, cellStyle, advancedBorderStyle, paintParts);
+                if (handed) EditingCellValueChanged = false;
+            }
+
+            protected override void OnContentClick(DataGridViewCellEventArgs e)
+            {
+                if (!ReadOnly) HandOver(Value);
+                base.OnContentClick(e);
+            }
+
+            protected override void OnKeyUp(KeyEventArgs e, int rowIndex)
+            {
+                if (!ReadOnly && e.KeyCode == Keys.Space) HandOver(Value);
+                base.OnKeyUp(e, rowIndex);
+            }
+        }
+
+        /// <summary>
+        /// 下拉框单元格：有 ValueMember 时保存所选项的值，显示该值所属项的 DisplayMember 文本。
+        /// 与基类同名：界面按单元格的类型名认出下拉框单元格。
+        /// </summary>
+        private class DataGridViewComboBoxCell : System.Windows.Forms.DataGridViewComboBoxCell
+        {
+            private IList List
+            {
+                get { return DataSource == null ? Items : ListBindingHelper.GetList(DataSource) as IList ?? Items; }
+            }
+
+            private static object Member(object item, string name)
+            {
+                PropertyDescriptor property = string.IsNullOrEmpty(name) ? null : TypeDescriptor.GetProperties(item).Find(name, true);
+                return property == null ? item : property.GetValue(item);
+            }
+
+            private object Find(object value, string member)
+            {
+                if (value == null || string.IsNullOrEmpty(ValueMember)) return null;
+                foreach (object item in List)
+                    if (Equals(item, value) || Convert.ToString(Member(item, member)) == Convert.ToString(value)) return item;
+                return null;
+            }
+
+            protected override object GetFormattedValue(object value, int rowIndex, ref DataGridViewCellStyle cellStyle,
+                TypeConverter valueTypeConverter, TypeConverter formattedValueTypeConverter, DataGridViewDataErrorContexts context)
+            {
+                object item = Find(value, ValueMember);
+                return item != null ? Convert.ToString(Member(item, DisplayMember))
+                    : base.GetFormattedValue(value, rowIndex, ref cellStyle, valueTypeConverter, formattedValueTypeConverter, context);
+            }
+
+            public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle,
+                TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
+            {
+                object item = Find(formattedValue, DisplayMember);
+                return item != null ? Member(item, ValueMember)
+                    : base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
+            }
+        }
+
+        /// <summary>链接单元格：新行的单元格也按列的 UseColumnTextForLinkValue 显示列的 Text</summary>
+        private class DataGridViewLinkCell : System.Windows.Forms.DataGridViewLinkCell
+        {
+            public override object Clone()
+            {
+                DataGridViewLinkCell clone = (DataGridViewLinkCell)base.Clone();
+                clone.UseColumnTextForLinkValue = UseColumnTextForLinkValue;
+                return clone;
+            }
         }
 
         protected override void OnMouseWheel(MouseEventArgs e)

@@ -154,6 +154,9 @@ namespace Alnonex.Framework.HSControls
 
         internal static void ShowError(ValidatingResult result)
         {
+            // Under Mono a tip window shown once stays below every window opened after it: each refusal gets a new tip.
+            if (errorTip != null) errorTip.Dispose();
+            errorTip = null;
             new Validater(null).Show(FirstControl(result), ref errorTip, "提示", result.ErrorMessage);
         }
 
