@@ -148,6 +148,26 @@ namespace Alnonex.Framework.Tests
             }
         }
 
+        /// <summary>Clicks a grid cell with the mouse, at the middle of its content, as the user does.</summary>
+        public static void ClickCell(DataGridView grid, int column, int row)
+        {
+            System.Drawing.Rectangle cell = grid.GetCellDisplayRectangle(column, row, false), content = grid.Rows[row].Cells[column].ContentBounds;
+            var e = new MouseEventArgs(MouseButtons.Left, 1, cell.X + content.X + content.Width / 2, cell.Y + content.Y + content.Height / 2, 0);
+            foreach (string step in new[] { "OnMouseDown", "OnMouseClick", "OnMouseUp" })
+                Dialogs.Call(grid, step, e);
+            Application.DoEvents();
+        }
+
+        /// <summary>Edits a grid cell as the user does: types the text, or picks the item of that value in its drop-down list.</summary>
+        public static void EditCell(DataGridView grid, int column, int row, string text)
+        {
+            grid.CurrentCell = grid.Rows[row].Cells[column];
+            grid.BeginEdit(true);
+            if (grid.EditingControl is ComboBox) ((ComboBox)grid.EditingControl).SelectedValue = text;
+            else grid.EditingControl.Text = text;
+            grid.EndEdit();
+        }
+
         public static string[] Column(DataGridView grid, string column)
         {
             return grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => Convert.ToString(r.Cells[column].Value)).ToArray();

@@ -145,7 +145,7 @@ namespace Alnonex.Framework.Tests
             using (new Replies(PickFirst))
                 Replies.Click(view, "btnSelect");
             Replies.Click(view, "addBtn");
-            offers.Rows[0].Cells[0].Value = 4.5m;
+            Replies.EditCell(offers, 0, 0, "4.5");
             offers.Rows[0].Cells[1].Value = amount;
             using (new Replies(PickFirst))
                 Replies.Click(view, "btnAddAccount");
@@ -182,7 +182,7 @@ namespace Alnonex.Framework.Tests
                     Replies.Set(add, "bankAccount", "6222000000000002");
                     Replies.Click(add, "hsFunctionToolStripButton1");
                     DataGridView lines = Replies.Get<DataGridView>(add, "dgvDetail");
-                    lines.Rows[0].Cells[0].Value = 4.2m;
+                    Replies.EditCell(lines, 0, 0, "4.2");
                     lines.Rows[0].Cells[1].Value = 500m;
                     using (var tips = new Replies(DialogResult.OK))
                     {
@@ -240,7 +240,7 @@ namespace Alnonex.Framework.Tests
                     Assert.Equal("补录附件.txt", Replies.Get<Control>(add, "attachFile").Text);
                     Replies.Click(add, "hsFunctionToolStripButton1");
                     DataGridView lines = Replies.Get<DataGridView>(add, "dgvDetail");
-                    lines.Rows[0].Cells[0].Value = 4m;
+                    Replies.EditCell(lines, 0, 0, "4.25");
                     lines.Rows[0].Cells[1].Value = 300m;
                     using (var tips = new Replies(DialogResult.OK))
                     {
@@ -254,7 +254,7 @@ namespace Alnonex.Framework.Tests
                 using (Form modify = Show(new ModifyParchaseOrderMakeUpForm(order)))
                 {
                     DataGridView lines = Replies.Get<DataGridView>(modify, "dgvDetail");
-                    Assert.Equal(new[] { "4|300" }, Rows(lines));
+                    Assert.Equal(new[] { "4.25|300" }, Rows(lines));
                     lines.Rows[0].Cells[1].Value = 600m;
                     using (var warning = new Replies(DialogResult.OK))
                     {
@@ -270,7 +270,7 @@ namespace Alnonex.Framework.Tests
                     }
                 }
                 using (Form detail = Show(new ParchaseOrderDetailMakeUpForm(OrderDetails(order.appCode))))
-                    Assert.Equal(new[] { "4|600" }, Rows(Replies.Get<DataGridView>(detail, "detail")).Select(r => string.Join("|", r.Split('|').Take(2))));
+                    Assert.Equal(new[] { "4.25|600" }, Rows(Replies.Get<DataGridView>(detail, "detail")).Select(r => string.Join("|", r.Split('|').Take(2))));
             });
         }
 

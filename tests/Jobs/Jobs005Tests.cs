@@ -100,7 +100,16 @@ namespace Alnonex.Framework.Tests
             Replies.Click(view, "btnQuery");
             Assert.True(Replies.Wait(() => Replies.Column(grid, "auditStatusC").SequenceEqual(new[] { "0" })));
 
-            grid.Rows[0].Cells[0].Value = "1";
+            Replies.ClickCell(grid, 0, 0);
+            string detail = null;
+            using (var steps = new Replies(Do(form =>
+            {
+                DataGridView details = Replies.Get<DataGridView>(form, "opeanDetailDgv");
+                Replies.ClickCell(details, details.Columns["mx"].Index, 0);
+                form.Close();
+            }), Do(files => { detail = files.GetType().Name; files.Close(); })))
+                Replies.Click(view, "benEdit");
+            Assert.Equal("FileDetailForm", detail);
             string[] projects = null;
             using (var steps = new Replies(Do(form =>
             {
@@ -119,7 +128,7 @@ namespace Alnonex.Framework.Tests
             Replies.Set(view, "projectName", "示例二期资产支持票据项目");
             Replies.Click(view, "btnQuery");
             Assert.True(Replies.Wait(() => Replies.Column(grid, "auditStatusC").SequenceEqual(new[] { "0" })));
-            grid.Rows[0].Cells[0].Value = "1";
+            Replies.ClickCell(grid, 0, 0);
             using (var steps = new Replies(DialogResult.Yes, DialogResult.OK))
             {
                 Replies.Click(view, "batchAuditBtn");
@@ -342,7 +351,7 @@ namespace Alnonex.Framework.Tests
             {
                 DataGridView details = Replies.Get<DataGridView>(detail, "opeanDetailDgv");
                 int row = Array.IndexOf(Replies.Column(details, "detailId"), "D50002");
-                Dialogs.Call(detail, "opeanDetailDgv_CellContentClick", details, new DataGridViewCellEventArgs(details.Columns["mx"].Index, row));
+                Replies.ClickCell(details, details.Columns["mx"].Index, row);
                 Replies.Click(detail, "tsbCancel");
             }), Do(files =>
             {
@@ -376,7 +385,7 @@ namespace Alnonex.Framework.Tests
                 Replies.Click(form, "uploadBtn");
                 DataGridView materials = Replies.Get<DataGridView>(form, "dgvUpFileList");
                 for (int i = 0; i < 3; i++)
-                    materials.Rows[i].Cells["fileTypeC"].Value = new[] { "3", "4", "9" }[i];
+                    Replies.EditCell(materials, materials.Columns["fileTypeC"].Index, i, new[] { "3", "4", "9" }[i]);
                 Replies.Click(form, "submitBtn");
             }), DialogResult.OK, Do(add =>
             {

@@ -196,7 +196,7 @@ namespace Alnonex.Framework.Tests
             int row = Array.IndexOf(Replies.Column(grid, "applyId"), "A2026000001");
             grid.Rows[row].Selected = true;
             using (Reply(f => { files = Replies.Column(Replies.Get<DataGridView>(f, "dgvUpFileList"), "fileName"); f.Close(); }))
-                Dialogs.Call(view, "opeanDetailContentClick1", grid, new DataGridViewCellEventArgs(grid.Columns["operate"].Index, row));
+                Replies.ClickCell(grid, grid.Columns["operate"].Index, row);
             Assert.Equal(new[] { "示例实业有限公司2026年度第一期超短期融资券募集说明书.pdf" }, files);
         }
 
@@ -250,9 +250,9 @@ namespace Alnonex.Framework.Tests
             };
             Action<Form> target = f =>
             {
-                // a click on the check box keeps "True" in the text field it is bound to
+                // the user ticks the bond: the check box keeps "True" in the text field it is bound to
                 DataGridView bonds = Replies.Get<DataGridView>(f, "dgvBondQueryGrid");
-                bonds.Rows[0].Cells["ischeck"].Value = "True";
+                Replies.ClickCell(bonds, bonds.Columns["ischeck"].Index, 0);
                 Replies.Click(f, "bntSave");
             };
             using (var replies = new Replies(category, fill, target, DialogResult.OK, Replies.ChooseFile(pdf)))

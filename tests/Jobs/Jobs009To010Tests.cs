@@ -40,9 +40,17 @@ namespace Alnonex.Framework.Tests
             };
 
             string[] details = null;
-            using (new Replies((Action<Form>)(form => { details = Replies.Column(Replies.Get<DataGridView>(form, "opeanDetailDgv"), "detailId"); form.Close(); })))
+            string files = null;
+            using (new Replies((Action<Form>)(form =>
+            {
+                DataGridView grid2 = Replies.Get<DataGridView>(form, "opeanDetailDgv");
+                details = Replies.Column(grid2, "detailId");
+                Replies.ClickCell(grid2, grid2.Columns["mx"].Index, 0);
+                form.Close();
+            }), (Action<Form>)(form => { files = form.GetType().Name; form.Close(); })))
                 click("50004", "sbtnEmergency");
             Assert.Equal(new[] { "D50040" }, details);
+            Assert.NotNull(files);
 
             string title = null;
             using (new Replies((Action<Form>)(form => { title = form.Text; form.Close(); })))

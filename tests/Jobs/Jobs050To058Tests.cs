@@ -80,6 +80,51 @@ namespace Alnonex.Framework.Tests
         }
 
         /// <summary>
+        /// A refused entry is shown where the user sees it, each time: in a dialog (联系人 of 013, saved empty), again in the
+        /// next such dialog once the first has closed, and on 新增产品 after them.
+        /// </summary>
+        [Fact]
+        public void EachRefusalIsShownOnTheScreen()
+        {
+            var shown = new List<bool>();
+            for (int i = 0; i < 2; i++)
+                using (new Replies((Action<Form>)(f => { Replies.Click(f, "toolBtnSave"); shown.Add(TipOnScreen()); f.Close(); })))
+                using (var form = new ContactManagerForm(BaseUtil.FormState.Add, null))
+                    form.ShowDialog();
+            string code = Replies.Unique(8);
+            Control view = FillNewBond(code, "拒" + code);
+            try
+            {
+                Replies.Set(view, "bondCode", "");
+                Replies.Click(view, "btnQuery");
+                shown.Add(TipOnScreen());
+            }
+            finally
+            {
+                ClosePages("新增产品");
+            }
+            Assert.Equal(new[] { true, true, true }, shown);
+        }
+
+        /// <summary>The tip of the last refusal is on the screen: the screen shows the tip's own colour where its window is.</summary>
+        private static bool TipOnScreen()
+        {
+            for (int i = 0; i < 10; i++)
+            {
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+            var tip = (ToolTip)typeof(Validater).GetField("errorTip", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            Control window = Replies.Get<Control>(tip, "tooltip_window");
+            using (var shot = new System.Drawing.Bitmap(window.Width, window.Height))
+            {
+                using (var g = System.Drawing.Graphics.FromImage(shot))
+                    g.CopyFromScreen(window.Location, System.Drawing.Point.Empty, window.Size);
+                return window.Visible && shot.GetPixel(window.Width - 3, window.Height - 3).ToArgb() == window.BackColor.ToArgb();
+            }
+        }
+
+        /// <summary>
         /// Job 51: on 暂存产品管理 a new product (editable) is modified through 修改, passed through 复核, after which 准备完成
         /// opens for it and is confirmed.
         /// </summary>

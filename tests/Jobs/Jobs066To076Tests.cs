@@ -371,6 +371,37 @@ namespace Alnonex.Framework.Tests
             Assert.Equal("A000000001,A000000002", accounts);
         }
 
+        /// <summary>Job 76: 托管机构账号查询 opened from its menu lists the accounts in its columns; 全选 ticks them all and 确定 takes them.</summary>
+        [Fact]
+        public void CustodyAccountsAreListedFromTheMenuAndAllTaken()
+        {
+            ToolStripItem item = client.MainForm.MenuStrip.Items.OfType<ToolStripMenuItem>().Single(g => g.Text == "机构管理")
+                .DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == "托管机构账号查询");
+            string[] accounts = null;
+            MemTrustAccountForm picker = null;
+            // as AddIn.config's Language gives it (GlobalCache.SetLanguage); the grid layouts are kept per UI culture
+            var culture = System.Threading.Thread.CurrentThread.CurrentUICulture;
+            System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo("zh-CN");
+            try
+            {
+                using (new Replies((Action<Form>)(f =>
+                {
+                    picker = (MemTrustAccountForm)f;
+                    accounts = Replies.Column(Replies.Get<DataGridView>(f, "dvgMemTrustAccount"), "trustAccount");
+                    Replies.Click(f, "tbcCheck");
+                    Replies.Click(f, "hfbSubmit");
+                })))
+                    item.PerformClick();
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentUICulture = culture;
+            }
+            Assert.Contains("A000000001", accounts);
+            Assert.Equal(accounts, picker.selectMoreTrustAccount.Select(a => a.trustAccount));
+            Assert.Equal(DialogResult.OK, picker.DialogResult);
+        }
+
         /// <summary>
         /// The operator dialogs refuse what is incomplete: custody accounts before a member, an operator code not starting with
         /// a letter (nothing is sent), a post setting with no post ticked, an account pick with nothing ticked.
