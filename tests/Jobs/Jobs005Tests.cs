@@ -98,9 +98,12 @@ namespace Alnonex.Framework.Tests
             Replies.Set(view, "auditStatusTxt", "");
             Replies.Set(view, "projectName", "示例一期定向票据项目");
             Replies.Click(view, "btnQuery");
-            Assert.True(Replies.Wait(() => Replies.Column(grid, "auditStatusC").SequenceEqual(new[] { "0" })));
+            // the reviews other tests file wait in the same list; each step acts on its own review
+            Func<string, int> row = id => Array.IndexOf(Replies.Column(grid, "auditIdC"), id);
+            Func<string, string, string> cell = (id, column) => Replies.Column(grid, column).ElementAtOrDefault(row(id));
+            Assert.True(Replies.Wait(() => cell("60001", "auditStatusC") == "0"));
 
-            Replies.ClickCell(grid, 0, 0);
+            Replies.ClickCell(grid, 0, row("60001"));
             string detail = null;
             using (var steps = new Replies(Do(form =>
             {
@@ -122,19 +125,19 @@ namespace Alnonex.Framework.Tests
                 Assert.Contains(steps.Texts, t => t.Contains("复核成功"));
             }
             Assert.Equal(new[] { "示例一期定向票据项目" }, projects);
-            Assert.True(Replies.Wait(() => Replies.Column(grid, "auditStatusC").SequenceEqual(new[] { "1" })));
-            Assert.Equal(new[] { "同意开屏" }, Replies.Column(grid, "remark"));
+            Assert.True(Replies.Wait(() => cell("60001", "auditStatusC") == "1"));
+            Assert.Equal("同意开屏", cell("60001", "remark"));
 
             Replies.Set(view, "projectName", "示例二期资产支持票据项目");
             Replies.Click(view, "btnQuery");
-            Assert.True(Replies.Wait(() => Replies.Column(grid, "auditStatusC").SequenceEqual(new[] { "0" })));
-            Replies.ClickCell(grid, 0, 0);
+            Assert.True(Replies.Wait(() => cell("60002", "auditStatusC") == "0"));
+            Replies.ClickCell(grid, 0, row("60002"));
             using (var steps = new Replies(DialogResult.Yes, DialogResult.OK))
             {
                 Replies.Click(view, "batchAuditBtn");
                 Assert.Contains(steps.Texts, t => t.Contains("批量复核成功"));
             }
-            Assert.True(Replies.Wait(() => Replies.Column(grid, "auditStatusC").SequenceEqual(new[] { "1" })));
+            Assert.True(Replies.Wait(() => cell("60002", "auditStatusC") == "1"));
         }
 
         [Fact]
