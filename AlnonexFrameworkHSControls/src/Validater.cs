@@ -112,6 +112,10 @@ namespace Alnonex.Framework.HSControls
             if (toolTip == null) toolTip = new ToolTip();
             toolTip.ToolTipTitle = title;
             toolTip.ToolTipIcon = ToolTipIcon.Warning;
+            // Mono neither scrolls a focused control into view nor scrolls to a control nested deeper than a child:
+            // each scrolling container brings its child that holds the control into view.
+            for (Control child = control, parent = control.Parent; parent != null; child = parent, parent = parent.Parent)
+                if (parent is ScrollableControl && ((ScrollableControl)parent).AutoScroll) ((ScrollableControl)parent).ScrollControlIntoView(child);
             control.Focus();
             toolTip.Show(message ?? "", control, 0, control.Height, 3000);
         }

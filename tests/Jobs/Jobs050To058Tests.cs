@@ -81,7 +81,7 @@ namespace Alnonex.Framework.Tests
 
         /// <summary>
         /// A refused entry is shown where the user sees it, each time: in a dialog (联系人 of 013, saved empty), again in the
-        /// next such dialog once the first has closed, and on 新增产品 after them.
+        /// next such dialog once the first has closed, and on 新增产品 after them, for a field far down its scrolled page.
         /// </summary>
         [Fact]
         public void EachRefusalIsShownOnTheScreen()
@@ -95,7 +95,7 @@ namespace Alnonex.Framework.Tests
             Control view = FillNewBond(code, "拒" + code);
             try
             {
-                Replies.Set(view, "bondCode", "");
+                Replies.Set(view, "interestMode", "");
                 Replies.Click(view, "btnQuery");
                 shown.Add(TipOnScreen());
             }
@@ -116,6 +116,8 @@ namespace Alnonex.Framework.Tests
             }
             var tip = (ToolTip)typeof(Validater).GetField("errorTip", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
             Control window = Replies.Get<Control>(tip, "tooltip_window");
+            if (!Screen.PrimaryScreen.Bounds.Contains(window.Bounds))
+                return false;
             using (var shot = new System.Drawing.Bitmap(window.Width, window.Height))
             {
                 using (var g = System.Drawing.Graphics.FromImage(shot))
