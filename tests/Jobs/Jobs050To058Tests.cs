@@ -106,14 +106,17 @@ namespace Alnonex.Framework.Tests
             Assert.Equal(new[] { true, true, true }, shown);
         }
 
-        /// <summary>The tip of the last refusal is on the screen: the screen shows the tip's own colour where its window is.</summary>
+        /// <summary>
+        /// The tip of the last refusal comes on the screen within the time it is shown: the screen shows the tip's own
+        /// colour where its window is.
+        /// </summary>
         private static bool TipOnScreen()
         {
-            for (int i = 0; i < 10; i++)
-            {
-                Application.DoEvents();
-                Thread.Sleep(20);
-            }
+            return Replies.Wait(TipPainted, 2500);
+        }
+
+        private static bool TipPainted()
+        {
             var tip = (ToolTip)typeof(Validater).GetField("errorTip", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
             Control window = Replies.Get<Control>(tip, "tooltip_window");
             if (!Screen.PrimaryScreen.Bounds.Contains(window.Bounds))
