@@ -112,6 +112,10 @@ namespace Alnonex.Framework.HSControls
             if (toolTip == null) toolTip = new ToolTip();
             toolTip.ToolTipTitle = title;
             toolTip.ToolTipIcon = ToolTipIcon.Warning;
+            // Mono neither scrolls a focused control into view nor scrolls to a control nested deeper than a child:
+            // each scrolling container brings its child that holds the control into view.
+            for (Control child = control, parent = control.Parent; parent != null; child = parent, parent = parent.Parent)
+                if (parent is ScrollableControl && ((ScrollableControl)parent).AutoScroll) ((ScrollableControl)parent).ScrollControlIntoView(child);
             control.Focus();
             toolTip.Show(message ?? "", control, 0, control.Height, 3000);
         }
@@ -154,6 +158,9 @@ namespace Alnonex.Framework.HSControls
 
         internal static void ShowError(ValidatingResult result)
         {
+            // Under Mono a tip window shown once stays below every window opened after it: each refusal gets a new tip.
+            if (errorTip != null) errorTip.Dispose();
+            errorTip = null;
             new Validater(null).Show(FirstControl(result), ref errorTip, "提示", result.ErrorMessage);
         }
 

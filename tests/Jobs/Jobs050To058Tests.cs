@@ -80,6 +80,56 @@ namespace Alnonex.Framework.Tests
         }
 
         /// <summary>
+        /// A refused entry is shown where the user sees it, each time: in a dialog (联系人 of 013, saved empty), again in the
+        /// next such dialog once the first has closed, and on 新增产品 after them, for a field far down its scrolled page.
+        /// </summary>
+        [Fact]
+        public void EachRefusalIsShownOnTheScreen()
+        {
+            var shown = new List<bool>();
+            for (int i = 0; i < 2; i++)
+                using (new Replies((Action<Form>)(f => { Replies.Click(f, "toolBtnSave"); shown.Add(TipOnScreen()); f.Close(); })))
+                using (var form = new ContactManagerForm(BaseUtil.FormState.Add, null))
+                    form.ShowDialog();
+            string code = Replies.Unique(8);
+            Control view = FillNewBond(code, "拒" + code);
+            try
+            {
+                Replies.Set(view, "interestMode", "");
+                Replies.Click(view, "btnQuery");
+                shown.Add(TipOnScreen());
+            }
+            finally
+            {
+                ClosePages("新增产品");
+            }
+            Assert.Equal(new[] { true, true, true }, shown);
+        }
+
+        /// <summary>
+        /// The tip of the last refusal comes on the screen within the time it is shown: the screen shows the tip's own
+        /// colour where its window is.
+        /// </summary>
+        private static bool TipOnScreen()
+        {
+            return Replies.Wait(TipPainted, 2500);
+        }
+
+        private static bool TipPainted()
+        {
+            var tip = (ToolTip)typeof(Validater).GetField("errorTip", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            Control window = Replies.Get<Control>(tip, "tooltip_window");
+            if (!Screen.PrimaryScreen.Bounds.Contains(window.Bounds))
+                return false;
+            using (var shot = new System.Drawing.Bitmap(window.Width, window.Height))
+            {
+                using (var g = System.Drawing.Graphics.FromImage(shot))
+                    g.CopyFromScreen(window.Location, System.Drawing.Point.Empty, window.Size);
+                return window.Visible && shot.GetPixel(window.Width - 3, window.Height - 3).ToArgb() == window.BackColor.ToArgb();
+            }
+        }
+
+        /// <summary>
         /// Job 51: on 暂存产品管理 a new product (editable) is modified through 修改; 复核 不通过 returns it (editable, not ready),
         /// then 复核 passes it, after which 准备完成 opens for it and is confirmed.
         /// </summary>
