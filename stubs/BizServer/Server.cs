@@ -411,7 +411,7 @@ namespace BizServer
         }
 
         /// <summary>Filters by the non-empty request fields, pages by reqHdr.pageInfo, fills the response's lists with the records
-        /// (or the rows they nest under a name of the same stem), its objects with the first (a Bond... object with the bond
+        /// (or the rows they nest under a name of the same stem; a record whose onlyIn names one of them goes into that one alone), its objects with the first (a Bond... object with the bond
         /// asked for) and a *Count value the records lack with the number of hits; the web-service replies' ReturnMessage says
         /// success and their TableInfo counts the hits.</summary>
         private byte[] Query(List<Row> records, Row fields, Row page, Type resp, Row bond)
@@ -430,7 +430,7 @@ namespace BizServer
                 Type t = p.PropertyType;
                 Row source = bond != null && t.Name.StartsWith("Bond") ? bond : shown.FirstOrDefault();
                 if (t != typeof(string) && t != typeof(byte[]) && typeof(IEnumerable).IsAssignableFrom(t))
-                    answer[p.Name] = Nested(shown, p.Name).Select(r => AsElement(r, t.IsArray ? t.GetElementType() : t.GetGenericArguments().FirstOrDefault())).ToList();
+                    answer[p.Name] = Nested(shown, p.Name).Where(r => r.Str("onlyIn") == "" || r.Str("onlyIn") == p.Name).Select(r => AsElement(r, t.IsArray ? t.GetElementType() : t.GetGenericArguments().FirstOrDefault())).ToList();
                 else if (t.Name == "ReturnMessage" || t.Name == "TableInfo")
                     answer[p.Name] = new List<Row> { new Row { { "flag", "0" }, { "message", "" }, { "totalcount", (long)hits.Count } } };
                 else if (source != null && t.IsClass && t != typeof(string) && t != typeof(byte[]))

@@ -344,7 +344,9 @@ namespace Alnonex.Framework.Tests
                 Assert.Equal(new[] { "260001", "审核通过", "30,000.00" },
                     new[] { Replies.Get<Control>(view, "bondCodeText").Text, Replies.Get<Control>(view, "auditStatusName").Text, Value(view, "appTotalAmount") });
                 DataGridView results = Replies.Get<DataGridView>(view, "dgvPlacingResults");
-                Assert.Equal(new[] { "协会", "示例证券股份有限公司" }, results.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["orgName"].Value)));
+                // the summary row comes first (its amounts blank); the first institution keeps its allocation
+                Assert.Equal(new[] { "合计|", "协会|20000", "示例证券股份有限公司|10000" },
+                    results.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["orgName"].Value + "|" + r.Cells["rationAmountC"].Value));
 
                 using (new Replies((Action<Form>)(form =>
                 {
