@@ -241,17 +241,25 @@ namespace Alnonex.Framework.Tests
         }
 
         /// <summary>Job 60: 查看创设信息 of the invitation about bond 260001 finds the institution that created it by the bond's
-        /// registration notice (BizServerData/store/institutioncreate.txt) and shows it.</summary>
+        /// registration notice (BizServerData/store/institutioncreate.txt) and shows it, read again by its project (163005).</summary>
         [Fact]
         public void CreationInfoOfTheEnquiredBondIsShown()
         {
             Control view = client.OpenMenu("产品管理", "询价邀请");
             SelectEnquiry(view, Replies.Get<DataGridView>(view, "dgvEnquiryReq"));
-            using (var replies = new Replies(DialogResult.Cancel))
+            string[] shown = null;
+            using (var replies = new Replies((Action<Form>)(form =>
+            {
+                shown = new[] { "txtCertificateCA", "txtICFName", "txtreferenceEntity", "txtdetailedDebtCode" }
+                    .Select(n => Convert.ToString(Replies.Get<hsLabelTextBox>(form, n).Value))
+                    .Concat(new[] { Replies.Get<CheckBox>(form, "ckbDebtType2").Checked.ToString() }).ToArray();
+                form.DialogResult = DialogResult.Cancel;
+            })))
             {
                 Replies.Click(view, "btnView");
                 Assert.StartsWith("ShowDetailForm3", Assert.Single(replies.Texts));
             }
+            Assert.Equal(new[] { "26示例SCP001", "示例银行股份有限公司", "示例实业有限公司", "260001", "True" }, shown);
         }
 
         /// <summary>Queries 询价邀请 and selects the invitation about bond 260001.</summary>
