@@ -565,6 +565,9 @@ namespace BizServer
                 if (t.IsClass && t != typeof(string) && t != typeof(byte[]) && !typeof(IEnumerable).IsAssignableFrom(t))
                     row[p.Name] = new List<Row> { AsElement(record, t, depth + 1) };
             }
+            // a text list field (roleTypes of a trust account) is kept as its comma-separated values
+            foreach (PropertyInfo p in Props(element).Where(p => p.PropertyType == typeof(string[]) && record.ContainsKey(p.Name) && record[p.Name] is string && record.Str(p.Name) != ""))
+                row[p.Name] = record.Str(p.Name).Split(',').Select(v => new Row { { p.Name, v } }).ToList();
             // a list of keys the record was written with (projectId[] of a batch) is no single value of the element
             foreach (PropertyInfo p in Props(element).Where(p => (p.PropertyType.IsValueType || p.PropertyType == typeof(string)) && row.ContainsKey(p.Name) && row[p.Name] is List<Row>))
                 row.Remove(p.Name);

@@ -561,12 +561,18 @@ namespace Alnonex.Framework.Tests
         {
             OnBond(() =>
             {
-                // the institutions of a role (BizServerData/store/member.txt: 6), as a page picking them opens it
-                using (Form investors = Show(new selectInvestorsForm("6", "", rows => { })))
+                // the institutions of a role (BizServerData/store/member.txt: 5), as a page picking them opens it; 确定 hands
+                // back the chosen one's investor accounts (memertrustaccount.txt, roleTypes 5)
+                List<List<string>> picked = null;
+                using (Form investors = Show(new selectInvestorsForm("5", "", rows => picked = rows)))
                 {
                     Replies.Click(investors, "hsFunctionToolStripButton2");
-                    Assert.Equal(new[] { "0000002" }, Replies.Get<DataGridView>(investors, "hsDataGridView1").Rows.Cast<DataGridViewRow>().Select(r => ((Member)r.DataBoundItem).memCode));
+                    DataGridView members = Replies.Get<DataGridView>(investors, "hsDataGridView1");
+                    Assert.Equal(new[] { "0000003" }, members.Rows.Cast<DataGridViewRow>().Select(r => ((Member)r.DataBoundItem).memCode));
+                    members.Rows[0].Selected = true;
+                    Replies.Click(investors, "hsFunctionToolStripButton1");
                 }
+                Assert.Equal(new[] { "0000003|A000000010|示例投资管理一号" }, picked.Select(r => r[0] + "|" + r[2] + "|" + r[3]));
                 // the bond's formed group (group.txt), for the bond its host hands it
                 using (var group = (GroupSelectForm)Show(new GroupSelectForm(new RightService().selectByBondId(BondId).bondBasicInfo.bondId)))
                 {
