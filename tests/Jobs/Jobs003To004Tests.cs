@@ -439,6 +439,9 @@ namespace Alnonex.Framework.Tests
                 Func<DataGridViewRow> row = () => orders.Rows.Cast<DataGridViewRow>().Single(r => ((DistOrder)r.DataBoundItem).creditTrustAccount == "B000000001");
                 Assert.Equal(new[] { "0000001", "102100099996", "张三" },
                     new[] { ((DistOrder)row().DataBoundItem).buyerMemCode, ((DistOrder)row().DataBoundItem).bankNo, ((DistOrder)row().DataBoundItem).contactName });
+                // its modify mode, opened with the order as the query gives it, shows the order's product
+                using (Form edit = Show(new AddDistOrderForm(null, (DistOrder)row().DataBoundItem, "2", 5000m)))
+                    Assert.Equal(new[] { "260001", "示例实业有限公司2026年度第一期超短期融资券" }, new[] { Value(edit, "txtBondCode"), Value(edit, "txtBondName") });
                 orders.ClearSelection();
                 row().Selected = true;
                 using (var confirm = new Replies(DialogResult.Yes, DialogResult.OK))
