@@ -418,9 +418,13 @@ namespace BizServer
         {
             var criteria = Criteria(fields, false);
             var web = Web(fields.Str("data"));
-            var filter = Tokens(WebUtility.HtmlDecode(Regex.Match(fields.Str("data"), "<row>(.*?)</row>", RegexOptions.Singleline).Groups[1].Value));
+            string where = WebUtility.HtmlDecode(Regex.Match(fields.Str("data"), "<row>(.*?)</row>", RegexOptions.Singleline).Groups[1].Value);
+            var filter = Tokens(where);
+            // COLUMN = (select max(COLUMN) from TABLE t where t.KEY = VIEW.KEY): only the latest version of each KEY (a modified application)
+            Match latest = Regex.Match(where, @"(\w+)\s*=\s*\(\s*select\s+max\s*\(\s*\w+\s*\)\s+from\s+\w+\s+\w+\s+where\s+\w+\.(\w+)\s*=\s*[\w.]+\.\w+\s*\)", RegexOptions.IgnoreCase);
+            Func<Row, decimal> version = r => { decimal v; return decimal.TryParse(r.Str(Field(latest.Groups[1].Value)), out v) ? v : 0; };
             List<Row> hits = records.Where(r => Matches(r, criteria, false) && web.All(c => !r.ContainsKey(c.Key) || c.Value.Contains(r.Str(c.Key)))
-                && Meets(r, filter, 0, filter.Count)).ToList();
+                && Meets(r, filter, 0, filter.Count) && (!latest.Success || records.All(o => o.Str(Field(latest.Groups[2].Value)) != r.Str(Field(latest.Groups[2].Value)) || version(o) <= version(r)))).ToList();
             int start = page.Str("start") == "" ? 0 : int.Parse(page.Str("start"));
             int limit = page.Str("limit") == "" ? 0 : int.Parse(page.Str("limit"));
             List<Row> shown = hits.Skip(start).Take(limit > 0 ? limit : int.MaxValue).ToList();
@@ -430,7 +434,14 @@ namespace BizServer
                 Type t = p.PropertyType;
                 Row source = bond != null && t.Name.StartsWith("Bond") ? bond : shown.FirstOrDefault();
                 if (t != typeof(string) && t != typeof(byte[]) && typeof(IEnumerable).IsAssignableFrom(t))
-                    answer[p.Name] = Nested(shown, p.Name).Where(r => r.Str("onlyIn") == "" || r.Str("onlyIn") == p.Name).Select(r => AsElement(r, t.IsArray ? t.GetElementType() : t.GetGenericArguments().FirstOrDefault())).ToList();
+                {
+                    Type element = t.IsArray ? t.GetElementType() : t.GetGenericArguments().FirstOrDefault();
+                    answer[p.Name] = Nested(shown, p.Name).Where(r => r.Str("onlyIn") == "" || r.Str("onlyIn") == p.Name).Select(r => AsElement(r, element)).ToList();
+                    // a web-service reply's row holds every column of its table, empty where the record has no value
+                    foreach (Row row in fields.Str("data") == "" ? new List<Row>() : (List<Row>)answer[p.Name])
+                        foreach (PropertyInfo column in Props(element).Where(c => c.PropertyType == typeof(string) && !row.ContainsKey(c.Name)))
+                            row[column.Name] = "";
+                }
                 else if (t.Name == "ReturnMessage" || t.Name == "TableInfo")
                     answer[p.Name] = new List<Row> { new Row { { "flag", "0" }, { "message", "" }, { "totalcount", (long)hits.Count } } };
                 else if (source != null && t.IsClass && t != typeof(string) && t != typeof(byte[]))

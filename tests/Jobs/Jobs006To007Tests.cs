@@ -354,6 +354,13 @@ namespace Alnonex.Framework.Tests
             using (new Replies(DialogResult.Yes))
                 Replies.Click(view, "hsToolStripButton1");
             Assert.Equal("6", status());
+
+            // 修改 keeps the withdrawn version and adds the next (TRANFER_TIMES + 2): the list shows the latest alone
+            using (new Replies((Action<Form>)(f => { Replies.Set(f, "txtTitle", title + "改"); Replies.Click(f, "btnSubmit"); })))
+                Replies.Click(view, "tsbModify");
+            Replies.Set(view, "txtTitle", title.Substring(4));
+            Replies.Click(view, "tsbQuery");
+            Assert.Equal(new[] { title + "改|3" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["title"].Value + "|" + r.Cells["tranferTimes"].Value));
         }
 
         [Fact]
