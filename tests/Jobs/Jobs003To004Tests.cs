@@ -344,7 +344,9 @@ namespace Alnonex.Framework.Tests
                 Assert.Equal(new[] { "260001", "审核通过", "30,000.00" },
                     new[] { Replies.Get<Control>(view, "bondCodeText").Text, Replies.Get<Control>(view, "auditStatusName").Text, Value(view, "appTotalAmount") });
                 DataGridView results = Replies.Get<DataGridView>(view, "dgvPlacingResults");
-                Assert.Equal(new[] { "协会", "示例证券股份有限公司" }, results.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["orgName"].Value)));
+                // the summary row comes first (its amounts blank); the first institution keeps its allocation
+                Assert.Equal(new[] { "合计|", "协会|20000", "示例证券股份有限公司|10000" },
+                    results.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["orgName"].Value + "|" + r.Cells["rationAmountC"].Value));
 
                 using (new Replies((Action<Form>)(form =>
                 {
@@ -437,6 +439,9 @@ namespace Alnonex.Framework.Tests
                 Func<DataGridViewRow> row = () => orders.Rows.Cast<DataGridViewRow>().Single(r => ((DistOrder)r.DataBoundItem).creditTrustAccount == "B000000001");
                 Assert.Equal(new[] { "0000001", "102100099996", "张三" },
                     new[] { ((DistOrder)row().DataBoundItem).buyerMemCode, ((DistOrder)row().DataBoundItem).bankNo, ((DistOrder)row().DataBoundItem).contactName });
+                // its modify mode, opened with the order as the query gives it, shows the order's product
+                using (Form edit = Show(new AddDistOrderForm(null, (DistOrder)row().DataBoundItem, "2", 5000m)))
+                    Assert.Equal(new[] { "260001", "示例实业有限公司2026年度第一期超短期融资券" }, new[] { Value(edit, "txtBondCode"), Value(edit, "txtBondName") });
                 orders.ClearSelection();
                 row().Selected = true;
                 using (var confirm = new Replies(DialogResult.Yes, DialogResult.OK))
@@ -559,12 +564,18 @@ namespace Alnonex.Framework.Tests
         {
             OnBond(() =>
             {
-                // the institutions of a role (BizServerData/store/member.txt: 6), as a page picking them opens it
-                using (Form investors = Show(new selectInvestorsForm("6", "", rows => { })))
+                // the institutions of a role (BizServerData/store/member.txt: 5), as a page picking them opens it; 确定 hands
+                // back the chosen one's investor accounts (memertrustaccount.txt, roleTypes 5)
+                List<List<string>> picked = null;
+                using (Form investors = Show(new selectInvestorsForm("5", "", rows => picked = rows)))
                 {
                     Replies.Click(investors, "hsFunctionToolStripButton2");
-                    Assert.Equal(new[] { "0000002" }, Replies.Get<DataGridView>(investors, "hsDataGridView1").Rows.Cast<DataGridViewRow>().Select(r => ((Member)r.DataBoundItem).memCode));
+                    DataGridView members = Replies.Get<DataGridView>(investors, "hsDataGridView1");
+                    Assert.Equal(new[] { "0000003" }, members.Rows.Cast<DataGridViewRow>().Select(r => ((Member)r.DataBoundItem).memCode));
+                    members.Rows[0].Selected = true;
+                    Replies.Click(investors, "hsFunctionToolStripButton1");
                 }
+                Assert.Equal(new[] { "0000003|A000000010|示例投资管理一号" }, picked.Select(r => r[0] + "|" + r[2] + "|" + r[3]));
                 // the bond's formed group (group.txt), for the bond its host hands it
                 using (var group = (GroupSelectForm)Show(new GroupSelectForm(new RightService().selectByBondId(BondId).bondBasicInfo.bondId)))
                 {
