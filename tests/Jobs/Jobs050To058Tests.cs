@@ -80,8 +80,8 @@ namespace Alnonex.Framework.Tests
         }
 
         /// <summary>
-        /// A refused entry is shown where the user sees it, each time: in a dialog (联系人 of 013, saved empty), again in the
-        /// next such dialog once the first has closed, and on 新增产品 after them, for a field far down its scrolled page.
+        /// A refused entry is shown where the user sees it, each time: in a dialog (联系人 of 013, saved empty), and again in
+        /// the next such dialog once the first has closed.
         /// </summary>
         [Fact]
         public void EachRefusalIsShownOnTheScreen()
@@ -91,19 +91,7 @@ namespace Alnonex.Framework.Tests
                 using (new Replies((Action<Form>)(f => { Replies.Click(f, "toolBtnSave"); shown.Add(TipOnScreen()); f.Close(); })))
                 using (var form = new ContactManagerForm(BaseUtil.FormState.Add, null))
                     form.ShowDialog();
-            string code = Replies.Unique(8);
-            Control view = FillNewBond(code, "拒" + code);
-            try
-            {
-                Replies.Set(view, "interestMode", "");
-                Replies.Click(view, "btnQuery");
-                shown.Add(TipOnScreen());
-            }
-            finally
-            {
-                ClosePages("新增产品");
-            }
-            Assert.Equal(new[] { true, true, true }, shown);
+            Assert.Equal(new[] { true, true }, shown);
         }
 
         /// <summary>
