@@ -364,14 +364,18 @@ namespace BizServer
         }
 
         /// <summary>The values the set column of functions.txt gives each record an add or a change writes (name=value,...;
-        /// @id is the record's id, @date and @time the server's clock, @name the request header's field of that name, $name the record's own field,
+        /// @id is the record's id, @date and @time the server's clock, @name the request header's field of that name (else the logged-in operator's, @operName), $name the record's own field,
         /// as the request gave it, or empty ($a+b:x>y;... the values of a and b joined, read through the pairs), &amp;family(field).name the field
-        /// of the record of that family whose familyId, field or store id is the record's field; -name drops a flag of the request the record does not keep).</summary>
+        /// of the record of that family whose familyId, field or store id is the record's field; -name drops a flag of the request the record does not keep;
+        /// list.name=value gives the field to each row of the record's list).</summary>
         private void Preset(Row f, Row record, Row req)
         {
             foreach (string name in f.Str("set").Split(',').Where(s => s.StartsWith("-")))
                 record.Remove(name.Substring(1));
-            foreach (string[] pair in f.Str("set").Split(',').Select(s => s.Split('=')).Where(p => p.Length == 2))
+            foreach (string[] pair in f.Str("set").Split(',').Select(s => s.Split('=')).Where(p => p.Length == 2 && p[0].Contains(".")))
+                foreach (Row row in record.Where(kv => kv.Key == pair[0].Split('.')[0]).Select(kv => kv.Value).OfType<List<Row>>().SelectMany(r => r))
+                    Preset(new Row { { "set", pair[0].Split('.')[1] + "=" + pair[1] } }, row, req);
+            foreach (string[] pair in f.Str("set").Split(',').Select(s => s.Split('=')).Where(p => p.Length == 2 && !p[0].Contains(".")))
             {
                 Match join = Regex.Match(pair[1], @"^&(\w+)\((\w+)\)\.(\w+)$"), map = Regex.Match(pair[1], @"^\$([\w+]+):(.*)$");
                 Row other = join.Success && record.Str(join.Groups[2].Value) != "" ? Family(join.Groups[1].Value).FirstOrDefault(r => r.Str(join.Groups[1].Value + "Id") == record.Str(join.Groups[2].Value)
@@ -380,7 +384,8 @@ namespace BizServer
                 record[pair[0]] = pair[1] == "@id" ? record["id"] : pair[1] == "@date" ? Date(DateTime.Now) : pair[1] == "@time" ? Time(DateTime.Now)
                     : join.Success ? (other != null && other.ContainsKey(join.Groups[3].Value) ? other[join.Groups[3].Value] : "")
                     : map.Success ? map.Groups[2].Value.Split(';').Select(m => m.Split('>')).Where(m => m[0] == joined).Select(m => m[1]).DefaultIfEmpty(joined).First()
-                    : pair[1].StartsWith("@") ? req.Child("reqHdr").Str(pair[1].Substring(1))
+                    : pair[1].StartsWith("@") ? new[] { req.Child("reqHdr"), sessions.TryGetValue(req.Child("reqHdr").Str("sessionId"), out Row oper) ? oper : new Row() }
+                        .Select(r => r.Str(pair[1].Substring(1))).FirstOrDefault(v => v != "") ?? ""
                     : pair[1].StartsWith("$") ? (record.ContainsKey(pair[1].Substring(1)) ? record[pair[1].Substring(1)] : "") : pair[1];
             }
         }

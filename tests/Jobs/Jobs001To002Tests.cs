@@ -172,14 +172,15 @@ namespace Alnonex.Framework.Tests
             using (new Replies((Action<Form>)(f => { Replies.Set(f, "txtErrorMsg", "可用余额不足", "Text"); Replies.Click(f, "toolBtnPostAudit"); }), DialogResult.OK))
             using (var form = new ErrorInfoManagerForm(BaseUtil.FormState.Edit, info))
                 Assert.Equal(DialogResult.OK, form.ShowDialog());
-            Assert.Equal("可用余额不足", BaseDateService.queryBbsErrorInfoInner(new QueryErrorInfoReq(), out count).Single(i => i.errorNo == errorNo).errorInfo);
+            Assert.Equal("可用余额不足", BaseDateService.queryBbsErrorInfoInner(new QueryErrorInfoReq(), out count).Last(i => i.errorNo == errorNo).errorInfo);
+            EnteredToday("系统错误号复核管理", "15", "16");
         }
 
         [Fact]
         public void ErrorNumberChangeIsReviewedOnce()
         {
             AddError("额度不足");
-            Control view = client.Open("系统错误号复核管理");
+            Control view = client.OpenMenu("系统管理", "系统错误号复核管理");
             Review(view, "dgvSysConfigAudit");
         }
 
@@ -200,10 +201,9 @@ namespace Alnonex.Framework.Tests
                 auditTypes.SelectedIndex = Replies.Get<List<SubSysDictInfo>>(auditTypes, "list").FindIndex(d => d.subEntry == each);
                 Assert.Equal(each, auditTypes.Data);
                 Replies.Click(view, "toolBtnQuery");
-                // changes entered through the stand-in's add carry no type and pass every filter
                 string[] found = grid.Rows.Cast<DataGridViewRow>().Select(r => Audit(r).auditType ?? "").Distinct().ToArray();
                 Assert.Contains(each, found);
-                Assert.Empty(found.Where(t => t != each && t != ""));
+                Assert.Empty(found.Where(t => t != each));
             }
             Assert.Equal(type, auditTypes.Data);
             Assert.Contains(auditId, grid.Rows.Cast<DataGridViewRow>().Select(r => Audit(r).auditId));
@@ -233,6 +233,24 @@ namespace Alnonex.Framework.Tests
             }
         }
 
+        /// <summary>
+        /// A review page queried for 提交日期 today to today lists the changes of today alone, the last two the add and the modify
+        /// just entered, waiting for review as requests of their types, with the operator who entered them.
+        /// </summary>
+        private void EnteredToday(string screen, string addType, string modifyType)
+        {
+            Control view = client.OpenMenu("系统管理", screen);
+            foreach (string picker in new[] { "submitDate1", "submitDate2" })
+            {
+                Replies.Set(view, picker, true, "Checked");
+                Replies.Set(view, picker, DateTime.Today);
+            }
+            Replies.Click(view, "toolBtnQuery");
+            AuditInfo[] today = Replies.Get<DataGridView>(view, "dgvSysConfigAudit").Rows.Cast<DataGridViewRow>().Select(Audit).ToArray();
+            Assert.All(today, a => Assert.Equal(long.Parse(DateTime.Today.ToString("yyyyMMdd")), a.inputDate));
+            Assert.Equal(new[] { addType + " 1 系统管理员", modifyType + " 1 系统管理员" }, today.Skip(today.Length - 2).Select(a => a.auditType + " " + a.auditStatus + " " + a.inputOperName));
+        }
+
         private static AuditInfo Audit(DataGridViewRow row)
         {
             return ((ObjectView<AuditInfo>)row.DataBoundItem).Object;
@@ -259,14 +277,15 @@ namespace Alnonex.Framework.Tests
             using (new Replies((Action<Form>)(f => { Replies.Set(f, "txtSysConfigValue", "200"); Replies.Click(f, "toolBtnSysConfigAudit"); }), DialogResult.OK))
             using (var form = new SysConfigManagerForm(BaseUtil.FormState.Edit, info))
                 Assert.Equal(DialogResult.OK, form.ShowDialog());
-            Assert.Equal("200", BaseDateService.queryBbsSysConfig(new QueryBbsSysConfigReq(), out count).Single(c => c.configNo == configNo).strConfig);
+            Assert.Equal("200", BaseDateService.queryBbsSysConfig(new QueryBbsSysConfigReq(), out count).Last(c => c.configNo == configNo).strConfig);
+            EnteredToday("系统配置复核管理", "4", "5");
         }
 
         [Fact]
         public void SystemConfigChangeIsReviewedOnce()
         {
             AddSysConfig("300");
-            Control view = client.Open("系统配置复核管理");
+            Control view = client.OpenMenu("系统管理", "系统配置复核管理");
             Review(view, "dgvSysConfigAudit");
         }
 

@@ -291,6 +291,10 @@ namespace Alnonex.Framework.Tests
             using (new Replies((Action<Form>)(f => { name = Value(f, "txtOpName") + Value(f, "txtMemName"); f.Close(); })))
                 ShowDialog(new OperatorAuditDetailForm(audit));
             Assert.Equal("新操作员示例证券股份有限公司", name);
+            // the request carries the new operator's id, so 修改 of the new operator changes it
+            using (new Replies((Action<Form>)(f => { Replies.Set(f, "txtOpName", "改名新操作员"); Replies.Click(f, "toolBtnPostAudit"); }), DialogResult.OK))
+                ShowDialog(new OperatorManagerForm(BaseUtil.FormState.Edit, new OperatorInfo { operId = audit.operId, operCode = code, operName = audit.operName, memCode = audit.memCode, memName = audit.memName }));
+            Assert.Equal("改名新操作员", OperatorAudits().Single(a => a.operCode == code).operName);
         }
 
         /// <summary>Job 72: a waiting operator request is returned by its reviewer, changed and resubmitted by its requester, then passed.</summary>
@@ -339,8 +343,11 @@ namespace Alnonex.Framework.Tests
             Assert.Equal(new[] { "admin", "系统管理员", "0000000", "(+)产品录入岗" }, shown);
 
             OperatorAuditInfo returned = OperatorAudits().Single(a => a.auditId == 1102);
-            using (new Replies((Action<Form>)(f => Replies.Click(f, "hfbBack")), DialogResult.Yes, DialogResult.OK))
+            string code = null;
+            using (new Replies((Action<Form>)(f => { code = Value(f, "txtOpCode"); Replies.Click(f, "hfbBack"); }), DialogResult.Yes, DialogResult.OK))
                 ShowDialog(new OperatorPostSetAuditDetailForm(returned));
+            // a request names the operator the operator list names by its operId
+            Assert.Equal(Operators().Single(o => o.operId == returned.operId).operCode, code);
             using (new Replies((Action<Form>)(f => Replies.Click(f, "hfbDelete")), DialogResult.Yes, DialogResult.OK))
                 Assert.Equal(DialogResult.OK, ShowDialog(new MyOperatorPostSetAuditDetailForm(returned)));
             Assert.DoesNotContain(OperatorAudits(), a => a.auditId == 1102);
@@ -356,6 +363,10 @@ namespace Alnonex.Framework.Tests
             using (new Replies(fill, DialogResult.Yes, DialogResult.OK))
                 ShowDialog(new PostManagerForm(BaseUtil.FormState.Add, null));
             Assert.Equal("1", PostAudits().Single(a => a.postName == name).auditStatus);
+            string[] rights = null;
+            using (new Replies((Action<Form>)(f => { rights = Replies.Get<TreeView>(f, "tvOperateAudit").Nodes.Cast<TreeNode>().Select(n => n.Text).ToArray(); f.Close(); })))
+                ShowDialog(new PostAuditDetailForm(PostAudits().Single(a => a.postName == name)));
+            Assert.Equal(new[] { "转让需求" }, rights);
 
             using (new Replies((Action<Form>)(f => Replies.Click(f, "hfbSubmit")), DialogResult.Yes, DialogResult.OK))
                 ShowDialog(new PostAuditDetailForm(PostAudits().Single(a => a.auditId == 2201)));
