@@ -418,8 +418,8 @@ namespace Alnonex.Framework.HSControls
     /// <summary>按单元格样式的 Format 显示的文本列</summary>
     public class DataGridViewFormatColumn : DataGridViewTextBoxColumn { }
 
-    /// <summary>日期列（yyyy-MM-dd）</summary>
-    public class DataGridViewDateTimeColumn : DataGridViewTextBoxColumn
+    /// <summary>日期列：yyyyMMdd 形式的值显示为 yyyy-MM-dd</summary>
+    public class DataGridViewDateTimeColumn : DataGridViewDateTimeFormatColumn
     {
         public DataGridViewDateTimeColumn()
         {

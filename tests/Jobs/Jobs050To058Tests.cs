@@ -229,6 +229,9 @@ namespace Alnonex.Framework.Tests
                 Replies.Click(list, "toolBtnQuery");
                 Assert.Contains("260001", Replies.Get<DataGridView>(list, "dgvBondList").Rows.Cast<DataGridViewRow>().Select(r => ((BondInfo)r.DataBoundItem).bondCode));
             }
+            // 已参团的产品 shows its dates (yyyyMMdd numbers) as dates
+            DataGridView joined = Replies.Get<DataGridView>(client.Open("已参团的产品"), "dgvBondList");
+            Assert.Equal("2026-12-01", joined.Rows.Cast<DataGridViewRow>().First(r => ((BondInfo)r.DataBoundItem).bondCode == "260001").Cells["publishDateB"].FormattedValue);
             // 本方已发行的产品: 查看 shows the product, 查看承销团 its underwriting group
             Control published = client.Open("本方已发行的产品");
             DataGridView bonds = Replies.Get<DataGridView>(published, "dgvBondList");
