@@ -29,7 +29,7 @@ namespace Alnonex.Framework.AddIns
         }
         private void hsButton2_Click(object sender, EventArgs e)
         {
-            AddInContainer.AddNewPart("首页");
+            AddInContainer.AddNewPart("示例平台公告栏");
         }
 
         public void SetBondinfo(string code, string name)

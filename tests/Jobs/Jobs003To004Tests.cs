@@ -591,7 +591,10 @@ namespace Alnonex.Framework.Tests
         [Fact]
         public void HomePageListsNoticesAndMessagesAndAMessageOpenedIsRead()
         {
-            Control view = client.Open("示例平台公告栏");
+            // the top bar's 首页 opens the home page of the menu group 首页
+            object bar = client.Controller.GetAddInPart(client.Workspace, "北金所顶部菜单");
+            Dialogs.Call(bar, "hsButton2_Click", bar, EventArgs.Empty);
+            Control view = (Control)client.Controller.GetAddInPart(client.Workspace, "示例平台公告栏");
             Control notice = Replies.Get<Control>(view, "linkNotice1"), message = Replies.Get<Control>(view, "linkMessage1");
             Replies.Wait(() => notice.Text != "" && message.Text != "", 20000);
             Assert.Equal(new[] { "关于示例平台系统升级的公告", "26示例SCP001申购已开始" }, new[] { notice.Text, message.Text });
