@@ -118,6 +118,18 @@ namespace Alnonex.Framework.Tests
             Assert.IsType<GridScreen>(client.Controller.GetAddInPart(client.Workspace, GridScreen.Caption));
         }
 
+        /// <summary>A client started as the program starts offers the program's own screens only, not the tests' (group 测试).</summary>
+        [Fact]
+        public void GroupsOfferedAreTheProgramsOwn()
+        {
+            OtherLogin.Run(client, ClientFixture.MemCode, ClientFixture.OperCode, ClientFixture.OperPwd, "首页", "示例平台信息栏", (other, screen) =>
+            {
+                ToolStripMenuItem menu = other.MainForm.MenuStrip.Items.OfType<ToolStripMenuItem>().Single(i => i.Text == "窗口");
+                ToolStripItemCollection groups = ((ToolStripMenuItem)menu.DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == "按组添加功能")).DropDownItems;
+                Assert.Equal(new[] { "常用" }, groups.Cast<ToolStripItem>().Select(i => i.Text).Where(t => t == "常用" || t == "测试"));
+            });
+        }
+
         [Fact]
         public void PickerSearchFiltersByName()
         {

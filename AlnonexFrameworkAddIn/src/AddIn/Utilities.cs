@@ -69,7 +69,7 @@ namespace Alnonex.Framework.AddIn
         }
 
         /// <summary>
-        /// 插件程序集：程序目录下引用本框架的程序集中标有插件特性的类型
+        /// 插件程序集：程序目录下引用本框架的程序集（测试程序集除外）中标有插件特性的类型
         /// </summary>
         public static class IO
         {
@@ -95,7 +95,9 @@ namespace Alnonex.Framework.AddIn
                         if (!scannedFiles.Add(fileName))
                             continue;
                         Assembly assembly = Load(fileName);
-                        if (assembly != null && Array.Exists(assembly.GetReferencedAssemblies(), n => n.Name == coreName))
+                        // 测试程序集（引用 xunit）不是程序的插件
+                        if (assembly != null && Array.Exists(assembly.GetReferencedAssemblies(), n => n.Name == coreName)
+                            && !Array.Exists(assembly.GetReferencedAssemblies(), n => n.Name == "xunit.core"))
                             assemblies[assembly] = fileName;
                     }
                 }
