@@ -62,7 +62,7 @@ namespace Alnonex.Framework.Client
 
         /// <summary>
         /// 框架菜单：定制状态下用功能选择器新建文档、添加功能（全部或按组），保存和打开功能方案
-        /// （个人方案在以操作员编号命名的文件夹中），通讯设置
+        /// （个人方案在以操作员编号命名的文件夹中），关闭活动功能和活动文档，通讯设置
         /// </summary>
         private void AddFrameworkMenu(MenuStrip strip)
         {
@@ -78,6 +78,8 @@ namespace Alnonex.Framework.Client
             string folder = communication.DBFactory.Identity.OperId.ToString();
             menu.DropDownItems.Add(customize);
             menu.DropDownItems.AddRange(pickers);
+            menu.DropDownItems.Add("关闭功能", null, delegate { controller.CloseActiveAddInPart(workspace); });
+            menu.DropDownItems.Add("关闭文档", null, delegate { controller.Remove(workspace); });
             menu.DropDownItems.Add(new ToolStripSeparator());
             menu.DropDownItems.Add("保存方案...", null, delegate { controller.SaveDocument(workspace); });
             menu.DropDownItems.Add("打开方案...", null, delegate { controller.LoadDocument(workspace); });

@@ -118,6 +118,21 @@ namespace Alnonex.Framework.Tests
             Assert.IsType<GridScreen>(client.Controller.GetAddInPart(client.Workspace, GridScreen.Caption));
         }
 
+        /// <summary>关闭功能 and 关闭文档 close the screen shown and its document; a screen that refuses (信息栏) stays, and so does its document.</summary>
+        [Fact]
+        public void WindowMenuClosesTheActiveScreenAndDocument()
+        {
+            Customize();
+            using (Pick("示例平台信息栏"))
+                Item("新建文档...").PerformClick();
+            object document = client.Workspace.ActiveSmartPart;
+            client.Open(GridScreen.Caption);
+            Item("关闭功能").PerformClick();
+            Assert.Null(client.Controller.GetAddInPart(client.Workspace, GridScreen.Caption));
+            Item("关闭文档").PerformClick();
+            Assert.Contains(document, client.Workspace.SmartParts);
+        }
+
         /// <summary>A client started as the program starts offers the program's own screens only, not the tests' (group 测试).</summary>
         [Fact]
         public void GroupsOfferedAreTheProgramsOwn()
