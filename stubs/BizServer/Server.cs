@@ -365,7 +365,7 @@ namespace BizServer
 
         /// <summary>The values the set column of functions.txt gives each record an add or a change writes (name=value,...;
         /// @id is the record's id, @date and @time the server's clock, @name the request header's field of that name, $name the record's own field,
-        /// as the request gave it, or empty ($a+b:x>y;... the values of a and b joined, read through the pairs), &amp;family(field).name the field
+        /// as the request gave it (when empty, the request's own: a replaced list row takes the request's detailId), or empty ($a+b:x>y;... the values of a and b joined, read through the pairs), &amp;family(field).name the field
         /// of the record of that family whose familyId, field or store id is the record's field; -name drops a flag of the request the record does not keep).</summary>
         private void Preset(Row f, Row record, Row req)
         {
@@ -381,7 +381,7 @@ namespace BizServer
                     : join.Success ? (other != null && other.ContainsKey(join.Groups[3].Value) ? other[join.Groups[3].Value] : "")
                     : map.Success ? map.Groups[2].Value.Split(';').Select(m => m.Split('>')).Where(m => m[0] == joined).Select(m => m[1]).DefaultIfEmpty(joined).First()
                     : pair[1].StartsWith("@") ? req.Child("reqHdr").Str(pair[1].Substring(1))
-                    : pair[1].StartsWith("$") ? (record.ContainsKey(pair[1].Substring(1)) ? record[pair[1].Substring(1)] : "") : pair[1];
+                    : pair[1].StartsWith("$") ? new[] { record, req }.Where(r => r.ContainsKey(pair[1].Substring(1))).Select(r => r[pair[1].Substring(1)]).OrderBy(Row.IsEmpty).FirstOrDefault() ?? "" : pair[1];
             }
         }
 
@@ -393,12 +393,13 @@ namespace BizServer
         }
 
         /// <summary>Whether a record is within the bounds the key column of a query names (operOpDate>=beginDate,operOpDate<=endDate:
-        /// the record's field against the request's, when the request gives one).</summary>
+        /// the record's field against the request's, when the request gives one; applyType>=2: against the number).</summary>
         private static bool InRange(Row f, Row record, Row fields)
         {
-            return f.Str("key").Split(',').Select(k => Regex.Match(k, @"^(\w+)(>=|<=)(\w+)$")).Where(m => m.Success && fields.ContainsKey(m.Groups[3].Value) && !Row.IsEmpty(fields[m.Groups[3].Value]))
+            Func<Match, string> bound = m => char.IsDigit(m.Groups[3].Value[0]) ? m.Groups[3].Value : fields.Str(m.Groups[3].Value);
+            return f.Str("key").Split(',').Select(k => Regex.Match(k, @"^(\w+)(>=|<=)(\w+)$")).Where(m => m.Success && (char.IsDigit(m.Groups[3].Value[0]) || fields.ContainsKey(m.Groups[3].Value) && !Row.IsEmpty(fields[m.Groups[3].Value])))
                 .All(m => !record.ContainsKey(m.Groups[1].Value) || Math.Sign(decimal.Parse(record.Str(m.Groups[1].Value), CultureInfo.InvariantCulture)
-                    - decimal.Parse(fields.Str(m.Groups[3].Value), CultureInfo.InvariantCulture)) != (m.Groups[2].Value == ">=" ? -1 : 1));
+                    - decimal.Parse(bound(m), CultureInfo.InvariantCulture)) != (m.Groups[2].Value == ">=" ? -1 : 1));
         }
 
         /// <summary>A record as a query answers it: the set column of a query gives the fields the record lacks.</summary>

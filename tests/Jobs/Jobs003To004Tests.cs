@@ -246,8 +246,11 @@ namespace Alnonex.Framework.Tests
                 PurchaseOrder order = Orders().Single(o => o.applicantAccount == "A000000002");
                 Assert.Equal(new[] { "示例投资二号", "0000001", "010-12345678" }, new[] { order.applicantName, order.appMemCode, order.contactPhone });
 
+                // an ordinary order keeps its underwriter and is no make-up order
+                Assert.DoesNotContain(MadeUpOrders(), o => o.appCode == order.appCode);
                 using (Form modify = Show(new ModifyParchaseOrderForm(order)))
                 {
+                    Assert.Equal(new[] { "0000001", order.appMemName }, new[] { Value(modify, "orgCode"), Replies.Get<Control>(modify, "orgName").Text });
                     DataGridView lines = Replies.Get<DataGridView>(modify, "dgvDetail");
                     Assert.Equal(new[] { "4.2|500" }, Rows(lines));
                     lines.Rows[0].Cells[1].Value = 800m;
@@ -436,7 +439,19 @@ namespace Alnonex.Framework.Tests
                 DataGridViewRow sold = orders.Rows.Cast<DataGridViewRow>().Single(r => ((DistOrder)r.DataBoundItem).creditTrustAccount == "B000000009");
                 Assert.Equal(new[] { "260001", "示例证券股份有限公司", "A000000001", "未确认" }, new[] { "bondCode", "memName", "debitTrustAccount", "confirmStatus" }
                     .Select(c => Convert.ToString(sold.Cells.Cast<DataGridViewCell>().Single(x => x.OwningColumn.DataPropertyName == c).FormattedValue)));
+                // 查看分销单 shows its bill
+                orders.ClearSelection();
+                sold.Selected = true;
+                using (var bill = new Replies(DialogResult.Cancel))
+                {
+                    Replies.Click(view, "toolBtnView");
+                    Assert.Contains(bill.Texts, t => t.StartsWith("DdfPrintForm") && t.Contains("90001.txt"));
+                }
                 Func<DataGridViewRow> row = () => orders.Rows.Cast<DataGridViewRow>().Single(r => ((DistOrder)r.DataBoundItem).creditTrustAccount == "B000000001");
+                Func<string, string> cell = c => Convert.ToString(row().Cells[c].FormattedValue);
+                // the new order keeps its seller (the session's member), input time and status
+                Assert.Equal(new[] { "协会", "未确认" }, new[] { cell("memName"), cell("confirmStatus") });
+                Assert.All(new[] { "inputDate", "inputTime" }, c => Assert.NotEqual("", cell(c)));
                 Assert.Equal(new[] { "0000001", "102100099996", "张三" },
                     new[] { ((DistOrder)row().DataBoundItem).buyerMemCode, ((DistOrder)row().DataBoundItem).bankNo, ((DistOrder)row().DataBoundItem).contactName });
                 // its modify mode, opened with the order as the query gives it, shows the order's product
@@ -449,7 +464,8 @@ namespace Alnonex.Framework.Tests
                     Replies.Click(view, "tbcOk");
                     Assert.Contains(confirm.Texts, t => t.Contains("操作成功"));
                 }
-                Assert.Equal("已确认", Convert.ToString(row().Cells["confirmStatus"].FormattedValue));
+                Assert.Equal("已确认", cell("confirmStatus"));
+                Assert.All(new[] { "confirmDate", "confirmTime" }, c => Assert.NotEqual("", cell(c)));
                 orders.ClearSelection();
                 row().Selected = true;
                 using (var again = new Replies(DialogResult.OK))
@@ -536,12 +552,19 @@ namespace Alnonex.Framework.Tests
                     }
                     Assert.Equal(new[] { "", "0" }, new[] { Convert.ToString(rows.Rows[0].Cells["sc"].Value), Convert.ToString(rows.Rows[0].Cells["sendStatus"].Value) });
                     Assert.False(string.IsNullOrEmpty(Convert.ToString(rows.Rows[0].Cells["regCode"].Value)));
-                    // sending needs the bond's authorisation, which nothing has given yet
-                    using (var refused = new Replies(DialogResult.OK))
+                    // file 06 (发行款项到账确认书) is generated too; both are sent on the bond's approved authorisation (bondauthorize.txt)
+                    using (var book = new Replies((Action<Form>)(form => Replies.All(form).OfType<Button>().Single(b => b.Text == "生成").PerformClick()), DialogResult.Yes, DialogResult.OK))
                     {
-                        Dialogs.Call(files, "regFilesDgv_CellContentClick", rows, new DataGridViewCellEventArgs(rows.Columns["FS"].Index, 0));
-                        Assert.Contains(refused.Texts, t => t.Contains("权限不足"));
+                        Dialogs.Call(files, "regFilesDgv_CellContentClick", rows, new DataGridViewCellEventArgs(rows.Columns["sc"].Index, 3));
+                        Assert.Contains(book.Texts, t => t.Contains("生成成功"));
                     }
+                    Assert.False(string.IsNullOrEmpty(Convert.ToString(rows.Rows[3].Cells["regCode"].Value)));
+                    foreach (int row in new[] { 0, 3 })
+                        using (var sent = new Replies(DialogResult.Yes, DialogResult.OK))
+                        {
+                            Dialogs.Call(files, "regFilesDgv_CellContentClick", rows, new DataGridViewCellEventArgs(rows.Columns["FS"].Index, row));
+                            Assert.Contains(sent.Texts, t => t.Contains("发送成功"));
+                        }
                 }
 
                 using (Form upload = Show(new UploadScanningForm(bond.bondId, bond.bondCode, bond.bondShortName)))

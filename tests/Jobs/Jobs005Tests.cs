@@ -384,8 +384,14 @@ namespace Alnonex.Framework.Tests
                 Assert.Contains(steps.Texts, t => t.Contains("修改记录提交成功"));
             }
             File.Delete(material);
+            // the dialog reopens with the file it was given
+            string[] reopened = null;
+            using (var form = new AddIns.UploadFileForm(AddIns.CrmwBaseUtil.FormState.Edit, 50002, "示例二期资产支持票据项目", "", false, "D50002", "1"))
+            using (new Replies(Do(upload => { reopened = Replies.Column(Replies.Get<DataGridView>(upload, "dgvUpFileList"), "filePath"); upload.Close(); })))
+                form.ShowDialog();
+            Assert.EndsWith(Path.GetFileName(material), Assert.Single(reopened));
 
-            string[] listed = null;
+            string[] listed = null, dates = null;
             using (OpenDetail("示例二期资产支持票据项目", Do(detail =>
             {
                 DataGridView details = Replies.Get<DataGridView>(detail, "opeanDetailDgv");
@@ -395,11 +401,13 @@ namespace Alnonex.Framework.Tests
             }), Do(files =>
             {
                 listed = Replies.Column(Replies.Get<DataGridView>(files, "dgvFileList"), "fileName");
+                dates = Replies.Column(Replies.Get<DataGridView>(files, "dgvFileList"), "uploadDate");
                 files.Close();
             })))
             {
             }
             Assert.EndsWith(Path.GetFileName(material), Assert.Single(listed));
+            Assert.Equal(new[] { DateTime.Now.ToString("yyyyMMdd") }, dates);
         }
 
         [Fact]
