@@ -559,6 +559,11 @@ namespace Alnonex.Framework.Tests
                         Assert.Contains(book.Texts, t => t.Contains("生成成功"));
                     }
                     Assert.False(string.IsNullOrEmpty(Convert.ToString(rows.Rows[3].Cells["regCode"].Value)));
+                    using (var shown = new Replies(DialogResult.Cancel))
+                    {
+                        Dialogs.Call(files, "regFilesDgv_CellContentClick", rows, new DataGridViewCellEventArgs(rows.Columns["YL"].Index, 3));
+                        Assert.Contains(shown.Texts, t => t.StartsWith("DdfPrintForm") && t.Contains("regfile.txt"));
+                    }
                     foreach (int row in new[] { 0, 3 })
                         using (var sent = new Replies(DialogResult.Yes, DialogResult.OK))
                         {
