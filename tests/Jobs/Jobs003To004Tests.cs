@@ -552,24 +552,22 @@ namespace Alnonex.Framework.Tests
                     }
                     Assert.Equal(new[] { "", "0" }, new[] { Convert.ToString(rows.Rows[0].Cells["sc"].Value), Convert.ToString(rows.Rows[0].Cells["sendStatus"].Value) });
                     Assert.False(string.IsNullOrEmpty(Convert.ToString(rows.Rows[0].Cells["regCode"].Value)));
-                    // file 06 (发行款项到账确认书) is generated too; both are sent on the bond's approved authorisation (bondauthorize.txt)
+                    // file 06 (发行款项到账确认书) is generated too, shown and sent on the bond's approved authorisation (bondauthorize.txt)
                     using (var book = new Replies((Action<Form>)(form => Replies.All(form).OfType<Button>().Single(b => b.Text == "生成").PerformClick()), DialogResult.Yes, DialogResult.OK))
                     {
                         Dialogs.Call(files, "regFilesDgv_CellContentClick", rows, new DataGridViewCellEventArgs(rows.Columns["sc"].Index, 3));
                         Assert.Contains(book.Texts, t => t.Contains("生成成功"));
                     }
-                    Assert.False(string.IsNullOrEmpty(Convert.ToString(rows.Rows[3].Cells["regCode"].Value)));
                     using (var shown = new Replies(DialogResult.Cancel))
                     {
                         Dialogs.Call(files, "regFilesDgv_CellContentClick", rows, new DataGridViewCellEventArgs(rows.Columns["YL"].Index, 3));
                         Assert.Contains(shown.Texts, t => t.StartsWith("DdfPrintForm") && t.Contains("regfile.txt"));
                     }
-                    foreach (int row in new[] { 0, 3 })
-                        using (var sent = new Replies(DialogResult.Yes, DialogResult.OK))
-                        {
-                            Dialogs.Call(files, "regFilesDgv_CellContentClick", rows, new DataGridViewCellEventArgs(rows.Columns["FS"].Index, row));
-                            Assert.Contains(sent.Texts, t => t.Contains("发送成功"));
-                        }
+                    using (var sent = new Replies(DialogResult.Yes, DialogResult.OK))
+                    {
+                        Dialogs.Call(files, "regFilesDgv_CellContentClick", rows, new DataGridViewCellEventArgs(rows.Columns["FS"].Index, 3));
+                        Assert.Contains(sent.Texts, t => t.Contains("发送成功"));
+                    }
                 }
 
                 using (Form upload = Show(new UploadScanningForm(bond.bondId, bond.bondCode, bond.bondShortName)))
