@@ -218,7 +218,7 @@ namespace BizServer
         }
 
         /// <summary>The generic store: add, modify, delete, audit/confirm/withdraw and query on the records of one family.
-        /// reqHdr.bondId names the bond being worked on: a new record belongs to it, a query sees no other bond's records,
+        /// reqHdr.bondId names the bond being worked on: a new record belongs to it, a query sees no other bond's records (unless its key names -bondId),
         /// and a change that names no record acts on that bond's records. Replace makes the rows of the request's lists the family's
         /// records (with a key column, those of the keys its rows name); a key column in functions.txt names the fields that pick the records a change acts on. A new record keeps the operator who entered it.
         /// Export writes the records a query would give to a file and answers its filePath; a change answers a count the Resp declares.</summary>
@@ -234,13 +234,14 @@ namespace BizServer
                 return ((List<Row>)req[split]).Select(v => Store(f, new Row(req) { [split] = v.Values.FirstOrDefault() })).ToList().LastOrDefault() ?? Typed(new Row());
             Row fields = Flatten(req, Model(f.Str("request")));
             Type resp = Model(f.Str("response"));
-            string bond = req.Child("reqHdr").Str("bondId");
+            // the header's product picks a query's records unless its key names -bondId (a list of products)
+            string bond = verb == "query" && f.Str("key").Split(',').Contains("-bondId") ? "" : req.Child("reqHdr").Str("bondId");
             // records that hold no appCode, asked for by an application's appCode, are those of the application's bond
             List<Row> apps;
             if (verb == "query" && bond == "" && fields.Str("appCode") != "" && !records.Any(r => r.ContainsKey("appCode")) && store.TryGetValue("directapporder", out apps))
                 bond = apps.Where(a => a.Str("appCode") == fields.Str("appCode")).Select(a => a.Str("bondId")).FirstOrDefault() ?? "";
             if (verb == "query")
-                return Query(records.Where(r => (bond == "" || r.Str("bondId") == "" || r.Str("bondId") == bond) && InRange(f, r, fields)).Select(r => Lacking(f, r)).ToList(), fields,
+                return Query(records.Where(r => (bond == "" || r.Str("bondId") == "" || r.Str("bondId") == bond) && InRange(f, r, fields) && Takes(f, r, req.Child("reqHdr"))).Select(r => Lacking(f, r)).ToList(), fields,
                     req.Child("reqHdr").Child("pageInfo"), resp, Bond(fields.Str("bondId") == "" ? bond : fields.Str("bondId")));
             var answer = new Row();
             if (verb == "ws")
@@ -323,7 +324,7 @@ namespace BizServer
             {
                 // the rows a query with the same fields gives, as a tab-separated file the client downloads by its path
                 var criteria = Criteria(fields, false);
-                List<Row> rows = records.Where(r => Matches(r, criteria, false)).ToList();
+                List<Row> rows = records.Select(r => Lacking(f, r)).Where(r => Matches(r, criteria, false)).ToList();
                 var names = rows.SelectMany(r => r.Keys).Where(k => k != "id").Distinct().ToList();
                 var lines = new[] { string.Join("\t", names) }.Concat(rows.Select(r => string.Join("\t", names.Select(r.Str))));
                 string fileId = (++lastId).ToString();
@@ -401,12 +402,20 @@ namespace BizServer
                     - decimal.Parse(fields.Str(m.Groups[3].Value), CultureInfo.InvariantCulture)) != (m.Groups[2].Value == ">=" ? -1 : 1));
         }
 
-        /// <summary>A record as a query answers it: the set column of a query gives the fields the record lacks.</summary>
-        private static Row Lacking(Row f, Row record)
+        /// <summary>Whether a record is the session's by the key column of a query (memCode=@memCode|opbondindex|group: the record's field
+        /// is the request header's, or a record of a family named after | holds it for the record's bondId).</summary>
+        private bool Takes(Row f, Row record, Row header)
+        {
+            return f.Str("key").Split(',').Select(k => Regex.Match(k, @"^(\w+)=@(\w+)(?:\|(\w+))*$")).Where(m => m.Success).All(m => record.Str(m.Groups[1].Value) == header.Str(m.Groups[2].Value)
+                || m.Groups[3].Captures.Cast<Capture>().Any(c => Family(c.Value).Any(o => o.Str("bondId") == record.Str("bondId") && o.Str(m.Groups[1].Value) == header.Str(m.Groups[2].Value))));
+        }
+
+        /// <summary>A record as a query or an export answers it: the set column gives the fields the record lacks, and those it joins from
+        /// another family's record (&amp;family(name).field, as Preset reads it) in any case.</summary>
+        private Row Lacking(Row f, Row record)
         {
             var row = new Row(record);
-            foreach (string[] pair in f.Str("set").Split(',').Select(s => s.Split('=')).Where(p => p.Length == 2 && !record.ContainsKey(p[0])))
-                row[pair[0]] = pair[1];
+            Preset(new Row { { "set", string.Join(",", f.Str("set").Split(',').Where(s => s.Split('=').Length == 2 && (!record.ContainsKey(s.Split('=')[0]) || s.Split('=')[1].StartsWith("&")))) } }, row, new Row());
             return row;
         }
 

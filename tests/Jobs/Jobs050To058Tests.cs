@@ -218,11 +218,18 @@ namespace Alnonex.Framework.Tests
         /// <summary>
         /// Job 54: the four product lists by role show the bonds the institution may work on; on 本方已发行的产品 a product
         /// and its underwriting group are shown; 查看 on 已参团的产品 makes the chosen bond the current product (top menu and
-        /// identity) and opens its 产品管理 page.
+        /// identity) and opens its 产品管理 page, while the lists keep every product; the issuer's lists hold its product alone.
         /// </summary>
         [Fact]
         public void ProductListsByRoleShowTheBondsAndOpenTheChosenOne()
         {
+            string code = Replies.Unique(8);
+            NewBond(code, "列表" + code);
+            OtherLogin.Run(client, "0000002", "fx01", "fx0123", "产品管理", "本方已发行的产品", (other, list) =>
+            {
+                Replies.Click(list, "toolBtnQuery");
+                Assert.Equal(new[] { "260001" }, Replies.Get<DataGridView>(list, "dgvBondList").Rows.Cast<DataGridViewRow>().Select(r => ((BondInfo)r.DataBoundItem).bondCode));
+            });
             foreach (string name in new[] { "计划发行项目", "已参团的产品", "已投资产品列表", "本方已发行的产品" })
             {
                 Control list = client.Open(name);
@@ -247,6 +254,12 @@ namespace Alnonex.Framework.Tests
                 Assert.Equal("BondCommonManager", product.GetType().Name);
                 Assert.Equal("260001", Identity.OperRole);
                 Assert.Equal("凭证代码：260001", Replies.Get<Control>(client.Start.RootWorkItem.Items.Get("FenrimexTopMenu"), "lbBondCode").Text);
+                foreach (string name in new[] { "计划发行项目", "已参团的产品" })
+                {
+                    Control list = client.Open(name);
+                    Replies.Click(list, "toolBtnQuery");
+                    Assert.Contains(code, Replies.Get<DataGridView>(list, "dgvBondList").Rows.Cast<DataGridViewRow>().Select(r => ((BondInfo)r.DataBoundItem).bondCode));
+                }
             }
             finally
             {
@@ -283,6 +296,13 @@ namespace Alnonex.Framework.Tests
                 using (new Replies(new Action<Form>(f => { shown = Replies.Get<hsLabelTextBox>(f, "bondCode").Value; f.Close(); })))
                     Replies.Click(home, "btnViewBond");
                 Assert.Equal("260001", shown);
+                // 挂牌结果确认 done, it is not offered again
+                using (var replies = new Replies(new Action<Form>(f => Replies.Click(f, "successBtn")), DialogResult.Yes, DialogResult.OK))
+                {
+                    Replies.Click(home, "handOutOverBtn");
+                    Replies.Expect(replies.Texts, "", "确认挂牌成功？", "挂牌成功处理成功");
+                }
+                Assert.False(Replies.Get<Control>(home, "handOutOverBtn").Visible);
             }
             finally
             {
@@ -464,7 +484,7 @@ namespace Alnonex.Framework.Tests
             }
         }
 
-        /// <summary>Job 58: a submitted plan is listed on 发行方案审核, shown by 查看发行方案 and passed through 审核发行方案.</summary>
+        /// <summary>Job 58: a submitted plan is listed on 发行方案审核 (待审核), shown by 查看发行方案 and refused through 审核发行方案.</summary>
         [Fact]
         public void IssuancePlanIsListedViewedAndReviewed()
         {
@@ -484,7 +504,7 @@ namespace Alnonex.Framework.Tests
             Replies.Click(view, "toolBtnQuery");
             DataGridView grid = Replies.Get<DataGridView>(view, "dgvIssueProject");
             DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single(r => ((ObjectView<TempBond>)r.DataBoundItem).Object.tempBondCode == bondId);
-            Assert.Equal("3", ((ObjectView<TempBond>)row.DataBoundItem).Object.status);
+            Assert.Equal("待审核", row.Cells["status"].FormattedValue);
 
             grid.CurrentCell = row.Cells.Cast<DataGridViewCell>().First(c => c.Visible);
             string shown = null;
@@ -492,13 +512,13 @@ namespace Alnonex.Framework.Tests
                 Replies.Click(view, "toolBtnView");
             Assert.Equal("待审核方案" + code, shown);
 
-            using (var replies = new Replies(new Action<Form>(f => { Replies.Get<Control>(f, "checkComment").Text = "同意"; Replies.Click(f, "yes"); }), DialogResult.Yes, DialogResult.OK))
+            using (var replies = new Replies(new Action<Form>(f => { Replies.Get<Control>(f, "checkComment").Text = "不同意"; Replies.Click(f, "no"); }), DialogResult.Yes, DialogResult.OK))
             {
                 Replies.Click(view, "checkIssueProject");
-                Replies.Expect(replies.Texts, "审核发行方案", "确定要审核通过该产品发行方案吗？", MsgStrUtility.TipReqSucessNeedNotAudit);
+                Replies.Expect(replies.Texts, "审核发行方案", "确定要审核拒绝该产品发行方案吗？", MsgStrUtility.TipReqSucessNeedNotAudit);
             }
             row = grid.Rows.Cast<DataGridViewRow>().Single(r => ((ObjectView<TempBond>)r.DataBoundItem).Object.tempBondCode == bondId);
-            Assert.Equal("4", ((ObjectView<TempBond>)row.DataBoundItem).Object.status);
+            Assert.Equal("审核不通过", row.Cells["status"].FormattedValue);
 
             // a plan no longer awaiting review is not reviewed again
             grid.CurrentCell = row.Cells.Cast<DataGridViewCell>().First(c => c.Visible);

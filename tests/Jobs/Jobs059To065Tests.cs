@@ -206,7 +206,7 @@ namespace Alnonex.Framework.Tests
                 }
             Replies.Set(view, "txbBondCode", "260001");
             Replies.Click(view, "btnSearch");
-            Assert.Equal(new[] { "示例证券股份有限公司" }, Replies.Column(grid, "memName"));
+            Assert.Contains("示例证券股份有限公司", Replies.Column(grid, "memName"));
 
             // the export writes what the search finds to the chosen file
             string file = Path.Combine(Path.GetTempPath(), "hj11i" + Guid.NewGuid().ToString("N") + ".xls");
@@ -238,6 +238,9 @@ namespace Alnonex.Framework.Tests
             GroupInfo added = BBsDataHandler.SynSendRequest<QueryDirectionalInvestorsReq, QueryDirectionalInvestorsResp>(FunctionNo.BBS_PREPARE_QUERY_INVESTOR, list)
                 .investorList.Single(i => i.memCode == code);
             Assert.Equal(new[] { "投资者" + code, "260001" }, new[] { added.memName, added.bondId });
+            // and 定向投资者查看 finds it with its product
+            Replies.Click(view, "btnSearch");
+            Assert.Contains("投资者" + code + "|260001", Replies.Column(grid, "memName").Zip(Replies.Column(grid, "bondCode"), (m, b) => m + "|" + b));
         }
 
         /// <summary>Job 60: 查看创设信息 of the invitation about bond 260001 finds the institution that created it by the bond's
@@ -476,6 +479,11 @@ namespace Alnonex.Framework.Tests
                 Replies.Expect(replies.Texts, "修改白名单协议", "选择文件上传", "操作成功");
             }
             Assert.Equal(new[] { Path.GetFileName(first) }, listed);
+            // the seeded agreement opens with its kind chosen, which 修改 requires
+            bool chosen = false;
+            using (new Replies(new Action<Form>(f => { chosen = ((dynamic)Replies.Get<object>(f, "supplementary")).Checked; f.Close(); })))
+                new OperForm("mod", Agreements().Single(a => a.agreementId == "80001")).ShowDialog();
+            Assert.True(chosen);
             Agreement kept = Agreements().Single(a => a.agreementId == agreement.agreementId);
             Assert.Equal(new[] { "add", "260001", "示例实业有限公司2026年度第一期超短期融资券" }, new[] { kept.reserve, kept.bondCode, kept.bondName });
             List<SubAgreement> files = AgreementService.querySubAgreementService(new QuerySubAgreementReq { agreementId = agreement.agreementId });
