@@ -233,6 +233,12 @@ namespace BizServer
             if (split != null)
                 return ((List<Row>)req[split]).Select(v => Store(f, new Row(req) { [split] = v.Values.FirstOrDefault() })).ToList().LastOrDefault() ?? Typed(new Row());
             Row fields = Flatten(req, Model(f.Str("request")));
+            // a key name=field: the request's field is read as the record's field name (bondType=projectType)
+            foreach (Match m in f.Str("key").Split(',').Select(k => Regex.Match(k, @"^(\w+)=(\w+)$")).Where(m => m.Success && fields.ContainsKey(m.Groups[2].Value)).ToList())
+            {
+                fields[m.Groups[1].Value] = fields[m.Groups[2].Value];
+                fields.Remove(m.Groups[2].Value);
+            }
             Type resp = Model(f.Str("response"));
             string bond = req.Child("reqHdr").Str("bondId");
             // records that hold no appCode, asked for by an application's appCode, are those of the application's bond
@@ -240,7 +246,7 @@ namespace BizServer
             if (verb == "query" && bond == "" && fields.Str("appCode") != "" && !records.Any(r => r.ContainsKey("appCode")) && store.TryGetValue("directapporder", out apps))
                 bond = apps.Where(a => a.Str("appCode") == fields.Str("appCode")).Select(a => a.Str("bondId")).FirstOrDefault() ?? "";
             if (verb == "query")
-                return Query(records.Where(r => (bond == "" || r.Str("bondId") == "" || r.Str("bondId") == bond) && InRange(f, r, fields)).Select(r => Lacking(f, r)).ToList(), fields,
+                return Query(records.Where(r => (bond == "" || r.Str("bondId") == "" || r.Str("bondId") == bond) && InRange(f, r, fields)).Select(r => Lacking(f, r, req)).ToList(), fields,
                     req.Child("reqHdr").Child("pageInfo"), resp, Bond(fields.Str("bondId") == "" ? bond : fields.Str("bondId")));
             var answer = new Row();
             if (verb == "ws")
@@ -354,6 +360,13 @@ namespace BizServer
                 foreach (Row project in f.Str("family") == "opendetail" ? Family("project").Where(p => p.Str("projectId") == record.Str("projectId")) : new Row[0])
                     foreach (var kv in written.Where(kv => Model("PeaProject").GetProperty(kv.Key) != null))
                         project[kv.Key] = kv.Value;
+                // a change of a project with member lists makes their rows its members of their roles (family projectmember): 融资人 publisherList 6,
+                // 联席主承销商 linkManagerList 2; a list not sent (an empty one) leaves the role none
+                foreach (var list in new[] { "publisherList=6", "linkManagerList=2" }.Select(l => l.Split('=')).Where(l => f.Str("family") == "project" && Model(f.Str("request"))?.GetProperty(l[0]) != null))
+                {
+                    Family("projectmember").RemoveAll(m => m.Str("projectId") == record.Str("projectId") && m.Str("roleType") == list[1]);
+                    Family("projectmember").AddRange((fields.ContainsKey(list[0]) ? (List<Row>)fields[list[0]] : new List<Row>()).Select(m => new Row(m) { ["roleType"] = list[1], ["id"] = ++lastId }));
+                }
                 if (verb != "modify" && !fields.Keys.Any(k => k.IndexOf("status", StringComparison.OrdinalIgnoreCase) >= 0))
                     record["status"] = verb;
                 Preset(f, record, req);
@@ -366,7 +379,7 @@ namespace BizServer
         /// <summary>The values the set column of functions.txt gives each record an add or a change writes (name=value,...;
         /// @id is the record's id, @date and @time the server's clock, @name the request header's field of that name, $name the record's own field,
         /// as the request gave it, or empty ($a+b:x>y;... the values of a and b joined, read through the pairs), &amp;family(field).name the field
-        /// of the record of that family whose familyId, field or store id is the record's field; -name drops a flag of the request the record does not keep).</summary>
+        /// of the record of that family whose familyId, field or store id is the record's field, given to each row where the field is a list of keys; -name drops a flag of the request the record does not keep).</summary>
         private void Preset(Row f, Row record, Row req)
         {
             foreach (string name in f.Str("set").Split(',').Where(s => s.StartsWith("-")))
@@ -374,6 +387,12 @@ namespace BizServer
             foreach (string[] pair in f.Str("set").Split(',').Select(s => s.Split('=')).Where(p => p.Length == 2))
             {
                 Match join = Regex.Match(pair[1], @"^&(\w+)\((\w+)\)\.(\w+)$"), map = Regex.Match(pair[1], @"^\$([\w+]+):(.*)$");
+                if (join.Success && record.ContainsKey(join.Groups[2].Value) && record[join.Groups[2].Value] is List<Row>) // a list of keys (projectId[] of a batch): each row takes the field
+                {
+                    foreach (Row row in (List<Row>)record[join.Groups[2].Value])
+                        Preset(new Row { { "set", string.Join("=", pair) } }, row, req);
+                    continue;
+                }
                 Row other = join.Success && record.Str(join.Groups[2].Value) != "" ? Family(join.Groups[1].Value).FirstOrDefault(r => r.Str(join.Groups[1].Value + "Id") == record.Str(join.Groups[2].Value)
                     || r.Str(join.Groups[2].Value) == record.Str(join.Groups[2].Value) || r.Str("id") == record.Str(join.Groups[2].Value)) : null;
                 string joined = map.Success ? string.Concat(map.Groups[1].Value.Split('+').Select(record.Str)) : "";
@@ -401,12 +420,11 @@ namespace BizServer
                     - decimal.Parse(fields.Str(m.Groups[3].Value), CultureInfo.InvariantCulture)) != (m.Groups[2].Value == ">=" ? -1 : 1));
         }
 
-        /// <summary>A record as a query answers it: the set column of a query gives the fields the record lacks.</summary>
-        private static Row Lacking(Row f, Row record)
+        /// <summary>A record as a query answers it: the set column of a query gives the fields the record lacks, as Preset gives them.</summary>
+        private Row Lacking(Row f, Row record, Row req)
         {
             var row = new Row(record);
-            foreach (string[] pair in f.Str("set").Split(',').Select(s => s.Split('=')).Where(p => p.Length == 2 && !record.ContainsKey(p[0])))
-                row[pair[0]] = pair[1];
+            Preset(new Row { { "set", string.Join(",", f.Str("set").Split(',').Where(s => !record.ContainsKey(s.Split('=')[0]))) } }, row, req);
             return row;
         }
 

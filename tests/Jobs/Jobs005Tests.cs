@@ -34,6 +34,9 @@ namespace Alnonex.Framework.Tests
             Replies.Click(view, "btnQuery");
             Assert.Equal(new[] { "50002" }, Replies.Column(grid, "projectId"));
 
+            // the export is filtered by the project type too (8: 资产支持票据)
+            Replies.Set(view, "tlblprojectName", "");
+            Replies.Set(view, "tlcbprojectType", "8");
             string file = Path.Combine(Path.GetTempPath(), "hj05" + Guid.NewGuid().ToString("N") + ".xls");
             using (var steps = new Replies(Replies.ChooseFile(file), DialogResult.OK))
             {
@@ -165,11 +168,18 @@ namespace Alnonex.Framework.Tests
             DataGridView reviews = Replies.Get<DataGridView>(review, "hsDataGridView1");
             Replies.Set(review, "projectName", "");
             Replies.Set(review, "auditStatusTxt", "");
-            foreach (string type in new[] { "3", "6" })
+            foreach (string[] type in new[] { new[] { "3", "材料齐全", "0" }, new[] { "6", "材料不全", "1" } })
             {
-                Replies.Set(review, "auditTypeTxt", type);
+                Replies.Set(review, "auditTypeTxt", type[0]);
                 Replies.Click(review, "btnQuery");
-                Assert.True(Replies.Wait(() => Replies.Column(reviews, "auditStatusC").Length == 1 && Replies.Column(reviews, "auditStatusC").Contains("0")));
+                Assert.True(Replies.Wait(() => Replies.Column(reviews, "auditTypeC").SequenceEqual(new[] { type[0] }) && Replies.Column(reviews, "auditStatusC").Contains("0")));
+                // its 复核 shows the batch's comment, result (开屏结果) and projects
+                string[] shown = null;
+                Replies.ClickCell(reviews, 0, 0);
+                using (new Replies(Do(form => { shown = new[] { "mtbComment", "openResultTxt" }.Select(n => (string)Replies.Get<dynamic>(form, n).Value)
+                    .Concat(Replies.Column(Replies.Get<DataGridView>(form, "hsDataGridView1"), "projectNameC")).ToArray(); form.Close(); })))
+                    Replies.Click(review, "btnAudit");
+                Assert.Equal(new[] { type[1], type[2], "示例三期项目收益票据项目" }, shown);
             }
         }
 
@@ -272,14 +282,20 @@ namespace Alnonex.Framework.Tests
                     Assert.Contains(steps.Texts, t => t.Contains("示例一期凭证") && t.Contains("示例实业有限公司"));
                 }
             });
+            // xhcz01 is assigned 50002 (store/projectassociationuser.txt), not 50004
             AsOperator("xhcz01", "xhcz0123", (other, view) =>
             {
-                Replies.Set(view, "tlblprojectName", "示例一期定向票据项目");
-                Replies.Click(view, "toolBtnQuery");
-                using (var steps = new Replies(DialogResult.OK))
+                DataGridView grid = Replies.Get<DataGridView>(view, "projectInfoDgv");
+                foreach (string[] project in new[] { new[] { "示例二期资产支持票据项目", "1", "示例二期凭证" }, new[] { "示例四期应急报送项目", "0", "权限不足" } })
                 {
-                    Replies.Click(view, "toolBtnQueryDetail");
-                    Assert.Contains(steps.Texts, t => t.Contains("权限不足"));
+                    Replies.Set(view, "tlblprojectName", project[0]);
+                    Replies.Click(view, "toolBtnQuery");
+                    Assert.Equal(new[] { project[1] }, Replies.Column(grid, "reserve2"));
+                    using (var steps = new Replies(DialogResult.OK))
+                    {
+                        Replies.Click(view, "toolBtnQueryDetail");
+                        Assert.Contains(steps.Texts, t => t.Contains(project[2]));
+                    }
                 }
             });
         }

@@ -69,12 +69,20 @@ namespace Alnonex.Framework.Tests
             Assert.Equal("SL50004-YJ", cell("50004", "processNo"));
 
             string[] loaded = null;
-            Func<Form, string[]> project = form => new[] { "projectNameTxt", "bondTypeCmb", "regAmountTxt" }.Select(n => Convert.ToString((object)Replies.Get<dynamic>(form, n).Value)).ToArray();
+            // the project's fields, then its financiers (融资人)
+            Func<Form, string[]> project = form => new[] { "projectNameTxt", "bondTypeCmb", "regAmountTxt" }.Select(n => Convert.ToString((object)Replies.Get<dynamic>(form, n).Value))
+                .Concat(Replies.All(form).OfType<DataGridView>().First().Rows.Cast<DataGridViewRow>().Select(r => (string)((dynamic)r.DataBoundItem).memCode)).ToArray();
             using (new Replies((Action<Form>)(form =>
             {
                 loaded = project(form);
                 Replies.Set(form, "projectNameTxt", "示例五期应急报送项目（更名）");
+                Replies.All(form).OfType<ToolStrip>().First().Items[0].PerformClick();
                 Replies.All(form).OfType<ToolStrip>().Last().Items[1].PerformClick();
+            }), (Action<Form>)(pick =>
+            {
+                Replies.Click(pick, "hsFunctionToolStripButton2");
+                Replies.Get<DataGridView>(pick, "hsDataGridView1").Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells["Column1"].Value == "0000002").Selected = true;
+                Replies.Click(pick, "hsFunctionToolStripButton1");
             }), DialogResult.Yes, DialogResult.OK))
                 click("50005", "benEdit");
             Assert.Equal(new[] { "示例五期应急报送项目", "6", "20000000" }, loaded);
@@ -83,7 +91,7 @@ namespace Alnonex.Framework.Tests
             // 保存 (a save, not a submission) keeps the project as it was read, and the emergency list still finds it
             using (new Replies((Action<Form>)(form => { loaded = project(form); Replies.All(form).OfType<ToolStrip>().Last().Items[0].PerformClick(); }), DialogResult.Yes, DialogResult.OK))
                 click("50005", "benEdit");
-            Assert.Equal(new[] { "示例五期应急报送项目（更名）", "6", "20000000" }, loaded);
+            Assert.Equal(new[] { "示例五期应急报送项目（更名）", "6", "20000000", "0000002" }, loaded);
             Assert.Equal(new[] { "示例五期应急报送项目（更名）", "6" }, new[] { cell("50005", "projectName"), cell("50005", "bondType") });
         }
 
