@@ -393,20 +393,21 @@ namespace BizServer
         }
 
         /// <summary>Whether a record is within the bounds the key column of a query names (operOpDate>=beginDate,operOpDate<=endDate:
-        /// the record's field against the request's, when the request gives one).</summary>
+        /// the record's field against the request's, when the request gives one) and holds the values it names (clnDisAuditStatus=3).</summary>
         private static bool InRange(Row f, Row record, Row fields)
         {
             return f.Str("key").Split(',').Select(k => Regex.Match(k, @"^(\w+)(>=|<=)(\w+)$")).Where(m => m.Success && fields.ContainsKey(m.Groups[3].Value) && !Row.IsEmpty(fields[m.Groups[3].Value]))
                 .All(m => !record.ContainsKey(m.Groups[1].Value) || Math.Sign(decimal.Parse(record.Str(m.Groups[1].Value), CultureInfo.InvariantCulture)
-                    - decimal.Parse(fields.Str(m.Groups[3].Value), CultureInfo.InvariantCulture)) != (m.Groups[2].Value == ">=" ? -1 : 1));
+                    - decimal.Parse(fields.Str(m.Groups[3].Value), CultureInfo.InvariantCulture)) != (m.Groups[2].Value == ">=" ? -1 : 1))
+                && f.Str("key").Split(',').Select(k => Regex.Match(k, @"^(\w+)=(\w+)$")).Where(m => m.Success).All(m => record.Str(m.Groups[1].Value) == m.Groups[2].Value);
         }
 
-        /// <summary>A record as a query answers it: the set column of a query gives the fields the record lacks.</summary>
+        /// <summary>A record as a query answers it: the set column of a query gives the fields the record lacks ($name: the record's own field).</summary>
         private static Row Lacking(Row f, Row record)
         {
             var row = new Row(record);
             foreach (string[] pair in f.Str("set").Split(',').Select(s => s.Split('=')).Where(p => p.Length == 2 && !record.ContainsKey(p[0])))
-                row[pair[0]] = pair[1];
+                row[pair[0]] = pair[1].StartsWith("$") ? record.Str(pair[1].Substring(1)) : pair[1];
             return row;
         }
 

@@ -25,7 +25,22 @@ namespace Alnonex.Framework.Tests
         public void DisclosureIsCreatedWithItsAttachment()
         {
             Control view = client.Open("信息披露受理");
-            string title = CreateDisclosure(view);
+            // 披露对象信息: 白名单 with a member the picker lists (180510 answers from the members)
+            string[] range = null;
+            string title = CreateDisclosure(view, (Action<Form>)(f =>
+            {
+                Replies.Get<RadioButton>(f, "rbWhiteList").Checked = true;
+                Replies.Click(f, "btnAdd");
+                range = Replies.Column(Replies.Get<DataGridView>(f, "dgvObject"), "memCode");
+                Replies.All(f).OfType<ToolStrip>().First().Items[0].PerformClick();
+            }), (Action<Form>)(f =>
+            {
+                Replies.Click(f, "btnQuery");
+                DataGridView members = Replies.Get<DataGridView>(f, "dgvMemberResultList");
+                members.Rows[Array.IndexOf(Replies.Column(members, "memCode"), "0000003")].Cells[0].Value = true;
+                Replies.Click(f, "btnSave");
+            }));
+            Assert.Equal(new[] { "0000003" }, range);
             DataGridView grid = Replies.Get<DataGridView>(view, "dgvSingleEnter");
             Assert.Equal(new[] { "中市协注[2026]CLN1号|示例实业有限公司2026年度第一期信用联结票据|1|2|2|0000000" }, grid.Rows.Cast<DataGridViewRow>()
                 .Select(r => string.Join("|", new[] { "regNoticeNumber", "certificateChineseFull", "clnDisType", "clnDisCreateStatus", "clnDisAuditStatus", "clnDisCreateMemCode" }
@@ -74,7 +89,7 @@ namespace Alnonex.Framework.Tests
 
         /// <summary>Creates a disclosure through 新增 of the page (CLNCreatNewDisclosureForm): a title, a type, a notice number
         /// picked from the created instruments, a PDF attachment; then queries the page by the title.</summary>
-        private static string CreateDisclosure(Control view)
+        private static string CreateDisclosure(Control view, params object[] range)
         {
             string title = "信息披露" + Replies.Unique(8);
             string pdf = System.IO.Path.Combine(System.IO.Path.GetTempPath(), title + ".pdf");
@@ -86,10 +101,12 @@ namespace Alnonex.Framework.Tests
                 Replies.Set(f, "txtTitle", title);
                 Replies.Set(f, "cmbclnDisType", "1");
                 Replies.Click(f, "btnSelectRegNoticeNumber");
+                if (range.Length > 0)
+                    Replies.Click(f, "btnSelectInfoTarget");
                 Dialogs.Call(f, "showFileInfo", pdf);
                 Replies.Click(f, "btnSubmit");
             };
-            using (new Replies(fill, PickNoticeNumber))
+            using (new Replies(new object[] { fill, PickNoticeNumber }.Concat(range).ToArray()))
                 Replies.Click(view, "btnAdd");
             Replies.Set(view, "txtTitle", title);
             Replies.Click(view, "btnQuery");
@@ -118,6 +135,7 @@ namespace Alnonex.Framework.Tests
                 Assert.Contains(replies.Texts, t => t.Contains("受理成功"));
             }
             Assert.Equal(new[] { "1" }, Replies.Column(grid, "clnDisAuditStatus"));
+            Assert.Equal("接受待审核", grid.Rows[0].Cells["clnDisAuditStatus"].FormattedValue);
         }
 
         [Fact]
@@ -143,11 +161,27 @@ namespace Alnonex.Framework.Tests
         [Fact]
         public void PublishedDisclosureIsFoundWithItsAttachments()
         {
-            string title = CreateDisclosure(client.Open("信息披露受理"));
+            Control accept = client.Open("信息披露受理");
+            string title = CreateDisclosure(accept);
             Control view = client.Open("信息披露查询");
             Replies.Set(view, "txtTitle", title);
             Replies.Click(view, "btnQuery");
             DataGridView grid = Replies.Get<DataGridView>(view, "dgvDisclosureGrid");
+            Assert.Empty(Replies.Column(grid, "clnDisTitle"));
+            // published once accepted and passed by the audit
+            Replies.Get<DataGridView>(accept, "dgvSingleEnter").Rows[0].Selected = true;
+            using (new Replies(DialogResult.Yes, DialogResult.OK))
+                Replies.Click(accept, "btnAudit");
+            Control audit = client.Open("信息披露审核");
+            Replies.Set(audit, "txtTitle", title);
+            Replies.Click(audit, "btnQuery");
+            Replies.Get<DataGridView>(audit, "dgvSingleEnter").Rows[0].Selected = true;
+            using (Reply(f => Replies.Click(f, "btnAuditAgree"), DialogResult.Yes, DialogResult.OK))
+                Replies.Click(audit, "btnAudit");
+            view = client.Open("信息披露查询");
+            Replies.Set(view, "txtTitle", title);
+            Replies.Click(view, "btnQuery");
+            grid = Replies.Get<DataGridView>(view, "dgvDisclosureGrid");
             Assert.Equal(new[] { title }, Replies.Column(grid, "clnDisTitle"));
 
             string[] files = null;
@@ -286,8 +320,8 @@ namespace Alnonex.Framework.Tests
             begin.Checked = end.Checked = false;
         }
 
-        /// <summary>创建新的披露申请: the category (挂牌文件), the application form with its directed target (a bond), tip and
-        /// PDF attachment, submitted; the page's list then shows the application held (暂存).</summary>
+        /// <summary>创建新的披露申请: the category (其他与挂牌相关的事项), the application form with its directed target (a bond), tip and
+        /// PDF attachment, submitted; the page's list then shows the application held (暂存) and 查看 its target.</summary>
         [Fact]
         public void SingleEnterpriseDisclosureIsSubmitted()
         {
@@ -298,7 +332,7 @@ namespace Alnonex.Framework.Tests
             Action<Form> category = f =>
             {
                 TreeView tree = Replies.Get<TreeView>(f, "treeInfoType");
-                tree.SelectedNode = tree.Nodes.Cast<TreeNode>().SelectMany(n => n.Nodes.Cast<TreeNode>()).First(n => n.Text == "挂牌文件");
+                tree.SelectedNode = tree.Nodes.Cast<TreeNode>().SelectMany(n => n.Nodes.Cast<TreeNode>()).First(n => n.Text == "其他与挂牌相关的事项");
                 Replies.Click(f, "btnConfirm");
             };
             Action<Form> fill = f =>
@@ -330,7 +364,7 @@ namespace Alnonex.Framework.Tests
             }
             DataGridView grid = Replies.Get<DataGridView>(view, "dgvSingleEnter");
             int row = Array.IndexOf(Replies.Column(grid, "title"), title);
-            Assert.Equal(new[] { "暂存", "挂牌文件", "1", "3" }, new[] { "colStatusName", "announcementTypeName", "isDirectional", "bondType" }
+            Assert.Equal(new[] { "暂存", "其他与挂牌相关的事项", "1", "3" }, new[] { "colStatusName", "announcementTypeName", "isDirectional", "bondType" }
                 .Select(c => Convert.ToString(grid.Rows[row].Cells[c].Value)));
 
             // 提交, then 撤回: each finds the application by its id and transfer and changes its status (0 submitted, 6 withdrawn);
@@ -345,6 +379,12 @@ namespace Alnonex.Framework.Tests
                 return Convert.ToString(grid.Rows[0].Cells["status"].Value);
             };
             status();
+            // 查看 > 披露对象信息 lists the product the application is directed to
+            string[] targets = null;
+            using (new Replies((Action<Form>)(f => { Replies.Click(f, "btnSelectInfoTarget"); f.Close(); }),
+                (Action<Form>)(f => { targets = Replies.Column(Replies.Get<DataGridView>(f, "dataGridViewDM"), "colDirectionalInvestorsName"); f.Close(); })))
+                Replies.Click(view, "tsbView");
+            Assert.Equal(new[] { "示例实业有限公司2026年度第一期超短期融资券" }, targets);
             using (var replies = new Replies(DialogResult.Yes, DialogResult.OK))
             {
                 Replies.Click(view, "tsbSubmit");
