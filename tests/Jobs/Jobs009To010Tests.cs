@@ -293,7 +293,7 @@ namespace Alnonex.Framework.Tests
         }
 
         /// <summary>Job 48: two operators of the association (users.txt xhgl01, xhcz01) review an application from the menu,
-        /// the second review by the other one; the list is exported.</summary>
+        /// the second review by the other one (退回 sends it back to the first review); the list is exported.</summary>
         [Fact]
         public void ReviewersAuditAnApplicationTwiceByTwoOperatorsAndExportTheList()
         {
@@ -316,6 +316,15 @@ namespace Alnonex.Framework.Tests
             {
                 Assert.Equal("4", ApplicationStatus(view));
                 Assert.True(Replies.Get<ToolStripItem>(view, "tbAuditS").Enabled);
+                using (new Replies(new Action<Form>(f => Replies.All(f).OfType<Button>().First(b => b.Text == "退回").PerformClick()), DialogResult.OK))
+                    Dialogs.Call(view, "tbAuditS_Click", view, EventArgs.Empty);
+                Assert.Equal("3", ApplicationStatus(view));
+                using (new Replies(new Action<Form>(PassReview), DialogResult.OK))
+                    Dialogs.Call(view, "tbAuditF_Click", view, EventArgs.Empty);
+            });
+            OtherLogin.Run(client, "8888888", "xhgl01", "xhgl0123", "定向投资者", "审核新增定向投资者申请单", (other, view) =>
+            {
+                Assert.Equal("4", ApplicationStatus(view));
                 using (new Replies(new Action<Form>(PassReview), DialogResult.OK))
                     Dialogs.Call(view, "tbAuditS_Click", view, EventArgs.Empty);
                 Assert.Equal("5", ApplicationStatus(view));
@@ -359,29 +368,33 @@ namespace Alnonex.Framework.Tests
         [Fact]
         public void InvestorConfirmsAnApplicationWithACustodyAccountAndAContact()
         {
-            var req = new QueryDirectAppOrderReq { reqHdr = BBsDataHandler.CreateReqHdr(FunctionNo.QUERY_DIRECT_APP_ORDER, false) };
-            DirectAppOrder order = BBsDataHandler.SynSendRequest<QueryDirectAppOrderReq, QueryDirectAppOrderResp>(FunctionNo.QUERY_DIRECT_APP_ORDER, req, 10000)
-                .orderList.Single(o => o.appCode == "A70001");
-            using (var form = new ChoiceTrustAcountForm(order.appCode))
-            using (var acts = new Replies((Action<Form>)(f =>
+            // the investor tz01 (0000003) confirms with its own custody account and contact
+            OtherLogin.Run(client, "0000003", "tz01", "tz0123", "定向投资者", "新增定向投资者申请单", (other, view) =>
             {
-                LinkLabel agreement = Replies.Get<LinkLabel>(f, "downloadAddress");
-                Dialogs.Call(f, "downloadAddress_LinkClicked", agreement, new LinkLabelLinkClickedEventArgs(agreement.Links[0]));
-                Replies.Click(f, "hbtChoiceContact");
-                Replies.Click(f, "tbSava");
-                Replies.Get<DataGridView>(f, "dgvDirectAppOrder").Rows[1].Cells["check"].Value = true;
-                Replies.Click(f, "tbSava");
-            }), DialogResult.Cancel, PickRow("grid", "contactName", "张三", "确定"), DialogResult.OK, DialogResult.Yes, DialogResult.OK))
-            {
-                Assert.Equal(DialogResult.OK, form.ShowDialog());
-                // the agreement of the application's product (80001 of bond 260001), as 点此下载 finds it (154014)
-                Assert.StartsWith("AgreementDetailForm", acts.Texts[1]);
-                Assert.Contains("请至少选择一个托管账户", acts.Texts[3]);
-            }
-            string[] accounts;
-            using (var shown = new Alnonex.Framework.AddIns.AddInvestors.TrustAccountForm(null))
-                accounts = Replies.Column(Replies.Get<DataGridView>(shown, "dgvAccounts"), "trustAccount");
-            Assert.Contains("A000000002", accounts);
+                var req = new QueryDirectAppOrderReq { reqHdr = BBsDataHandler.CreateReqHdr(FunctionNo.QUERY_DIRECT_APP_ORDER, false) };
+                DirectAppOrder order = BBsDataHandler.SynSendRequest<QueryDirectAppOrderReq, QueryDirectAppOrderResp>(FunctionNo.QUERY_DIRECT_APP_ORDER, req, 10000)
+                    .orderList.Single(o => o.appCode == "A70001");
+                using (var form = new ChoiceTrustAcountForm(order.appCode))
+                using (var acts = new Replies((Action<Form>)(f =>
+                {
+                    LinkLabel agreement = Replies.Get<LinkLabel>(f, "downloadAddress");
+                    Dialogs.Call(f, "downloadAddress_LinkClicked", agreement, new LinkLabelLinkClickedEventArgs(agreement.Links[0]));
+                    Replies.Click(f, "hbtChoiceContact");
+                    Replies.Click(f, "tbSava");
+                    Replies.Get<DataGridView>(f, "dgvDirectAppOrder").Rows[0].Cells["check"].Value = true;
+                    Replies.Click(f, "tbSava");
+                }), DialogResult.Cancel, PickRow("grid", "contactName", "李四", "确定"), DialogResult.OK, DialogResult.Yes, DialogResult.OK))
+                {
+                    Assert.Equal(DialogResult.OK, form.ShowDialog());
+                    // the agreement of the application's product (80001 of bond 260001), as 点此下载 finds it (154014)
+                    Assert.StartsWith("AgreementDetailForm", acts.Texts[1]);
+                    Assert.Contains("请至少选择一个托管账户", acts.Texts[3]);
+                }
+                string[] accounts;
+                using (var shown = new Alnonex.Framework.AddIns.AddInvestors.TrustAccountForm(null))
+                    accounts = Replies.Column(Replies.Get<DataGridView>(shown, "dgvAccounts"), "trustAccount");
+                Assert.Contains("A000000010", accounts);
+            });
         }
 
         [Fact]
