@@ -50,9 +50,9 @@ namespace Alnonex.Framework.AddIns
             public static readonly string STATUS_FOR_HOLDER = "3";
 
             //13-审核状态
-            //审核未接受
-            public static readonly string STATUS_FOR_AUDIT_NOT_ACCEPT = "1";
             //接受待审核
+            public static readonly string STATUS_FOR_AUDIT_NOT_ACCEPT = "1";
+            //审核未接受
             public static readonly string STATUS_FOR_PENDING_ACCEPT = "2";
             //审核通过
             public static readonly string STATUS_FOR_AUDIT_AGREE = "3";

@@ -418,13 +418,14 @@ namespace BizServer
         }
 
         /// <summary>Whether a record is within the bounds the key column of a query names (operOpDate>=beginDate,operOpDate<=endDate:
-        /// the record's field against the request's, when the request gives one; applyType>=2: against the number).</summary>
+        /// the record's field against the request's, when the request gives one; applyType>=2: against the number) and holds the numbers it names (clnDisAuditStatus=3).</summary>
         private static bool InRange(Row f, Row record, Row fields)
         {
             Func<Match, string> bound = m => char.IsDigit(m.Groups[3].Value[0]) ? m.Groups[3].Value : fields.Str(m.Groups[3].Value);
             return f.Str("key").Split(',').Select(k => Regex.Match(k, @"^(\w+)(>=|<=)(\w+)$")).Where(m => m.Success && (char.IsDigit(m.Groups[3].Value[0]) || fields.ContainsKey(m.Groups[3].Value) && !Row.IsEmpty(fields[m.Groups[3].Value])))
                 .All(m => !record.ContainsKey(m.Groups[1].Value) || Math.Sign(decimal.Parse(record.Str(m.Groups[1].Value), CultureInfo.InvariantCulture)
-                    - decimal.Parse(bound(m), CultureInfo.InvariantCulture)) != (m.Groups[2].Value == ">=" ? -1 : 1));
+                    - decimal.Parse(bound(m), CultureInfo.InvariantCulture)) != (m.Groups[2].Value == ">=" ? -1 : 1))
+                && f.Str("key").Split(',').Select(k => Regex.Match(k, @"^(\w+)=(\d+)$")).Where(m => m.Success).All(m => record.Str(m.Groups[1].Value) == m.Groups[2].Value);
         }
 
         /// <summary>Whether a record is the session's by the key column of a query (memCode=@memCode|opbondindex|group: the record's field

@@ -171,8 +171,8 @@ namespace Alnonex.Framework.AddIns.Common
         /// </summary>
         public static readonly string BillType = "110062";
         /// <summary>
-        /// 订单状态
-        /// 0:待客户再次确认;1:不存款确认;2:追存确认(净价);3:追存成功;4:追存失败;5:废弃;6:待客户一次确认;7:第三方已提交;8:待投资者确认（追存申请中）;9:待重新提交;21:待审核;19:待一次确认;23:失效(监管未知道该行直接失效)
+        /// 申请单状态
+        /// 0:待融资人确认;1:暂存;2:待提交审核;3:待注册办初审;4:初审通过;5:复审通过;6:已撤销
         /// </summary>
         public static readonly string AppOrderStatus = "110076";
 
