@@ -27,7 +27,7 @@ namespace Alnonex.Framework.AddIns
             InitializeComponent();
         }
         /// <summary>
-        /// formState chooses between add, edit and view; info is read only in Edit.
+        /// formState chooses between add, edit and view; info is read in Edit and View.
         /// </summary>
         public DictionaryManagerForm(FormState formState, DictEntryInfo info)
         {
@@ -78,7 +78,7 @@ namespace Alnonex.Framework.AddIns
         }
 
         /// <summary>
-        /// View mode fills no fields from info, so the controls stay at their defaults.
+        /// View mode shows the entry's fields as Edit does, none of them editable.
         /// </summary>
         private void SetUIStateForView()
         {
@@ -86,7 +86,10 @@ namespace Alnonex.Framework.AddIns
             txtDicEnName.Enabled = false;
             txtDicCnName.Enabled = false;
             txtDicType.Enabled = false;
-            
+            txtDicId.Value = info.dictEntry;
+            txtDicCnName.Value = info.dictName;
+            txtDicEnName.Value = info.dictEnName;
+            txtDicType.Value = info.dictType;
         }
 
         private void SetUIStateForAdd()

@@ -124,10 +124,11 @@ namespace Alnonex.Framework.AddIns
         }
 
         /// <summary>
-        /// 按创设备案文件编号查询机构创设信息，带出创设机构账户账号与创设机构全称
+        /// 按创设备案文件编号查询机构创设信息，带出创设机构账户账号、创设机构全称与凭证中文简称、全称
         /// </summary>
         public static void FillRecordAccount(BondMgrService service, hsLabelTextBox regNoticeNumber,
-                                             hsLabelTextBox recordAccountNo, hsLabelTextBox createInstFullName)
+                                             hsLabelTextBox recordAccountNo, hsLabelTextBox createInstFullName,
+                                             hsLabelTextBox bondShortName, hsLabelTextBox bondFullName)
         {
             if (string.IsNullOrEmpty(regNoticeNumber.Value.Trim()))
             {
@@ -142,6 +143,8 @@ namespace Alnonex.Framework.AddIns
             }
             recordAccountNo.Value = resp.institution[0].institutionCreatedAccount;
             createInstFullName.Value = resp.institution[0].institutionCreatedFullName;
+            bondShortName.Value = resp.institution[0].certificateChineseAbb;
+            bondFullName.Value = resp.institution[0].certificateChineseFull;
         }
     }
 }

@@ -76,7 +76,7 @@ namespace Alnonex.Framework.AddIns
         }
         private void btnRecordAccountNo_Click(object sender, EventArgs e)
         {
-            BondFieldRules.FillRecordAccount(bondMgrService, regNoticeNumber, recordAccountNo, createInstFullName);
+            BondFieldRules.FillRecordAccount(bondMgrService, regNoticeNumber, recordAccountNo, createInstFullName, bondShortName, bondFullName);
         }
         #endregion
 

@@ -135,6 +135,18 @@ namespace Alnonex.Framework.HSControls
             _ = BindingContext;
         }
 
+        // Mono edits no cell of a read-only column, even one whose own ReadOnly is false (.NET edits it): such a cell
+        // is begun with its column's ReadOnly set aside.
+        public override bool BeginEdit(bool selectAll)
+        {
+            DataGridViewCell cell = CurrentCell;
+            if (cell == null || cell.ReadOnly || !cell.OwningColumn.ReadOnly || (cell.InheritedState & DataGridViewElementStates.ReadOnly) == 0)
+                return base.BeginEdit(selectAll);
+            cell.OwningColumn.ReadOnly = false;
+            try { return base.BeginEdit(selectAll); }
+            finally { cell.OwningColumn.ReadOnly = true; }
+        }
+
         /// <summary>复选框、下拉框、链接列的单元格换为下面同名的单元格</summary>
         protected override void OnColumnAdded(DataGridViewColumnEventArgs e)
         {

@@ -17,6 +17,15 @@ namespace Alnonex.Framework.HSControls
     {
         [DefaultValue(true)] public bool CustomTheme { get; set; } = true;
         [Browsable(false)] public HSControl_THEME HSTheme { get; set; }
+
+        // Mono's LinkLabel measures its links in the text already aligned by TextAlign, then moves them once more by the
+        // TextAlign it reads here (its only reader), which puts a right or centred link outside the label: neither
+        // drawn nor clicked. Read as top left, the links stay where the text is drawn.
+        public override ContentAlignment TextAlign
+        {
+            get { return ContentAlignment.TopLeft; }
+            set { base.TextAlign = value; }
+        }
     }
 
     public class hsGroupBox : GroupBox, IHSControlSkinBase

@@ -136,6 +136,11 @@ namespace Alnonex.Framework.Tests
             using (var form = new DictionaryManagerForm(FormState.Edit, info))
                 form.ShowDialog();
             Assert.Equal("测试字典二", BaseDateService.queryBbsDictEntry(new QueryDictEntryReq(), out count).Single(d => d.dictEntry == entry).dictName);
+            string[] shown = null;
+            using (new Replies((Action<Form>)(f => { shown = new[] { "txtDicId", "txtDicCnName", "txtDicEnName", "txtDicType" }.Select(c => (string)((dynamic)Replies.Get<object>(f, c)).Value).ToArray(); f.Close(); })))
+            using (var form = new DictionaryManagerForm(FormState.View, info))
+                form.ShowDialog();
+            Assert.Equal(new[] { entry, "测试字典", "test dict", "1" }, shown);
 
             using (new Replies((Action<Form>)(f => { Replies.Set(f, "txtDicSubId", "1"); Replies.Set(f, "txtDicSubCnExplain", "是"); Replies.Set(f, "txtDicSubEnExplain", "yes"); Replies.Click(f, "toolBtnPostAudit"); }), DialogResult.OK))
             using (var form = new DictionarySubModifyForm(FormState.Add, null, entry))

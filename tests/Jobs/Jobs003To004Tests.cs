@@ -609,6 +609,14 @@ namespace Alnonex.Framework.Tests
             var read = BBsDataHandler.SynSendRequest<QueryMessageReq, QueryMessageResp>(FunctionNo.BBS_BASE_QUERY_MESSAGE,
                 new QueryMessageReq { reqHdr = BBsDataHandler.CreateReqHdr(FunctionNo.BBS_BASE_QUERY_MESSAGE), msgTitle = "26示例SCP001申购已开始" });
             Assert.Equal("1", read.messagelist.Single().msgStatus);
+
+            // 更多... (aligned right) takes a click where its text is drawn, at the label's right end, and opens 系统公告
+            var open = (Control)client.Controller.GetAddInPart(client.Workspace, "系统公告");
+            if (open != null) open.FindForm().Close();
+            Control more = Replies.Get<Control>(view, "hsLinkNotice");
+            foreach (string step in new[] { "OnMouseDown", "OnMouseUp" })
+                Dialogs.Call(more, step, new MouseEventArgs(MouseButtons.Left, 1, more.Width - 4, more.Height / 2, 0));
+            Assert.NotNull(client.Controller.GetAddInPart(client.Workspace, "系统公告"));
             Assert.Equal("FenrimexInfoView", client.Open("示例平台信息栏").GetType().Name);
         }
 

@@ -78,8 +78,6 @@ namespace Alnonex.Framework.Tests
         {
             string title = "信息披露" + Replies.Unique(8);
             string pdf = System.IO.Path.Combine(System.IO.Path.GetTempPath(), title + ".pdf");
-            // the form keeps its copies in "TempFiles\\", a folder Mono takes as TempFiles/ when it copies into it
-            System.IO.Directory.CreateDirectory("TempFiles");
             System.IO.File.WriteAllText(pdf, "%PDF-1.4\n%%EOF\n");
             Action<Form> fill = f =>
             {

@@ -38,12 +38,12 @@ namespace Alnonex.Framework.Tests
         public void NewProductIsSubmittedAndListed()
         {
             string code = Replies.Unique(8);
-            List<string> texts = NewBond(code, "产品" + code);
+            List<string> texts = NewBond(code);
             Replies.Expect(texts, "确认提交产品创建？", "产品创建成功！");
             Assert.Equal("", Replies.Get<hsLabelTextBox>(client.Open("新增产品"), "bondCode").Value);
 
             DataGridView grid = Replies.Get<DataGridView>(QueryBondList(code), "hsDataGridView1");
-            Assert.Equal(new[] { "产品" + code }, Replies.Column(grid, "bondShortName"));
+            Assert.Equal(new[] { "26示例CLN001" }, Replies.Column(grid, "bondShortName"));
         }
 
         /// <summary>
@@ -54,7 +54,7 @@ namespace Alnonex.Framework.Tests
         public void NewProductIsRefusedWhileARequiredFieldOrAnOtherDescriptionIsEmpty()
         {
             string code = Replies.Unique(8);
-            Control view = FillNewBond(code, "拒" + code);
+            Control view = FillNewBond(code);
             try
             {
                 Replies.Set(view, "bondCode", "");
@@ -125,7 +125,7 @@ namespace Alnonex.Framework.Tests
         public void SavedProductIsModifiedReviewedAndPrepared()
         {
             string code = Replies.Unique(8);
-            NewBond(code, "产品" + code);
+            NewBond(code);
             Control view = QueryBondList(code);
             DataGridView grid = Replies.Get<DataGridView>(view, "hsDataGridView1");
             grid.CurrentCell = grid.Rows[0].Cells["bondCode"];
@@ -165,7 +165,7 @@ namespace Alnonex.Framework.Tests
         public void SavedProductIsBackEnteredFromTheList()
         {
             string code = Replies.Unique(8);
-            NewBond(code, "补" + code);
+            NewBond(code);
             Control view = QueryBondList(code);
             DataGridView grid = Replies.Get<DataGridView>(view, "hsDataGridView1");
             grid.CurrentCell = grid.Rows[0].Cells["bondCode"];
@@ -188,7 +188,7 @@ namespace Alnonex.Framework.Tests
                 Replies.Click(view, "additionBtn");
                 Replies.Expect(replies.Texts, "", "确认提交", "产品补录成功！");
             }
-            Assert.Equal("补" + code, shown);
+            Assert.Equal("26示例CLN001", shown);
             string bondId = ((ObjectView<BondInfo>)grid.Rows[0].DataBoundItem).Object.bondId;
             var req = new QueryOneBondInfoReq { reqHdr = BBsDataHandler.CreateReqHdr(120067), bondId = bondId };
             Assert.Equal("补录人", BBsDataHandler.SynSendRequest<QueryOneBondInfoReq, QueryOneBondInfoResp>(120067, req).bondFullInfo.bondBasicInfo.contactName);
@@ -202,7 +202,7 @@ namespace Alnonex.Framework.Tests
         public void ListingPreparationIsConfirmedForAListedProduct()
         {
             string code = Replies.Unique(8);
-            NewBond(code, "挂" + code);
+            NewBond(code);
             DataGridView grid = Replies.Get<DataGridView>(QueryBondList(code), "hsDataGridView1");
             string bondId = ((ObjectView<BondInfo>)grid.Rows[0].DataBoundItem).Object.bondId;
             string shown = null;
@@ -449,7 +449,7 @@ namespace Alnonex.Framework.Tests
         public void IssuancePlanIsCreatedAndShown()
         {
             string code = Replies.Unique(8);
-            NewBond(code, "方案" + code);
+            NewBond(code);
             ChooseProduct(code);
             try
             {
@@ -469,7 +469,7 @@ namespace Alnonex.Framework.Tests
         public void IssuancePlanIsListedViewedAndReviewed()
         {
             string code = Replies.Unique(8);
-            NewBond(code, "审核" + code);
+            NewBond(code);
             ChooseProduct(code);
             string bondId = Identity.OperRole;
             try
@@ -556,7 +556,8 @@ namespace Alnonex.Framework.Tests
         {
             FillPlannedFields(form, name);
             Replies.Click(form, "btnAdd");
-            Replies.Get<DataGridView>(form, "publisherGridView").Rows[0].Cells["planPublishAmount"].Value = 50000;
+            DataGridView grid = Replies.Get<DataGridView>(form, "publisherGridView");
+            Replies.EditCell(grid, grid.Columns["planPublishAmount"].Index, 0, "50000");
             Replies.Click(form, "hsFunctionToolStripButton1");
         }
 
@@ -615,7 +616,7 @@ namespace Alnonex.Framework.Tests
 
             // 确认 on a product of its own, so the shared product's group stays as it ships
             string code = Replies.Unique(8);
-            NewBond(code, "组团" + code);
+            NewBond(code);
             ChooseProduct(code);
             try
             {
@@ -668,19 +669,18 @@ namespace Alnonex.Framework.Tests
         }
 
         /// <summary>Opens 新增产品 afresh and fills in its required fields.</summary>
-        private Control FillNewBond(string code, string shortName)
+        private Control FillNewBond(string code)
         {
             ClosePages("新增产品");
             Control view = client.Open("新增产品");
             Replies.Set(view, "bondCode", code);
-            Replies.Set(view, "bondShortName", shortName);
-            Replies.Set(view, "bondFullName", shortName + "全称");
             // the read-only 创设备案文件编号 is picked among the registration notices, and brings the creating institution's account
+            // and the read-only names of the instrument
             using (new Replies(new Action<Form>(PickFirstRow)))
                 Replies.Click(view, "btnRegNoticeNumber");
             Replies.Click(view, "btnRecordAccountNo");
-            Assert.Equal(new[] { "中市协注[2026]CLN1号", "B000000001", "示例银行股份有限公司" },
-                new[] { "regNoticeNumber", "recordAccountNo", "createInstFullName" }.Select(f => Replies.Get<hsLabelTextBox>(view, f).Value));
+            Assert.Equal(new[] { "中市协注[2026]CLN1号", "B000000001", "示例银行股份有限公司", "26示例CLN001", "示例实业有限公司2026年度第一期信用联结票据" },
+                new[] { "regNoticeNumber", "recordAccountNo", "createInstFullName", "bondShortName", "bondFullName" }.Select(f => Replies.Get<hsLabelTextBox>(view, f).Value));
             Replies.Set(view, "bondTerm", "1");
             Replies.Set(view, "termUnit", "2");
             Replies.Set(view, "businessDay", "北京");
@@ -695,9 +695,9 @@ namespace Alnonex.Framework.Tests
         }
 
         /// <summary>Enters a product on 新增产品 and submits it (提交), answering Yes and OK; returns the texts of the dialogs.</summary>
-        private List<string> NewBond(string code, string shortName)
+        private List<string> NewBond(string code)
         {
-            Control view = FillNewBond(code, shortName);
+            Control view = FillNewBond(code);
             using (var replies = new Replies(DialogResult.Yes, DialogResult.OK))
             {
                 Replies.Click(view, "btnQuery");
