@@ -224,7 +224,7 @@ namespace Alnonex.Framework.Tests
         public void ProductListsByRoleShowTheBondsAndOpenTheChosenOne()
         {
             string code = Replies.Unique(8);
-            NewBond(code, "列表" + code);
+            NewBond(code);
             OtherLogin.Run(client, "0000002", "fx01", "fx0123", "产品管理", "本方已发行的产品", (other, list) =>
             {
                 Replies.Click(list, "toolBtnQuery");
