@@ -380,7 +380,7 @@ namespace BizServer
         /// <summary>The values the set column of functions.txt gives each record an add or a change writes (name=value,...;
         /// @id is the record's id, @date and @time the server's clock, @name the request header's field of that name (else the logged-in operator's, @operName), $name the record's own field,
         /// as the request gave it (when empty, the request's own: a replaced list row takes the request's detailId), or empty ($a+b:x>y;... the values of a and b joined, read through the pairs), &amp;family(field).name the field
-        /// of the record of that family whose familyId, field or store id is the record's field, given to each row where the field is a list of keys; -name drops a flag of the request the record does not keep;
+        /// of the record of that family whose familyId, field or store id is the record's field; -name drops a flag of the request the record does not keep;
         /// list.name=value gives the field to each row of the record's list).</summary>
         private void Preset(Row f, Row record, Row req)
         {
@@ -392,12 +392,6 @@ namespace BizServer
             foreach (string[] pair in f.Str("set").Split(',').Select(s => s.Split('=')).Where(p => p.Length == 2 && !p[0].Contains(".")))
             {
                 Match join = Regex.Match(pair[1], @"^&(\w+)\((\w+)\)\.(\w+)$"), map = Regex.Match(pair[1], @"^\$([\w+]+):(.*)$");
-                if (join.Success && record.ContainsKey(join.Groups[2].Value) && record[join.Groups[2].Value] is List<Row>) // a list of keys (projectId[] of a batch): each row takes the field
-                {
-                    foreach (Row row in (List<Row>)record[join.Groups[2].Value])
-                        Preset(new Row { { "set", string.Join("=", pair) } }, row, req);
-                    continue;
-                }
                 Row other = join.Success && record.Str(join.Groups[2].Value) != "" ? Family(join.Groups[1].Value).FirstOrDefault(r => r.Str(join.Groups[1].Value + "Id") == record.Str(join.Groups[2].Value)
                     || r.Str(join.Groups[2].Value) == record.Str(join.Groups[2].Value) || r.Str("id") == record.Str(join.Groups[2].Value)) : null;
                 string joined = map.Success ? string.Concat(map.Groups[1].Value.Split('+').Select(record.Str)) : "";
