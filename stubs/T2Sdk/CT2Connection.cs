@@ -1,10 +1,13 @@
 // Stand-in for the vendor T2 SDK connection (alnonex.t2sdk CT2Connection, CT2CallbackInterface,
 // CClbT2sdk). One TCP link to the first address of the config's [t2sdk] servers entry
 // ("host:port;host:port"). Each frame on the link is a 4-byte little-endian length followed by a
-// CT2Esbmsg buffer. A reply is matched to its request by the PacketID tag (11).
+// CT2Esbmsg buffer. A reply is matched to its request by the PacketID tag (11). Replies that no
+// RecvBizMsg waits for, and the close, reach the callback in their order on a thread of their own, so a
+// callback that waits for the UI thread never holds up a reply that the UI thread waits for.
 // No licence is accepted: a licence number, or a licence file that exists, makes Connect refuse
 // once the server is reached.
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.IO;
 using System.Net.Sockets;
@@ -55,6 +58,7 @@ namespace alnonex.t2sdk
         private readonly object writeLock = new object();
         private readonly object stateLock = new object();
         private readonly Dictionary<int, Waiter> waiters = new Dictionary<int, Waiter>();
+        private readonly BlockingCollection<Action> callbacks = new BlockingCollection<Action>();
 
         private class Waiter
         {
@@ -76,6 +80,8 @@ namespace alnonex.t2sdk
         public int Create(CT2CallbackInterface lpCallback)
         {
             callback = lpCallback;
+            if (callback != null)
+                new Thread(() => { foreach (Action call in callbacks.GetConsumingEnumerable()) call(); }) { IsBackground = true }.Start();
             return 0;
         }
 
@@ -282,7 +288,7 @@ namespace alnonex.t2sdk
                     w.Done.Set();
             }
             if (callback != null)
-                callback.OnClose(this);
+                callbacks.Add(() => callback.OnClose(this));
         }
 
         private unsafe void Dispatch(byte[] body)
@@ -302,12 +308,13 @@ namespace alnonex.t2sdk
                 }
             }
             if (callback != null)
-            {
-                fixed (byte* p = body)
+                callbacks.Add(() =>
                 {
-                    callback.OnReceived(this, packetId, p, body.Length);
-                }
-            }
+                    fixed (byte* p = body)
+                    {
+                        callback.OnReceived(this, packetId, p, body.Length);
+                    }
+                });
         }
 
         private static bool ReadFull(NetworkStream s, byte[] buffer)
