@@ -81,7 +81,20 @@ namespace alnonex.t2sdk
         {
             callback = lpCallback;
             if (callback != null)
-                new Thread(() => { foreach (Action call in callbacks.GetConsumingEnumerable()) call(); }) { IsBackground = true }.Start();
+                new Thread(() =>
+                {
+                    foreach (Action call in callbacks.GetConsumingEnumerable())
+                    {
+                        try
+                        {
+                            call();
+                        }
+                        catch (Exception)
+                        {
+                            // as on the reader thread before: a callback's exception does not end the program
+                        }
+                    }
+                }) { IsBackground = true }.Start();
             return 0;
         }
 
