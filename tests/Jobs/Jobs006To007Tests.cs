@@ -87,6 +87,23 @@ namespace Alnonex.Framework.Tests
             Assert.Equal(new[] { "信息披露查看", title, "中市协注[2026]CLN1号", title + ".pdf" }, shown);
         }
 
+        /// <summary>Accepts the first row of 信息披露受理, then answers 审核 of the disclosure of that title on 信息披露审核 with
+        /// the given step; returns the audit page's grid.</summary>
+        private DataGridView AcceptAndAudit(Control accept, string title, Action<Form> reply)
+        {
+            Replies.Get<DataGridView>(accept, "dgvSingleEnter").Rows[0].Selected = true;
+            using (new Replies(DialogResult.Yes, DialogResult.OK))
+                Replies.Click(accept, "btnAudit");
+            Control audit = client.Open("信息披露审核");
+            Replies.Set(audit, "txtTitle", title);
+            Replies.Click(audit, "btnQuery");
+            DataGridView grid = Replies.Get<DataGridView>(audit, "dgvSingleEnter");
+            grid.Rows[0].Selected = true;
+            using (Reply(reply, DialogResult.Yes, DialogResult.OK))
+                Replies.Click(audit, "btnAudit");
+            return grid;
+        }
+
         /// <summary>Creates a disclosure through 新增 of the page (CLNCreatNewDisclosureForm): a title, a type, a notice number
         /// picked from the created instruments, a PDF attachment; then queries the page by the title.</summary>
         private static string CreateDisclosure(Control view, params object[] range)
@@ -141,17 +158,7 @@ namespace Alnonex.Framework.Tests
         {
             Control accept = client.Open("信息披露受理");
             string title = CreateDisclosure(accept);
-            Replies.Get<DataGridView>(accept, "dgvSingleEnter").Rows[0].Selected = true;
-            using (new Replies(DialogResult.Yes, DialogResult.OK))
-                Replies.Click(accept, "btnAudit");
-
-            Control view = client.Open("信息披露审核");
-            Replies.Set(view, "txtTitle", title);
-            Replies.Click(view, "btnQuery");
-            DataGridView grid = Replies.Get<DataGridView>(view, "dgvSingleEnter");
-            grid.Rows[0].Selected = true;
-            using (Reply(f => { Replies.Set(f, "txtAuditReply", "材料齐全", "Text"); Replies.Click(f, "btnAuditAgree"); }, DialogResult.Yes, DialogResult.OK))
-                Replies.Click(view, "btnAudit");
+            DataGridView grid = AcceptAndAudit(accept, title, f => { Replies.Set(f, "txtAuditReply", "材料齐全", "Text"); Replies.Click(f, "btnAuditAgree"); });
             Assert.Equal(new[] { "3|材料齐全|0000000" }, grid.Rows.Cast<DataGridViewRow>()
                 .Select(r => string.Join("|", r.Cells["clnDisAuditStatus"].Value, r.Cells["clnDisAuditReply"].Value, r.Cells["clnDisAuditMemCode"].Value)));
         }
@@ -167,15 +174,7 @@ namespace Alnonex.Framework.Tests
             DataGridView grid = Replies.Get<DataGridView>(view, "dgvDisclosureGrid");
             Assert.Empty(Replies.Column(grid, "clnDisTitle"));
             // published once accepted and passed by the audit
-            Replies.Get<DataGridView>(accept, "dgvSingleEnter").Rows[0].Selected = true;
-            using (new Replies(DialogResult.Yes, DialogResult.OK))
-                Replies.Click(accept, "btnAudit");
-            Control audit = client.Open("信息披露审核");
-            Replies.Set(audit, "txtTitle", title);
-            Replies.Click(audit, "btnQuery");
-            Replies.Get<DataGridView>(audit, "dgvSingleEnter").Rows[0].Selected = true;
-            using (Reply(f => Replies.Click(f, "btnAuditAgree"), DialogResult.Yes, DialogResult.OK))
-                Replies.Click(audit, "btnAudit");
+            AcceptAndAudit(accept, title, f => Replies.Click(f, "btnAuditAgree"));
             view = client.Open("信息披露查询");
             Replies.Set(view, "txtTitle", title);
             Replies.Click(view, "btnQuery");
