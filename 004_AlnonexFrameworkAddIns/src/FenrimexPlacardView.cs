@@ -41,9 +41,12 @@ namespace Alnonex.Framework.AddIns
 
         private void FenrimexPlacardView_Load(object sender, EventArgs e)
         {
-            // The panel is registered in the work item under this fixed key, so other parts can
-            // look it up by that name.
-            AddInController.WorkItem.Items.Add(this, "FenrimexPlacardView");
+            // The first board is registered in the work item under this fixed key, so other parts
+            // can look it up by that name; a board opened again keeps the first one there.
+            if (!AddInController.WorkItem.Items.Contains("FenrimexPlacardView"))
+            {
+                AddInController.WorkItem.Items.Add(this, "FenrimexPlacardView");
+            }
            
            HsIdentity identity = Identity as HsIdentity;
             //查询数据

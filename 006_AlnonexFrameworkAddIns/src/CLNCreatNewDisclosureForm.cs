@@ -171,7 +171,7 @@ namespace Alnonex.Framework.AddIns
         /// </summary>
         private void clearBufferedFiles()
         {
-            string cacheFilePath = "TempFiles\\";
+            string cacheFilePath = "TempFiles/";
             if (!Directory.Exists(cacheFilePath))
             {
                 Directory.CreateDirectory(cacheFilePath);
@@ -697,9 +697,9 @@ namespace Alnonex.Framework.AddIns
                 {
                     if (fileName.Equals(attachList[i].FileName))
                     {
-                        if (File.Exists("TempFiles\\" + attachList[i].GetTempFileName()))
+                        if (File.Exists("TempFiles/" + attachList[i].GetTempFileName()))
                         {
-                            File.Delete("TempFiles\\" + attachList[i].GetTempFileName());
+                            File.Delete("TempFiles/" + attachList[i].GetTempFileName());
                         }
                         attachList.RemoveAt(i);
                         break;

@@ -119,7 +119,7 @@ namespace Alnonex.Framework.AddIns
         /// </summary>
         public static void DeleteAttachFile(AttachInfo attachInfo)
         {
-            if (File.Exists("TempFiles\\" + attachInfo.GetTempFileName())) File.Delete("TempFiles\\" + attachInfo.GetTempFileName());
+            if (File.Exists("TempFiles/" + attachInfo.GetTempFileName())) File.Delete("TempFiles/" + attachInfo.GetTempFileName());
         }
 
         /// <summary>

@@ -27,6 +27,11 @@ namespace Alnonex.Framework.AddIns
             lbBondCode.Visible = false;
             lbBondName.Visible = false;
         }
+        public override bool CloseAddInPart()
+        {
+            // The top bar stays open: the product lists look it up by its key.
+            return false;
+        }
         private void hsButton2_Click(object sender, EventArgs e)
         {
             AddInContainer.AddNewPart("示例平台公告栏");

@@ -211,7 +211,9 @@ namespace Alnonex.Framework.HSControls
                     CheckState state = StateOf(formattedValue);
                     value = state == CheckState.Checked ? TrueValue : state == CheckState.Unchecked ? FalseValue : IndeterminateValue;
                 }
-                return value ?? base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
+                value = value ?? base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
+                // Mono hands the tick back as a bool whatever the bound property's type; a string value takes "True" / "False", as under .NET
+                return value is bool && Value is string ? value.ToString() : value;
             }
 
             // Mono draws and toggles the box from the edited value once it has changed, otherwise from a bool or

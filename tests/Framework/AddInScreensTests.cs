@@ -133,6 +133,31 @@ namespace Alnonex.Framework.Tests
             Assert.Contains(document, client.Workspace.SmartParts);
         }
 
+        /// <summary>关闭功能 on the top bar leaves it where the product lists look it up; a new document's home page (示例平台公告栏)
+        /// opens and fills beside the first document's.</summary>
+        [Fact]
+        public void TopBarStaysOpenAndANewDocumentHasAHomePageOfItsOwn()
+        {
+            object bar = client.Start.RootWorkItem.Items.Get("FenrimexTopMenu");
+            AddInContent content = client.Workspace.SmartParts.OfType<AddInPanel>().SelectMany(d => d.Contents.OfType<AddInContent>()).Single(c => c.AddPart == bar);
+            client.Workspace.Activate(content.DockPanel);
+            content.Activate();
+            Item("关闭功能").PerformClick();
+            Assert.Same(bar, client.Start.RootWorkItem.Items.Get("FenrimexTopMenu"));
+
+            Dialogs.Call(bar, "hsButton2_Click", bar, EventArgs.Empty);
+            Customize();
+            using (Pick("示例平台公告栏"))
+                Item("新建文档...").PerformClick();
+            var document = (AddInPanel)client.Workspace.ActiveSmartPart;
+            Control board = document.Contents.OfType<AddInContent>().Single().AddPart;
+            Assert.NotSame(client.Controller.GetAddInPart(client.Workspace, "示例平台公告栏"), board);
+            Assert.True(Replies.Wait(() => Replies.Get<Control>(board, "linkNotice1").Text != "", 20000));
+            // the home page refuses to close: its document is closed here
+            client.Workspace.Close(document);
+            document.Dispose();
+        }
+
         /// <summary>A client started as the program starts offers the program's own screens only, not the tests' (group 测试).</summary>
         [Fact]
         public void GroupsOfferedAreTheProgramsOwn()

@@ -342,10 +342,12 @@ namespace Alnonex.Framework.Tests
         public void MessageIsReadThenDeleted()
         {
             Control view = client.Open("系统消息");
-            Replies.Set(view, "txtMsgTitle", "科目调整通知");
+            Replies.Set(view, "txtMsgTitle", "");
+            Replies.Set(view, "dtpBeginDate", new DateTime(2026, 12, 2));
+            Replies.Set(view, "dtpEndDate", new DateTime(2026, 12, 31));
             Replies.Click(view, "toolBtnQuery");
             DataGridView grid = Replies.Get<DataGridView>(view, "dgvMessage");
-            // BizServerData/store/message.txt: 9101 unread, 9102 read
+            // BizServerData/store/message.txt: 9101 unread, 9102 read, both of 2026-12-02 (9001 of 2026-12-01 is not listed)
             Assert.Equal(new[] { "9101", "9102" }, Replies.Column(grid, "msgCode"));
             Assert.Equal(new[] { "0", "1" }, Replies.Column(grid, "msgStatus"));
             Assert.True(grid.Rows[0].DefaultCellStyle.Font.Bold);

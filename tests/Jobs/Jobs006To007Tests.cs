@@ -51,6 +51,14 @@ namespace Alnonex.Framework.Tests
             using (Reply(f => { files = Replies.Column(Replies.Get<DataGridView>(f, "dgvAttachList"), "colFileName"); f.Close(); }))
                 Replies.Click(view, "btnView");
             Assert.Equal(new[] { title + ".pdf" }, files);
+
+            // a later 新增 takes a file of the same name again: the form clears its copies in TempFiles when it opens
+            string pdf = System.IO.Path.Combine(System.IO.Path.GetTempPath(), title + ".pdf");
+            using (var replies = new Replies((Action<Form>)(f => { Dialogs.Call(f, "showFileInfo", pdf); f.Close(); })))
+            {
+                Replies.Click(view, "btnAdd");
+                Assert.Single(replies.Texts);
+            }
         }
 
         [Fact]
@@ -349,9 +357,10 @@ namespace Alnonex.Framework.Tests
             };
             Action<Form> target = f =>
             {
-                // the user ticks the bond: the check box keeps "True" in the text field it is bound to
+                // the user ticks two bonds: each check box keeps "True" in the text field it is bound to
                 DataGridView bonds = Replies.Get<DataGridView>(f, "dgvBondQueryGrid");
                 Replies.ClickCell(bonds, bonds.Columns["ischeck"].Index, 0);
+                Replies.ClickCell(bonds, bonds.Columns["ischeck"].Index, 2);
                 Replies.Click(f, "bntSave");
             };
             using (var replies = new Replies(category, fill, target, DialogResult.OK, Replies.ChooseFile(pdf)))
@@ -376,12 +385,12 @@ namespace Alnonex.Framework.Tests
                 return Convert.ToString(grid.Rows[0].Cells["status"].Value);
             };
             status();
-            // 查看 > 披露对象信息 lists the product the application is directed to
-            string[] targets = null;
+            // 查看 > 披露对象信息 lists the products the application is directed to
+            string[] targets = null, bondNames = { "示例实业有限公司2026年度第一期超短期融资券", "示例实业有限公司2026年度第三期超短期融资券" };
             using (new Replies((Action<Form>)(f => { Replies.Click(f, "btnSelectInfoTarget"); f.Close(); }),
                 (Action<Form>)(f => { targets = Replies.Column(Replies.Get<DataGridView>(f, "dataGridViewDM"), "colDirectionalInvestorsName"); f.Close(); })))
                 Replies.Click(view, "tsbView");
-            Assert.Equal(new[] { "示例实业有限公司2026年度第一期超短期融资券" }, targets);
+            Assert.Equal(bondNames, targets);
             using (var replies = new Replies(DialogResult.Yes, DialogResult.OK))
             {
                 Replies.Click(view, "tsbSubmit");
@@ -392,8 +401,15 @@ namespace Alnonex.Framework.Tests
                 Replies.Click(view, "hsToolStripButton1");
             Assert.Equal("6", status());
 
-            // 修改 keeps the withdrawn version and adds the next (TRANFER_TIMES + 2): the list shows the latest alone
-            using (new Replies((Action<Form>)(f => { Replies.Set(f, "txtTitle", title + "改"); Replies.Click(f, "btnSubmit"); })))
+            // 修改 keeps the withdrawn version and adds the next (TRANFER_TIMES + 2): the list shows the latest alone; its
+            // 披露对象信息 opens with the saved targets ticked
+            using (new Replies((Action<Form>)(f => { Replies.Click(f, "btnSelectInfoTarget"); Replies.Set(f, "txtTitle", title + "改"); Replies.Click(f, "btnSubmit"); }),
+                (Action<Form>)(f =>
+                {
+                    DataGridView bonds = Replies.Get<DataGridView>(f, "dgvBondQueryGrid");
+                    Assert.Equal(bondNames, bonds.Rows.Cast<DataGridViewRow>().Where(r => Convert.ToString(r.Cells["ischeck"].Value) == "True").Select(r => Convert.ToString(r.Cells["bondFullName"].Value)));
+                    Replies.Click(f, "bntSave");
+                }), DialogResult.OK))
                 Replies.Click(view, "tsbModify");
             Replies.Set(view, "txtTitle", title.Substring(4));
             Replies.Click(view, "tsbQuery");
