@@ -214,10 +214,11 @@ namespace Alnonex.Framework.Tests
             }))
             using (new Modal<PrintPreviewDialog>(preview =>
             {
-                var controller = new PreviewPrintController();
-                preview.Document.PrintController = controller;
-                preview.Document.Print();
-                pages = controller.GetPreviewPageInfo().Length;
+                // the preview keeps StartPage within the pages it has laid out, once it has; printing the document again
+                // here could run inside the preview's own printing, whose status dialog Mono then waits on for ever
+                preview.PrintPreviewControl.StartPage = 1000;
+                if (preview.PrintPreviewControl.StartPage == 1000) return false;
+                pages = preview.PrintPreviewControl.StartPage + 1;
                 preview.Close();
                 return true;
             }))
