@@ -214,11 +214,14 @@ namespace Alnonex.Framework.Tests
             }))
             using (new Modal<PrintPreviewDialog>(preview =>
             {
-                // the preview keeps StartPage within the pages it has laid out, once it has; printing the document again
-                // here could run inside the preview's own printing, whose status dialog Mono then waits on for ever
-                preview.PrintPreviewControl.StartPage = 1000;
-                if (preview.PrintPreviewControl.StartPage == 1000) return false;
-                pages = preview.PrintPreviewControl.StartPage + 1;
+                // the document is taken from the preview first: the preview's own printing, run inside this one, would
+                // leave its status dialog as the document's controller, which Mono then waits on for ever
+                PrintDocument document = preview.Document;
+                preview.Document = null;
+                var controller = new PreviewPrintController();
+                document.PrintController = controller;
+                document.Print();
+                pages = controller.GetPreviewPageInfo().Length;
                 preview.Close();
                 return true;
             }))
