@@ -395,10 +395,11 @@ namespace BizServer
                 Row other = join.Success && record.Str(join.Groups[2].Value) != "" ? Family(join.Groups[1].Value).FirstOrDefault(r => r.Str(join.Groups[1].Value + "Id") == record.Str(join.Groups[2].Value)
                     || r.Str(join.Groups[2].Value) == record.Str(join.Groups[2].Value) || r.Str("id") == record.Str(join.Groups[2].Value)) : null;
                 string joined = map.Success ? string.Concat(map.Groups[1].Value.Split('+').Select(record.Str)) : "";
+                var web = has.Success ? Web(string.Concat(req.Keys.Select(k => req.Child(k).Str("data")))) : null;
                 record[pair[0]] = pair[1] == "@id" ? record["id"] : pair[1] == "@date" ? Date(DateTime.Now) : pair[1] == "@time" ? Time(DateTime.Now)
                     : join.Success ? (other != null && other.ContainsKey(join.Groups[3].Value) ? other[join.Groups[3].Value] : "")
                     : has.Success ? (Family(has.Groups[1].Value).Any(r => r.Str(has.Groups[2].Value) == record.Str(has.Groups[2].Value)
-                        && Web(string.Concat(req.Keys.Select(k => req.Child(k).Str("data")))).All(c => c.Value.Contains(r.Str(c.Key)))) ? "True" : "False")
+                        && web.All(c => c.Value.Contains(r.Str(c.Key)))) ? "True" : "False")
                     : map.Success ? map.Groups[2].Value.Split(';').Select(m => m.Split('>')).Where(m => m[0] == joined).Select(m => m[1]).DefaultIfEmpty(joined).First()
                     : pair[1].StartsWith("@") ? new[] { req.Child("reqHdr"), sessions.TryGetValue(req.Child("reqHdr").Str("sessionId"), out Row oper) ? oper : new Row() }
                         .Select(r => r.Str(pair[1].Substring(1))).FirstOrDefault(v => v != "") ?? ""
