@@ -325,8 +325,9 @@ namespace Alnonex.Framework.Tests
             begin.Checked = end.Checked = false;
         }
 
-        /// <summary>创建新的披露申请: the category (其他与挂牌相关的事项), the application form with its directed target (a bond), tip and
-        /// PDF attachment, submitted; the page's list then shows the application held (暂存) and 查看 its target.</summary>
+        /// <summary>创建新的披露申请: the category (其他与挂牌相关的事项), the application form with its directed targets (bonds and a
+        /// registration notice), tip and PDF attachment, submitted; the page's list then shows the application held (暂存) and 查看 its
+        /// targets; 修改 opens with the saved targets ticked, and 查看 lists the attachment once after it.</summary>
         [Fact]
         public void SingleEnterpriseDisclosureIsSubmitted()
         {
@@ -361,6 +362,9 @@ namespace Alnonex.Framework.Tests
                 DataGridView bonds = Replies.Get<DataGridView>(f, "dgvBondQueryGrid");
                 Replies.ClickCell(bonds, bonds.Columns["ischeck"].Index, 0);
                 Replies.ClickCell(bonds, bonds.Columns["ischeck"].Index, 2);
+                // and a registration notice (投资者, 180010 lists those the server holds)
+                DataGridView notices = Replies.Get<DataGridView>(f, "dgvBookQueryGrid");
+                Replies.ClickCell(notices, notices.Columns["ischeck1"].Index, 0);
                 Replies.Click(f, "bntSave");
             };
             using (var replies = new Replies(category, fill, target, DialogResult.OK, Replies.ChooseFile(pdf)))
@@ -408,12 +412,20 @@ namespace Alnonex.Framework.Tests
                 {
                     DataGridView bonds = Replies.Get<DataGridView>(f, "dgvBondQueryGrid");
                     Assert.Equal(bondNames, bonds.Rows.Cast<DataGridViewRow>().Where(r => Convert.ToString(r.Cells["ischeck"].Value) == "True").Select(r => Convert.ToString(r.Cells["bondFullName"].Value)));
+                    DataGridView notices = Replies.Get<DataGridView>(f, "dgvBookQueryGrid");
+                    Assert.Equal(new[] { "中市协注[2026]CLN1号" }, notices.Rows.Cast<DataGridViewRow>().Where(r => Convert.ToString(r.Cells["ischeck1"].Value) == "True").Select(r => Convert.ToString(r.Cells["noticeNo"].Value)));
                     Replies.Click(f, "bntSave");
                 }), DialogResult.OK))
                 Replies.Click(view, "tsbModify");
             Replies.Set(view, "txtTitle", title.Substring(4));
             Replies.Click(view, "tsbQuery");
             Assert.Equal(new[] { title + "改|3" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["title"].Value + "|" + r.Cells["tranferTimes"].Value));
+            // 查看 lists the attachment once: the files of the latest version alone
+            string[] files = null;
+            grid.Rows[0].Selected = true;
+            using (new Replies((Action<Form>)(f => { files = Replies.Column(Replies.Get<DataGridView>(f, "dgvAttachList"), "fileId"); f.Close(); })))
+                Replies.Click(view, "tsbView");
+            Assert.Single(files);
         }
 
         [Fact]

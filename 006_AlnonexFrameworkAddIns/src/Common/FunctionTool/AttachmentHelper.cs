@@ -95,7 +95,8 @@ namespace Alnonex.Framework.AddIns.Common.FunctionTool
             AttachmentQueryReq req = new AttachmentQueryReq();
             req.reqHdr = BBsDataHandler.CreateReqHdr(AttachmentQueryFunctionId, false);
             req.req = CreateQuery("TBL_DISCLOSUER_APPLY_FILE", "APPLY_ID = '" + Quote(applyId)
-                + "' and IS_ACQUISITION_DATA_ITEMS = '" + isAcquisitionDataItems + "'");
+                + "' and IS_ACQUISITION_DATA_ITEMS = '" + isAcquisitionDataItems + "'"
+                + " and TRANFER_TIMES = ( select max(TRANFER_TIMES) from TBL_DISCLOSUER_APPLY_FILE t where t.apply_id = TBL_DISCLOSUER_APPLY_FILE.APPLY_ID )");
             AttachmentQueryResp resp = BBsDataHandler.SynSendRequest<AttachmentQueryReq, AttachmentQueryResp>(AttachmentQueryFunctionId, req, 10000);
             if (resp.rtnmsg != null && resp.rtnmsg.flag != "0")
             {
