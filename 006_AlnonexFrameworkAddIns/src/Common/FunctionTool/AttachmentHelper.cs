@@ -5,9 +5,9 @@ using Alnonex.Framework.AddIns.Models;
 namespace Alnonex.Framework.AddIns.Common.FunctionTool
 {
     /// <summary>
-    /// 信息披露附件查询与解析. The PDF files of an application are its TBL_DISCLOSUER_APPLY_FILE rows with
-    /// IS_ACQUISITION_DATA_ITEMS "0"; its data files (zipped XML) are the rows with "1", told apart by the
-    /// BIZ_REFERENCE_FLAG of their TBL_FILE_INFO row.
+    /// 信息披露附件查询与解析. The PDF files of an application are its TBL_DISCLOSUER_APPLY_FILE rows of its latest
+    /// TRANFER_TIMES (each 修改 writes them again) with IS_ACQUISITION_DATA_ITEMS "0"; its data files (zipped XML) are the
+    /// rows with "1", told apart by the BIZ_REFERENCE_FLAG of their TBL_FILE_INFO row.
     /// </summary>
     public class AttachmentHelper
     {
