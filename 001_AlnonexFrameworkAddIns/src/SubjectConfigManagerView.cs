@@ -104,6 +104,8 @@ namespace Alnonex.Framework.AddIns
        
         private void queryPage(bool bResetPage = true)
         {
+            if (bResetPage)
+                QueryPageUtiliy.ResetPage(hsPager1);
             try
             {
                 QuerySubjectConfigReq req = new QuerySubjectConfigReq();
