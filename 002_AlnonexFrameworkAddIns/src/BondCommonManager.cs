@@ -270,8 +270,14 @@ namespace Alnonex.Framework.AddIns
                         // panel afterwards.
                         tempAddIn.Size = hsPl.Size;
                         tempAddIn.TabIndex = 0;
-                        // Clearing removes the old screen from the panel without disposing it.
+                        // Clearing removes the old screen from the panel; it is then disposed.
+                        Control[] oldControls = new Control[hsPl.Controls.Count];
+                        hsPl.Controls.CopyTo(oldControls, 0);
                         hsPl.Controls.Clear();
+                        foreach (Control oldControl in oldControls)
+                        {
+                            oldControl.Dispose();
+                        }
                         hsPl.Controls.Add(tempAddIn);
                     }
                 }
