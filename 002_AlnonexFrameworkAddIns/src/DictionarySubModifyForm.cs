@@ -150,7 +150,7 @@ namespace Alnonex.Framework.AddIns
                 }
                 else
                 {
-                    if (System.Text.Encoding.Default.GetByteCount(this.txtDicSubEnExplain.Value.Trim()) > 16)
+                    if (this.txtDicSubEnExplain.Value != null && System.Text.Encoding.Default.GetByteCount(this.txtDicSubEnExplain.Value.Trim()) > 90)
                     {
                         MsgBoxUtility.ShowWarning("输入子项英文说明太长，请删减后再次提交");
                     }
