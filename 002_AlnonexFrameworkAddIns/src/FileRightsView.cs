@@ -139,6 +139,8 @@ namespace Alnonex.Framework.AddIns
                 //遍历
                 foreach (DataGridViewRow row in dgvFileRights.Rows)
                 {
+                    if (row.IsNewRow)
+                        continue;
                     //首先获取行的角色编码，先赋值
                     string bitype = row.Cells["bondRule"].Tag.ToString();
 
