@@ -241,7 +241,7 @@ namespace Alnonex.Framework.AddIns
             {              
 
                  //消息内容类(基础)
-                List<Message> messages = GetSelectedMessage();
+                List<Message> messages = GetSelectedMessage().Where(m => m != null).ToList();
                             if (messages.Count == 0)
                             {
                                 MsgBoxUtility.ShowTips(MsgStrUtility.TipMustSelectedOneMsg);
@@ -302,12 +302,12 @@ namespace Alnonex.Framework.AddIns
             {
                 if (dgr.Cells[0].Value != null && dgr.Cells[0].Value.ToString().ToLower() == "true")
                 {
-                    string sendUserId = dgvMessage.SelectedRows[i].Cells["sendUserId"].Value.ToString();
-                    string msgTitle = dgvMessage.SelectedRows[i].Cells["msgTitle"].Value.ToString();
-                    string msgStatus = dgvMessage.SelectedRows[i].Cells["msgStatus"].Value.ToString();
-                    string msgType = dgvMessage.SelectedRows[i].Cells["msgType"].Value.ToString();
-                    string sendMemCode = dgvMessage.SelectedRows[i].Cells["sendMemCode"].Value.ToString();
-                    string createTime = dgvMessage.SelectedRows[i].Cells["createTime"].Value.ToString();
+                    string sendUserId = dgr.Cells["sendUserId"].Value.ToString();
+                    string msgTitle = dgr.Cells["msgTitle"].Value.ToString();
+                    string msgStatus = dgr.Cells["msgStatus"].Value.ToString();
+                    string msgType = dgr.Cells["msgType"].Value.ToString();
+                    string sendMemCode = dgr.Cells["sendMemCode"].Value.ToString();
+                    string createTime = dgr.Cells["createTime"].Value.ToString();
                     UserMsg msg = new UserMsg();
                     msg.sendUserId = sendUserId;
                     msg.msgTitle = msgTitle;
