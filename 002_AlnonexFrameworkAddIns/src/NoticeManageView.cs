@@ -62,11 +62,11 @@ namespace Alnonex.Framework.AddIns
             var datasource = cmbDataSourceFrom.Value;
             if (datasource.Equals("1"))
             {
-                queryPageTalvera();
+                queryPageTalvera(false);
             }
             else
             {
-                queryPage();
+                queryPage(false);
             }
         }
         /// <summary>
@@ -345,7 +345,7 @@ namespace Alnonex.Framework.AddIns
                         reqData.data = xml;
                         noticefilequeryReq.req = reqData;
                         NoticefilequeryResp noticefilequeryResp = BBsDataHandler.SynSendRequest<NoticefilequeryReq, NoticefilequeryResp>(180401, noticefilequeryReq, 10000);
-                        List<NoticeFile> noticefiles = new List<NoticeFile>(noticefilequeryResp.noticeFiles);
+                        List<NoticeFile> noticefiles = new List<NoticeFile>(noticefilequeryResp.noticeFiles ?? new NoticeFile[0]);
                         var frm = new NoticeManageXPForm(notice, noticefiles);
                         frm.ShowDialog();
                  }
