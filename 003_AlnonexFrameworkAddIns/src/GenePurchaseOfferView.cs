@@ -422,6 +422,11 @@ namespace Alnonex.Framework.AddIns
             summaryReq.reqHdr = BBsDataHandler.CreateReqHdr(Common.FunctionNo.BBS_BUILD_QUERY_PURCHASE_RES_SUMMARY, false);
 
             // This needs bondInfo from a load whose response carried product info.
+            if (bondInfo == null)
+            {
+                MsgBoxUtility.ShowWarning("未查询到产品信息，请刷新后再操作");
+                return false;
+            }
             summaryReq.bondId = bondInfo.bondId;
             QueryPurchaseResSummaryResp summaryResp = BBsDataHandler.SynSendRequest<QueryPurchaseResSummaryReq, QueryPurchaseResSummaryResp>(FunctionNo.BBS_BUILD_QUERY_PURCHASE_RES_SUMMARY, summaryReq, 10000);
             if (summaryResp != null)
