@@ -79,7 +79,7 @@ namespace Alnonex.Framework.AddIns
          */
         public static void auditDistResult(AuditdistresultReq req)
         {
-
+            req.reqHdr = BBsDataHandler.CreateReqHdr(FunctionNo.AUDIT_DIST_RESULT, true);
             BBsDataHandler.SynSendRequest<AuditdistresultReq, AuditdistresultResp>(FunctionNo.AUDIT_DIST_RESULT, req, 10000);
 
         }
