@@ -76,10 +76,14 @@ namespace Alnonex.Framework.AddIns
 
             // An empty or missing detail list means no allocation exists yet, so the totals are
             // cleared and the status reads as not generated. The grid rows, the clearing-house
-            // status, the operator name and the placingResult field are left as they were, so a
-            // refresh that returns no details keeps the previous grid on screen.
+            // status, the operator name and the placingResult field are cleared as well, so a
+            // refresh that returns no details shows no previous rows.
             if (tempDetails == null || tempDetails.Length == 0)
             {
+                this.placingResult = null;
+                dgvPlacingResults.Rows.Clear();
+                shchRecStatus.Text = "";
+                inputName.Text = "";
                 auditStatusName.Text = "未生成";
                 appOrgNum.Value = "";
                 appTotalAmount.Value = "";
