@@ -185,9 +185,9 @@ namespace Alnonex.Framework.AddIns
             req.reqHdr = reqHdr;
             ModifybondendtimeResp resp = BBsDataHandler.SynSendRequest<ModifybondendtimeReq, ModifybondendtimeResp>(FunctionNo.BBS_BUILD_MODIFY_BONDEND_TIME, req, 10000);
 
-            // The backend reply is dropped here, so callers always get a new empty response object
-            // and cannot read the server's result or status from it.
-            return new ModifybondendtimeResp();
+            // The backend reply is returned as is, so callers can read the server's result or
+            // status from it.
+            return resp;
         }
 
         /// <summary>
@@ -201,9 +201,8 @@ namespace Alnonex.Framework.AddIns
             req.reqHdr = reqHdr;
             ModifybondrateResp resp = BBsDataHandler.SynSendRequest<ModifybondrateReq, ModifybondrateResp>(FunctionNo.BBS_BUILD_MODIFY_BONDEND_RATE, req, 10000);
 
-            // The backend reply is dropped and a new empty response is returned, so nothing the
-            // server sent reaches the caller.
-            return new ModifybondrateResp();
+            // The backend reply is returned as is, so what the server sent reaches the caller.
+            return resp;
 
         }
 
@@ -218,8 +217,8 @@ namespace Alnonex.Framework.AddIns
             req.reqHdr = reqHdr;
             AuditbondchangeResp resp = BBsDataHandler.SynSendRequest<AuditbondchangeReq, AuditbondchangeResp>(FunctionNo.BBS_BUILD_AUDIT_BOND_CHANGE, req, 10000);
 
-            // The backend reply is dropped; callers always get a fresh empty AuditbondchangeResp.
-            return new AuditbondchangeResp();
+            // The backend reply is returned to the caller as is.
+            return resp;
 
         }
 
