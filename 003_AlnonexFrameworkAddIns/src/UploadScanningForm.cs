@@ -67,10 +67,9 @@ namespace Alnonex.Framework.AddIns
 
         private void cancel_Click(object sender, EventArgs e)
         {
-            // The progress label doubles as upload state: "0" (nothing started) or "100"
-            // (finished) means idle, and any other value means a transfer is running. The same
+            // A busy upload worker means a transfer is running. The same
             // test guards submit, clear and closing.
-            if (!lblPresent.Text.Equals("100") && !lblPresent.Text.Equals("0"))
+            if (backgroundWorker1.IsBusy)
             {
                 MsgBoxUtility.ShowTips("文件正在上传中，请稍候操作");
                 return;
@@ -87,9 +86,8 @@ namespace Alnonex.Framework.AddIns
                 return;
             }
 
-            // A nonempty file name with progress between 1 and 99 means the selection changed
-            // while an earlier upload is still running.
-            if (!lblPresent.Text.Equals("100") && !lblPresent.Text.Equals("0"))
+            // A nonempty file name with a busy upload worker means an upload is still running.
+            if (backgroundWorker1.IsBusy)
             {
                 MsgBoxUtility.ShowTips("待上传成功后再提交");
                 return;
@@ -116,9 +114,14 @@ namespace Alnonex.Framework.AddIns
 
         private void btnSelectFile_Click(object sender, EventArgs e)
         {
-            // The upload worker thread writes the progress label through FilePieceDoneCallback.
-            // Turning off the cross-thread check lets that write go through instead of throwing.
+            // FilePieceDoneCallback runs on the upload worker thread and passes the label write to the UI thread.
+            // The cross-thread check is left turned off.
             System.Windows.Forms.Control.CheckForIllegalCrossThreadCalls = false;
+            if (backgroundWorker1.IsBusy)
+            {
+                MsgBoxUtility.ShowTips("文件正在上传中，请稍候操作");
+                return;
+            }
             OpenFileDialog dialog = new OpenFileDialog();
             if (dialog.ShowDialog() != DialogResult.OK)
             {
@@ -208,13 +211,14 @@ namespace Alnonex.Framework.AddIns
         {
             // Integer percent of bytes sent, for example 3 of 4 MB done gives "75". Zero-byte
             // files are rejected before upload, so FileSize is not zero here.
-            lblPresent.Text = (pieceDoneInfo.DoneLength * 100 / pieceDoneInfo.FileSize).ToString();
+            string percent = (pieceDoneInfo.DoneLength * 100 / pieceDoneInfo.FileSize).ToString();
+            this.BeginInvoke((MethodInvoker)delegate { lblPresent.Text = percent; });
             return 0;
         }
 
         private void btnCleanFile_Click(object sender, EventArgs e)
         {
-            if (!lblPresent.Text.Equals("100") && !lblPresent.Text.Equals("0"))
+            if (backgroundWorker1.IsBusy)
             {
                 MsgBoxUtility.ShowTips("文件正在上传中，请稍候操作");
                 return;
@@ -247,6 +251,7 @@ namespace Alnonex.Framework.AddIns
                 {
                     MsgBoxUtility.ShowError(string.Format("文件上传失败\r\n{0}", e.Error.Message));
                 }
+                lblPresent.Text = "0";
                 return;
             }
             else if (e.Cancelled)
@@ -264,7 +269,7 @@ namespace Alnonex.Framework.AddIns
 
         private void UploadScanningForm_FormClosing(object sender, FormClosingEventArgs e)
         {
-            if (!lblPresent.Text.Equals("100") && !lblPresent.Text.Equals("0"))
+            if (backgroundWorker1.IsBusy)
             {
                 MsgBoxUtility.ShowTips("文件正在上传中，请稍候操作");
                 e.Cancel = true;
