@@ -130,7 +130,7 @@ namespace Alnonex.Framework.AddIns.Common
             AddEsbmsgHeader(ref esbmsg);
             try
             {
-                return t2.GetDataSet(esbmsg, null, null, captionss, doFlat, 1000000000);
+                return t2.GetDataSet(esbmsg, null, null, captionss, doFlat, timeout);
             }
             finally
             {
@@ -1290,13 +1290,13 @@ namespace Alnonex.Framework.AddIns.Common
             string savePath = Path.Combine(saveFilePath, Path.GetFileName(filePathName));
             if (isProcessNo)
             {
-                // The path is cut at the first '_' anywhere in it and the original extension is
+                // The file name is cut at its first '_' and the original extension is
                 // re-appended. For example, C:\d\bill_42.pdf becomes C:\d\bill.pdf.
                 string suffix = savePath.Substring(savePath.LastIndexOf('.'));
-                int index = savePath.IndexOf('_');
+                int index = savePath.IndexOf('_', savePath.Length - Path.GetFileName(savePath).Length);
                 if (!(index == -1))
                 {
-                    savePath = savePath.Substring(0, savePath.IndexOf('_')) + suffix;
+                    savePath = savePath.Substring(0, index) + suffix;
                 }
             }
             // An existing local file is replaced only after the user confirms.
