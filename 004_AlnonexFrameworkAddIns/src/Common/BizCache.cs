@@ -95,7 +95,7 @@ namespace Alnonex.Framework.AddIns.Common
     public void Set_Global_Dictionary()
     {
       Models.QuerySysDictResp resp = GetDictionary();
-      if (resp == null)
+      if (resp == null || resp.sysDictInfoList == null)
       return;
 
       this.Global_Dictionary_Data = resp;
@@ -111,7 +111,7 @@ namespace Alnonex.Framework.AddIns.Common
       var sTime =  DateTime.Now;
       // The strategy timeout for the dictionary key is used as the request timeout. A null
       // response or null sysDictInfoList shows a message but is still returned;
-      // Set_Global_Dictionary only guards null.
+      // Set_Global_Dictionary caches neither.
       var respData = BBsDataHandler.SynSendRequest<Models.QuerySysDictReq, Models.QuerySysDictResp>(FunctionNo.BBS_BASE_QUERY_SYS_DICT, req, Convert.ToInt32(GetCacheStrategyTimeOut(Global_Dictionary)));
       var eTime =DateTime.Now;
       if (respData == null || respData.sysDictInfoList == null)
@@ -157,8 +157,9 @@ namespace Alnonex.Framework.AddIns.Common
     {
       foreach(var menu in Global_MenuLists_Data)
       {
-        // funcInfoList is not null-checked here, unlike GetFunctions, so a menu without functions
-        // throws.
+        // A menu without functions is skipped, as in GetFunctions.
+        if (menu.funcInfoList == null)
+          continue;
         var list =menu.funcInfoList.ToList();
         if (list.Exists(p => p.functionNo == functionNo))
           return true;
@@ -222,9 +223,8 @@ namespace Alnonex.Framework.AddIns.Common
       foreach (Models.MenuInfo info in parent)
       {
         NavigationItem item = new NavigationItem();
-        // leafFlag is dereferenced without a null check, so a menu loaded with a null leafFlag
-        // throws here. Only leaves carry a command.
-        if (info.leafFlag.Equals("1"))
+        // A null leafFlag counts as not a leaf. Only leaves carry a command.
+        if ("1".Equals(info.leafFlag))
         {
           item.CommandName = info.cmdName;
           // If cmdType does not parse, TryParse sets type to 0 and CommandType is left unset, yet
@@ -650,13 +650,12 @@ namespace Alnonex.Framework.AddIns.Common
       var fileName = operationClassify == OperationClassify.Classify_Client ? "Cache.db3" : "Personal.db3";
       string dbPath =AppDomain.CurrentDomain.BaseDirectory + "\\System\\";
       string culture = System.Threading.Thread.CurrentThread.CurrentUICulture.Name;
-      // "en" is tested before "zh"; any other culture returns the bare file name without a folder,
-      // unlike LanguageFolder, which falls back to zh-CN.
+      // "en" is tested first; any other culture falls back to zh-CN, as in LanguageFolder.
       if (culture.Contains("en"))
       {
         fileName = dbPath + "en/" + fileName;
       }
-      else if (culture.Contains("zh"))
+      else
       {
         fileName = dbPath + "zh-CN/" + fileName;
       }
@@ -678,8 +677,8 @@ namespace Alnonex.Framework.AddIns.Common
         else
         {
           System.IO.File.Copy(path + LanguageFolder + "/Cache.db3", path + LanguageFolder + "/Personal.db3");
-          // The path comes from GetDBPath while the copy uses LanguageFolder; they differ for
-          // cultures that are neither "en" nor "zh".
+          // The path comes from GetDBPath while the copy uses LanguageFolder; both pick the same
+          // folder.
           ISQLiteDataHandler personalManage = new SQLiteDataHandler(GetDBPath(OperationClassify.Classify_System));
           string delsql = string.Format("delete from CacheList");
           personalManage.ExecuteNonQuery(delsql);
