@@ -145,8 +145,8 @@ namespace Alnonex.Framework.AddIns.Common
                     // An empty segment, from a leading, trailing or doubled underscore, throws
                     // here because str[0] does not exist.
                     char ch = str[0];
-                    // Subtracting 32 upper-cases only ASCII a-z; "order_no_id" gives "orderNoId".
-                    strArr[i] = (char)(ch - 32) + str.Substring(1);
+                    // Only ASCII a-z is upper-cased, other chars are kept; "order_no_id" gives "orderNoId".
+                    strArr[i] = (ch >= 'a' && ch <= 'z' ? (char)(ch - 32) : ch) + str.Substring(1);
                 }
                 humpStr += strArr[i];
             }
