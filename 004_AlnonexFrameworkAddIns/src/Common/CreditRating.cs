@@ -43,6 +43,6 @@ namespace Alnonex.Framework.AddIns.Common
         public static readonly string CreditRating23 = "23";//C
         public static readonly string CreditRating24 = "24";//g+
         public static readonly string CreditRating25 = "25";//g-
-        public static readonly string CreditRating26 = "25";//无
+        public static readonly string CreditRating26 = "26";//无
     }
 }
