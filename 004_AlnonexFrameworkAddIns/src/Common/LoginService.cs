@@ -227,7 +227,7 @@ namespace Alnonex.Framework.AddIns.Common
             if (response != null && response.menuList != null)
             {
                 // The array is sized to the full server list, so slots for skipped inner menus
-                // stay null at the end and are copied into the cached list.
+                // stay null at the end and are left out of the cached list.
                 var OperOpRights_MenuInfos = new MenuInfo[response.menuList.Length];
 
                 var index = 0;
@@ -268,7 +268,7 @@ namespace Alnonex.Framework.AddIns.Common
 
                 // This replaces the global menu cache in a single assignment, so earlier
                 // permissions do not carry over.
-                BizCache.Get.Global_MenuLists_Data = OperOpRights_MenuInfos.ToList();
+                BizCache.Get.Global_MenuLists_Data = OperOpRights_MenuInfos.Take(index).ToList();
             }
             else
             {
