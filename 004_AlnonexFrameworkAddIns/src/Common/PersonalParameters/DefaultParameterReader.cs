@@ -26,15 +26,14 @@ namespace Alnonex.Framework.AddIns.Common.PersonalParameters
         #region 构造方法
 
         /// <summary>
-        /// Unlike the writer, the fallback here is the current working directory, which may differ
-        /// from the startup folder and lead to a different file.
+        /// Like the writer, the fallback here is the startup folder, so both use the same file.
         /// </summary>
         public DefaultParameterReader()
         {
             cfgFullFileName = System.Configuration.ConfigurationManager.AppSettings.Get(FILEPATH_KEY);
             if (cfgFullFileName == null || cfgFullFileName.Trim().Length == 0 || "." == cfgFullFileName)
             {
-                cfgFullFileName = Directory.GetCurrentDirectory();
+                cfgFullFileName = Application.StartupPath;
             }
 
             cfgFullFileName = Path.Combine(cfgFullFileName, FILENAME);
