@@ -74,11 +74,10 @@ namespace Alnonex.Framework.AddIns.Common.PersonalParameters
         /// <returns>true：float浮点型；false：非float浮点型</returns>
         public static bool IsFloatNumericType(Type type)
         {
-            // Despite its name this checks for Double, not Single, so it gives the same result as
-            // IsDoubleNumericType and is false for float.
+            // This checks for Single (float) only; Double is handled by IsDoubleNumericType.
             bool isFloat = false;
             //是否支持类型（参考：MSDN的System命名空间结构表）
-            if (type == typeof(System.Double))
+            if (type == typeof(System.Single))
             {
                 isFloat = true;
             }
