@@ -36,6 +36,10 @@ namespace Alnonex.Framework.AddIns.Common.Utility
                 else if (ctr is CheckedListBox)
                 {
                     ((CheckedListBox)ctr).ClearSelected();
+                    for (int i = 0; i < ((CheckedListBox)ctr).Items.Count; i++)
+                    {
+                        ((CheckedListBox)ctr).SetItemChecked(i, false);
+                    }
                 }
                 else if (ctr is hsLabelDateTimePicker)
                 {
