@@ -187,6 +187,7 @@ namespace Alnonex.Framework.AddIns.Common.Utility
             }
             catch (Exception)
             {
+                SetSpecifiedValue(entity.GetType().GetProperties(), entity, propertyInfo.Name, false);
             }
         }
     }
