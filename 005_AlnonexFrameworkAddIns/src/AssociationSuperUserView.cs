@@ -39,6 +39,7 @@ namespace Alnonex.Framework.AddIns
         private void tsbModify_Click(object sender, EventArgs e)
         {
             OperatorInfo operInfo = new OperatorInfo();
+            this.dgvOp.EndEdit();
             //获得选中的：操作员编号
             List<long> operIds = new List<long>();
             for (int i = 0; i < this.dgvOp.Rows.Count; i++)
