@@ -202,7 +202,10 @@ namespace Alnonex.Framework.AddIns
             {
                 //提交上传文件请求
                 this.open();
-                DialogResult = DialogResult.OK;
+                if (DialogResult == DialogResult.Cancel)
+                {
+                    DialogResult = DialogResult.OK;
+                }
             }
           }
         }
