@@ -685,6 +685,7 @@ namespace Alnonex.Framework.AddIns
                 var id = UpLoadFile(p);
                 if (string.IsNullOrWhiteSpace(id))
                 {
+                    e.Cancel = true;
                     return;
                 }
                 fileInfo = new FileInfo();
@@ -760,6 +761,10 @@ namespace Alnonex.Framework.AddIns
             }
             if (e.Cancelled)
             {
+                btnUpLoad.Enabled = true;
+                btnCancel.Enabled = true;
+                dgvUpFileList.Columns["tbnDel"].Visible = true;
+                dgvUpFileList.Columns["fileTypeC"].ReadOnly = false;
                 return;
             }
             lbInfo.Text = "100%上传成功。";
