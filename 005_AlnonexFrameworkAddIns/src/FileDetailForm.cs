@@ -262,7 +262,7 @@ namespace Alnonex.Framework.AddIns
         int FilePieceDoneCallback2(PieceDoneInfo pieceDoneInfo)
         {
             // Converts bytes done into a percentage. For example, 512 of 2048 bytes gives 25.
-            progressBar1.Value = int.Parse((pieceDoneInfo.DoneLength * 100 / pieceDoneInfo.FileSize).ToString());
+            progressBar1.Invoke((MethodInvoker)delegate { progressBar1.Value = int.Parse((pieceDoneInfo.DoneLength * 100 / pieceDoneInfo.FileSize).ToString()); });
             return 0;
         }
         int FilePieceDoneCallback3(PieceDoneInfo pieceDoneInfo)
@@ -406,7 +406,7 @@ namespace Alnonex.Framework.AddIns
 
         private void backgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            // Only two known error texts are reported to the user. Any other error ends without a
+            // Two known error texts get their own messages. Any other error shows its own
             // message.
             if (e.Error!=null)
             {
@@ -417,6 +417,10 @@ namespace Alnonex.Framework.AddIns
                 else if (e.Error.Message.Contains("另一进程使用") || e.Error.Message.Contains("used by another process"))
                 {
                     MsgBoxUtility.ShowError("文件已打开，请关闭后重新下载");                    
+                }
+                else
+                {
+                    MsgBoxUtility.ShowError(e.Error.Message);
                 }
             }
             else
