@@ -294,6 +294,10 @@ namespace Alnonex.Framework.AddIns
                 {
                     MsgBoxUtility.ShowError("文件已打开，请关闭后重新下载");
                 }
+                else
+                {
+                    MsgBoxUtility.ShowError(e.Error.Message);
+                }
             }
             else
             {
