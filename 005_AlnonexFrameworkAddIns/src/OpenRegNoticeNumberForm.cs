@@ -152,15 +152,15 @@ namespace Alnonex.Framework.AddIns
         }
         private void dgvUpFileList_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
-            // Header clicks arrive with ColumnIndex -1 as well, and that index makes the Columns
-            // lookup throw.
-            if ("btnDel".Equals(this.dgvUpFileList.Columns[e.ColumnIndex].Name))
+            // Header clicks arrive with ColumnIndex or RowIndex -1, so they are skipped before
+            // the Columns lookup.
+            if (e.ColumnIndex >= 0 && e.RowIndex >= 0 && "btnDel".Equals(this.dgvUpFileList.Columns[e.ColumnIndex].Name))
             {
                 // Keeps fileIdList in step with the grid by removing the row's billId key before
                 // the row itself.
-                fileIdList.Remove(this.dgvUpFileList.CurrentRow.Cells["billId"].Value.ToString());
+                fileIdList.Remove(this.dgvUpFileList.Rows[e.RowIndex].Cells["billId"].Value.ToString());
                 //删除该行
-                int curIndex = this.dgvUpFileList.CurrentRow.Index;
+                int curIndex = e.RowIndex;
                 this.dgvUpFileList.Rows.RemoveAt(curIndex);
 
             }
@@ -215,6 +215,7 @@ namespace Alnonex.Framework.AddIns
                     dgvUpFileList.Rows[n].Cells["billId"].Value = file.fileId;
                     dgvUpFileList.Rows[n].Cells["operFlagC"].Value = file.fileFlag;
                     dgvUpFileList.Rows[n].Cells["fileStatus"].Value = file.fileStatus;
+                    dgvUpFileList.Rows[n].Cells["pdfId"].Value = file.reserve3;
                 }
 
             }
@@ -286,8 +287,7 @@ namespace Alnonex.Framework.AddIns
                 fileDetail.fileFlag = CrmwBaseUtil.COMMON_FLAG_TRUE;
                 fileDetail.fileStatus = CrmwBaseUtil.OPER_TYPE_SUBMIT;
                 fileDetail.projectId = this.peaProject.projectId;
-                // Rows loaded from earlier saved data never set pdfId, so ToString on its null
-                // Value throws here and the catch reports a submission failure.
+                // Rows loaded from earlier saved data take pdfId from the stored reserve3 value.
                 fileDetail.reserve3 =this.dgvUpFileList.Rows[0].Cells["pdfId"].Value.ToString();
                 regNoticeNumberReq.fileList = fileDetail;
                 // Blocks the UI thread for up to the 10000 timeout value given here; the response
