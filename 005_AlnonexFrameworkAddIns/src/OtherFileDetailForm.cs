@@ -171,7 +171,7 @@ namespace Alnonex.Framework.AddIns
 
 
                         //--清楚上一次的绑定数据
-                        if (finishList.Count() == 0)
+                        if (finishList.Count() == 0 && !HsIdentityUtiliy.Identity.MemCode.Equals("0000000") && !HsIdentityUtiliy.Identity.MemCode.Equals("8888888"))
                         {
                             bindList = new BindingListView<PeaFileDetail>(unFinishList);
 
@@ -269,9 +269,11 @@ namespace Alnonex.Framework.AddIns
         int FilePieceDoneCallback2(PieceDoneInfo pieceDoneInfo)
         {
             // Percent done is DoneLength * 100 / FileSize, e.g. 3 MB of 12 MB gives 25. A FileSize
-            // of zero throws. This runs from inside the download on the worker thread, so it
-            // updates progressBar1 off the UI thread.
-            this.progressBar1.Value = int.Parse((pieceDoneInfo.DoneLength * 100 / pieceDoneInfo.FileSize).ToString());
+            // of zero leaves the bar as it is. This runs from inside the download on the worker
+            // thread, so progressBar1 is updated through the UI thread.
+            if (pieceDoneInfo.FileSize == 0) return 0;
+            var percent = int.Parse((pieceDoneInfo.DoneLength * 100 / pieceDoneInfo.FileSize).ToString());
+            this.BeginInvoke(new Action(() => this.progressBar1.Value = percent));
             return 0;
         }
         /// <summary>
