@@ -73,7 +73,7 @@ namespace Alnonex.Framework.AddIns
 
             // A null or empty list clears the grid, sets the pager count to zero and warns the
             // user. No stale rows from an earlier search stay on screen.
-            if (result.peaquerystatisticsinfolist != null && result.peaquerystatisticsinfolist.Count() != 0)
+            if (result != null && result.peaquerystatisticsinfolist != null && result.peaquerystatisticsinfolist.Count() != 0)
             {
                 List<PeaQueryStatistics> list = new List<PeaQueryStatistics>(result.peaquerystatisticsinfolist);
                 BindingListView<PeaQueryStatistics> datalist = new BindingListView<PeaQueryStatistics>(list);
