@@ -71,6 +71,11 @@ namespace Alnonex.Framework.AddIns
         private string commFlag;
 
         /// <summary>
+        /// 反馈文件上传失败标志
+        /// </summary>
+        private bool uploadFailed;
+
+        /// <summary>
         /// 开屏表单
         /// </summary>
         public PeacockOpenForm()
@@ -271,6 +276,10 @@ namespace Alnonex.Framework.AddIns
             if (dgvUpFileList.Rows.Count > 0) 
             {
                 Uploadfeeback();
+                if (uploadFailed)
+                {
+                    return;
+                }
             }
 
             // Re-reads the project to detect a status change made by someone else since the form
@@ -419,6 +428,10 @@ namespace Alnonex.Framework.AddIns
             // This flag is also written into every file's fileStatus by getFileList.
             commFlag = CrmwBaseUtil.OPER_TYPE_SAVE;
             open();
+            if (uploadFailed)
+            {
+                return;
+            }
             DialogResult = System.Windows.Forms.DialogResult.OK;
         }
 
@@ -510,6 +523,7 @@ namespace Alnonex.Framework.AddIns
         {
             try
             {
+                uploadFailed = false;
                 UploadfeebackReq req = new UploadfeebackReq();
                 req.reqHdr = BBsDataHandler.CreateReqHdr(FunctionNo.UPLOAD_FEED_BACK);
                 req.commFlag = commFlag;
@@ -524,6 +538,7 @@ namespace Alnonex.Framework.AddIns
             }
             catch (Exception ex)
             {
+                uploadFailed = true;
                 MsgBoxUtility.ShowError("上传提交失败：" + ex.Message);
             }
         }
