@@ -360,7 +360,7 @@ namespace Alnonex.Framework.AddIns
                 if (!string.IsNullOrWhiteSpace(sname))
                 {
                     //类型为修改完善通知书，状态为创设修改中和已退回时，可点击开屏按钮进行开屏修改。
-                    if (bizType == CrmwBaseUtil.PEA_OPEN_TYPE_INIT && (status == CrmwBaseUtil.INS_CREATED_RECALL
+                    if (bizType == CrmwBaseUtil.PEA_OPEN_TYPE_REG_NOTICE && (status == CrmwBaseUtil.INS_CREATED_RECALL
                                                                     || status == CrmwBaseUtil.INS_CREATED_STATUS_TEMP))
                     {
                         UploadFileForm form = new UploadFileForm(CrmwBaseUtil.FormState.Edit, projectId, peaProject.institutionCreatedAbbName, "", false, detailId, bizType);
