@@ -30,9 +30,12 @@ namespace Alnonex.Framework.AddIns
             dgvAttachList.AutoGenerateColumns = false;
             this.pageStyle = pageStyle;
             disInfo = clnDisclosureInfo;
-            // Runs before Load and reads disInfo directly, so a null clnDisclosureInfo (the
-            // default) throws here.
-            echoData();
+            // Runs before Load and reads disInfo directly, so it is skipped when clnDisclosureInfo
+            // is null (the default).
+            if (disInfo != null)
+            {
+                echoData();
+            }
         }
 
         /// <summary>
