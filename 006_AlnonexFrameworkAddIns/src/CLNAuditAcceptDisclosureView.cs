@@ -189,14 +189,14 @@ namespace Alnonex.Framework.AddIns
             info.createDate = long.Parse(cdate);
             var ctime = dgvSingleEnter.SelectedRows[0].Cells["createTime"].Value.ToString();
             info.createTime = long.Parse(ctime);
-            info.clnDisAuditMemCode = dgvSingleEnter.SelectedRows[0].Cells["clnDisAuditMemCode"].Value.ToString();
-            info.clnDisAuditOperCode = dgvSingleEnter.SelectedRows[0].Cells["clnDisAuditOperCode"].Value.ToString();
+            info.clnDisAuditMemCode = Convert.ToString(dgvSingleEnter.SelectedRows[0].Cells["clnDisAuditMemCode"].Value);
+            info.clnDisAuditOperCode = Convert.ToString(dgvSingleEnter.SelectedRows[0].Cells["clnDisAuditOperCode"].Value);
             var adate = dgvSingleEnter.SelectedRows[0].Cells["auditDate"].Value.ToString();
             info.auditDate = long.Parse(adate);
             var atime = dgvSingleEnter.SelectedRows[0].Cells["auditTime"].Value.ToString();
             info.auditTime = long.Parse(atime);
             info.clnDisAuditStatus = dgvSingleEnter.SelectedRows[0].Cells["clnDisAuditStatus"].Value.ToString();
-            info.clnDisAuditReply = dgvSingleEnter.SelectedRows[0].Cells["clnDisAuditReply"].Value.ToString();
+            info.clnDisAuditReply = Convert.ToString(dgvSingleEnter.SelectedRows[0].Cells["clnDisAuditReply"].Value);
             info.clnDisType = dgvSingleEnter.SelectedRows[0].Cells["clnDisType"].Value.ToString();
             return info;
         }
