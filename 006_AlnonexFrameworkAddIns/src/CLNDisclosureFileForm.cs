@@ -103,11 +103,10 @@ namespace Alnonex.Framework.AddIns
             }
             else
             {
-                // The row is read from the first selected row, not from e.RowIndex; this assumes
-                // clicking a cell selects its row, and throws if nothing is selected or a cell
-                // value is null.
-                string fileId = dgvFileList.SelectedRows[0].Cells["fileId"].Value.ToString();
-                string fileName = dgvFileList.SelectedRows[0].Cells["fileName"].Value.ToString();
+                // The row is read from e.RowIndex, the row that was clicked; this throws if a
+                // cell value is null.
+                string fileId = dgvFileList.Rows[e.RowIndex].Cells["fileId"].Value.ToString();
+                string fileName = dgvFileList.Rows[e.RowIndex].Cells["fileName"].Value.ToString();
                 // Both checks compare against the column Name set in InitializeComponent, so
                 // renaming btnView or btnDownLoad silently disables the action.
                 if ("btnView".Equals(dgvFileList.Columns[e.ColumnIndex].Name))
