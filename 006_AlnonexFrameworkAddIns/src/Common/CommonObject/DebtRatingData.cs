@@ -278,7 +278,8 @@ namespace Alnonex.Framework.AddIns.Common.CommonObject
                 {
                     if (reader.Name == "GB0000547E_T0D0")
                     {
-                        // getXmlText moves the reader forward to the first text node it finds.
+                        // getXmlText moves the reader forward to the first text node it finds,
+                        // stopping at the first end tag.
                         rateOrg = (string)getXmlText(reader);
                     }
 
@@ -494,17 +495,25 @@ namespace Alnonex.Framework.AddIns.Common.CommonObject
         //读xml内容  <><>
         public static object getXmlText(XmlReader reader)
         {
-            // Returns "" when no text node is found. In that case the reader may have advanced to
-            // the end of its input.
+            // Returns "" when no text node is found. In that case the reader stops on an empty
+            // start element, on the first end tag, or at the end of its input.
             string RetValue = "";
             if (reader.NodeType == XmlNodeType.Text)
             {
                 RetValue = reader.Value;
             }
+            else if (reader.NodeType == XmlNodeType.Element && reader.IsEmptyElement)
+            {
+                return RetValue;
+            }
             else
             {
                 while (reader.Read())
                 {
+                    if (reader.NodeType == XmlNodeType.EndElement)
+                    {
+                        break;
+                    }
                     if (reader.NodeType == XmlNodeType.Text)
                     {
                         RetValue = reader.Value;
@@ -519,7 +528,12 @@ namespace Alnonex.Framework.AddIns.Common.CommonObject
         public static void readEndTag(XmlReader reader, string startTag)
         {
             // Advances until the end tag named startTag, or until the input runs out. If the
-            // reader is already on that end tag, it does not move.
+            // reader is already on that end tag, or on an empty element named startTag, it does
+            // not move.
+            if (reader.NodeType == XmlNodeType.Element && reader.IsEmptyElement && startTag.Equals(reader.Name))
+            {
+                return;
+            }
             do
             {
                 if ("EndElement".Equals(reader.NodeType.ToString()) && startTag.Equals(reader.Name.ToString()))
