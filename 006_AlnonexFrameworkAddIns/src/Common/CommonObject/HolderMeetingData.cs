@@ -49,6 +49,10 @@ namespace Alnonex.Framework.AddIns.Common.CommonObject
                     dict.Add("GB0000139E_T0D0", reader.Value);
                     break;
                 }
+                else if (reader.NodeType == XmlNodeType.EndElement && bValue)
+                {
+                    break;
+                }
             }
             //关闭reader
             reader.Close();
