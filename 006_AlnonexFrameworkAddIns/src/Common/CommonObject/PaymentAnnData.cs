@@ -48,7 +48,8 @@ namespace Alnonex.Framework.AddIns.Common.CommonObject
             {
                 writer.WriteStartElement(kp.Key);
                 writer.WriteStartElement("Value");
-                writer.WriteValue(kp.Value);
+                if (kp.Value != null)
+                    writer.WriteValue(kp.Value);
                 writer.WriteEndElement();
                 writer.WriteEndElement();
             }
@@ -63,11 +64,13 @@ namespace Alnonex.Framework.AddIns.Common.CommonObject
                 writer.WriteStartElement("row");
 
                 writer.WriteStartElement("GB0000105E_T0D0");
-                writer.WriteValue(dtGB0000104T.Rows[j]["GB0000105E_T0D0"]);
+                if (!Convert.IsDBNull(dtGB0000104T.Rows[j]["GB0000105E_T0D0"]))
+                    writer.WriteValue(dtGB0000104T.Rows[j]["GB0000105E_T0D0"]);
                 writer.WriteEndElement();
 
                 writer.WriteStartElement("GB0000106E_T0D0");
-                writer.WriteValue(dtGB0000104T.Rows[j]["GB0000106E_T0D0"]);
+                if (!Convert.IsDBNull(dtGB0000104T.Rows[j]["GB0000106E_T0D0"]))
+                    writer.WriteValue(dtGB0000104T.Rows[j]["GB0000106E_T0D0"]);
                 writer.WriteEndElement();
 
                 writer.WriteEndElement();
