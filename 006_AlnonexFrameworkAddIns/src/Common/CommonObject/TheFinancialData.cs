@@ -435,7 +435,7 @@ namespace Alnonex.Framework.AddIns.Common.CommonObject
                             {
                                 // Whitespace-only or empty text is stored as "", other text is
                                 // trimmed, e.g. "  2015 " becomes "2015".
-                                valueStr = reader.ReadElementString();
+                                valueStr = readerNew.ReadElementString();
                                 if (!string.IsNullOrWhiteSpace(valueStr))
                                 {
                                     valueStr = valueStr.Trim();
