@@ -44,6 +44,7 @@ namespace Alnonex.Framework.AddIns.Common.FunctionTool
         public static void ViewAttachFile(string fileId)
         {
             string filePath = downloadFile(fileId);
+            if (string.IsNullOrEmpty(filePath)) return;
             System.Diagnostics.Process.Start(filePath);
         }
 
@@ -55,7 +56,7 @@ namespace Alnonex.Framework.AddIns.Common.FunctionTool
         public static string downloadFile(string fileID)
         {
             List<string> files = downloadFiles(new List<string>() { fileID }, null, 0);
-            if (files != null && files.Count >= 0)
+            if (files != null && files.Count > 0)
             {
                 return files[0];
             }
@@ -131,10 +132,14 @@ namespace Alnonex.Framework.AddIns.Common.FunctionTool
                         {
                             Console.WriteLine(ex);
                         }
-                        return null;
+                        if (System.IO.File.Exists(tmpFileName))
+                        {
+                            System.IO.File.Delete(tmpFileName);
+                        }
+                        continue;
                     }
+                    retFiles.Add(tmpFileName);
                 }
-                retFiles.Add(tmpFileName);
             }
 
             return retFiles;
@@ -233,6 +238,7 @@ namespace Alnonex.Framework.AddIns.Common.FunctionTool
                     {
                         MsgBoxUtility.ShowError("下载失败！");
                     }
+                    tmpFileName = "";
                 }
             }            
 
