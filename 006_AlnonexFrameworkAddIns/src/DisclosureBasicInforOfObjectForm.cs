@@ -96,7 +96,7 @@ namespace Alnonex.Framework.AddIns
                     this.dgvBondQueryGrid.DataSource = tempBindingList;
                     foreach (Bond bond in respone.bonds)
                     {
-                        if (String.Equals(bond.ischeck, "True"))
+                        if (String.Equals(bond.ischeck, "True") && !bondNameList.Contains(bond.bondFullName))
                         {
                             bondNameList.Add(bond.bondFullName);
                         }
@@ -151,7 +151,7 @@ namespace Alnonex.Framework.AddIns
                     this.dgvBookQueryGrid.DataSource = tempBindingList;
                     foreach (DirectionalNotice notice in respone.directnotices)
                     {
-                        if (String.Equals(notice.ischeck, "True"))
+                        if (String.Equals(notice.ischeck, "True") && !bookIdList.Contains(notice.noticeNo))
                         {
                             bookIdList.Add(notice.noticeNo);
                         }
