@@ -787,7 +787,8 @@ namespace Alnonex.Framework.AddIns
             }
 
             // 判断标题是否重复
-            if (CommitDataHelper.IsTitleExist(txtTitle.Value))
+            if (!(operateType == InfoDicEntry.OperateType.EDIT && info != null && txtTitle.Value == info.title)
+                && CommitDataHelper.IsTitleExist(txtTitle.Value))
             {
                 MsgBoxUtility.ShowWarning("已存在相同标题，请修改标题！");
                 return false;
