@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Security;
 using Alnonex.Framework.AddIns.Models;
 using Alnonex.Framework.AddIns.Common;
 using Alnonex.Framework.UIFrame;
@@ -107,7 +108,7 @@ namespace Alnonex.Framework.AddIns
             isWhere = true;
             if (!string.IsNullOrWhiteSpace(orgName))
             {
-                string safeOrgName = EscapeSqlValue(orgName);
+                string safeOrgName = SecurityElement.Escape(EscapeSqlValue(orgName));
                 // Only the institution name is filtered with LIKE '%…%', so a partial name
                 // matches; the three subqueries pick the code column by BIZ_RESOURCE (null or '1'
                 // checks DISCLOSUER_INSTITUTION, '2' checks RP_DISCLOSUER_INSTITUTION).
