@@ -600,7 +600,7 @@ namespace Alnonex.Framework.AddIns
                                 {
                                     if (subSubreader.Name.StartsWith("GB"))
                                     {
-                                        KeyStr = textReader.Name.Remove(textReader.Name.IndexOf("_"));
+                                        KeyStr = textReader.Name.IndexOf("_") < 0 ? textReader.Name : textReader.Name.Remove(textReader.Name.IndexOf("_"));
                                         valueStr = subSubreader.ReadElementString().Trim();
                                         // A repeated element name within one row makes Add throw.
                                         dicData.Add(KeyStr, valueStr);
