@@ -554,11 +554,14 @@ namespace Alnonex.Framework.AddIns
                             if (readerNew.Name == "Value")
                             {
                                 // The first Read moves onto the text inside Value; when Value is
-                                // empty it lands on the end tag instead, whose Value is an empty
-                                // string, so the code is still recorded with "".
-                                readerNew.Read();
-                                value = readerNew.Value;
-                                readerNew.Read();
+                                // an empty element it is not read into, so the code is still
+                                // recorded with "".
+                                if (!readerNew.IsEmptyElement)
+                                {
+                                    readerNew.Read();
+                                    value = readerNew.Value;
+                                    readerNew.Read();
+                                }
                                 // Add throws ArgumentException if the same GB code occurs twice in
                                 // one file, so codes must be unique per document.
                                 dicGB_Value.Add(gbCode, value);
