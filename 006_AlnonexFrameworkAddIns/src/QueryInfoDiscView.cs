@@ -112,6 +112,7 @@ namespace Alnonex.Framework.AddIns
                     return;
                 }
             }
+            this.orgCode = null;
             this.queryPage(true);
         }
 
@@ -132,7 +133,7 @@ namespace Alnonex.Framework.AddIns
                 int pageIndex = this.hsPager.CurrentPageIndex == 0 ? 1 : this.hsPager.CurrentPageIndex;
                 int pageSize = this.hsPager.PageSize;
 
-                string title = EscapeSqlLiteral(this.txtInfoTitle.Value);
+                string title = System.Security.SecurityElement.Escape(EscapeSqlLiteral(this.txtInfoTitle.Value));
                 string announcementType = EscapeSqlLiteral(this.cmbDiscType.Text);
 
                 long beginDate = DateTimeUtility.DateTimeToLongDate(this.dtpBeginDate.Value);
@@ -329,7 +330,7 @@ namespace Alnonex.Framework.AddIns
 
                 int pageIndex = this.hsPagerOrg.CurrentPageIndex == 0 ? 1 : this.hsPagerOrg.CurrentPageIndex;
                 int pageSize = this.hsPagerOrg.PageSize;
-                string institutionName = EscapeSqlLiteral(this.txtOrgName.Value);
+                string institutionName = System.Security.SecurityElement.Escape(EscapeSqlLiteral(this.txtOrgName.Value));
 
                 string strData = "<root>\n" +
                     "  <db name=\"disinfo\">\n" +
