@@ -781,54 +781,65 @@ namespace Alnonex.Framework.AddIns
             }
         }
 
+        private string cellText(string name)
+        {
+            return Convert.ToString(dgvSingleEnter.SelectedRows[0].Cells[name].Value);
+        }
+
+        private long cellLong(string name)
+        {
+            string text = cellText(name);
+            return string.IsNullOrWhiteSpace(text) ? 0 : Int64.Parse(text);
+        }
+
         private InfoDisclosuerApply selectedObj()
         {
             return new InfoDisclosuerApply
             {
-                announcementTypeName = dgvSingleEnter.SelectedRows[0].Cells["announcementTypeName"].Value.ToString(),
-                announcementTypeId = dgvSingleEnter.SelectedRows[0].Cells["announcementTypeId"].Value.ToString(),
-                applyAcceptTime = Int64.Parse(dgvSingleEnter.SelectedRows[0].Cells["applyAcceptTime"].Value.ToString()),
-                applyId = dgvSingleEnter.SelectedRows[0].Cells["applyId"].Value.ToString(),
-                applyIndex = dgvSingleEnter.SelectedRows[0].Cells["applyIndex"].Value.ToString(),
-                areaCode = dgvSingleEnter.SelectedRows[0].Cells["areaCode"].Value.ToString(),
-                bizResource = dgvSingleEnter.SelectedRows[0].Cells["bizResource"].Value.ToString(),
-                bondCode = dgvSingleEnter.SelectedRows[0].Cells["bondCode"].Value.ToString(),
-                bondFullName = dgvSingleEnter.SelectedRows[0].Cells["bondFullName"].Value.ToString(),
-                bondId = dgvSingleEnter.SelectedRows[0].Cells["bondId"].Value.ToString(),
-                bondShortName = dgvSingleEnter.SelectedRows[0].Cells["bondShortName"].Value.ToString(),
-                bondType = dgvSingleEnter.SelectedRows[0].Cells["bondType"].Value.ToString(),
-                contactEmail = dgvSingleEnter.SelectedRows[0].Cells["contactEmail"].Value.ToString(),
-                contactPhone = dgvSingleEnter.SelectedRows[0].Cells["contactPhone"].Value.ToString(),
-                contactUser = dgvSingleEnter.SelectedRows[0].Cells["contactUser"].Value.ToString(),
-                createTime = Int64.Parse(dgvSingleEnter.SelectedRows[0].Cells["createTime"].Value.ToString()),
-                createUserId = dgvSingleEnter.SelectedRows[0].Cells["createUserId"].Value.ToString(),
-                cronPublishTime = Int64.Parse(dgvSingleEnter.SelectedRows[0].Cells["cronPublishTime"].Value.ToString()),
-                disclosuerInstitution = dgvSingleEnter.SelectedRows[0].Cells["disclosuerInstitution"].Value.ToString(),
-                disclosuerInstitutionName = dgvSingleEnter.SelectedRows[0].Cells["disclosuerInstitutionName"].Value.ToString(),
-                disclosureTime = Int64.Parse(dgvSingleEnter.SelectedRows[0].Cells["disclosureTime"].Value.ToString()),
-                fileNum = Int64.Parse(dgvSingleEnter.SelectedRows[0].Cells["fileNum"].Value.ToString()),
-                formPath = dgvSingleEnter.SelectedRows[0].Cells["formPath"].Value.ToString(),
-                formSystemRecordId = dgvSingleEnter.SelectedRows[0].Cells["formSystemRecordId"].Value.ToString(),
-                isCheck = dgvSingleEnter.SelectedRows[0].Cells["isCheck"].Value.ToString(),
-                isCronDisclosure = dgvSingleEnter.SelectedRows[0].Cells["isCronDisclosure"].Value.ToString(),
-                isDirectional = dgvSingleEnter.SelectedRows[0].Cells["isDirectional"].Value.ToString(),
-                operUserId = dgvSingleEnter.SelectedRows[0].Cells["operUserId"].Value.ToString(),
-                publisherMemCode = dgvSingleEnter.SelectedRows[0].Cells["publisherMemCode"].Value.ToString(),
-                publishMethod = dgvSingleEnter.SelectedRows[0].Cells["publishMethod"].Value.ToString(),
-                registrstionNoticePaperNo = dgvSingleEnter.SelectedRows[0].Cells["registrstionNoticePaperNo"].Value.ToString(),
-                remarks = dgvSingleEnter.SelectedRows[0].Cells["remarks"].Value.ToString(),
-                returnReasons = dgvSingleEnter.SelectedRows[0].Cells["returnReasons"].Value.ToString(),
-                rn = Int64.Parse(dgvSingleEnter.SelectedRows[0].Cells["rn"].Value.ToString()),
-                rpDisclosuerInstitution = dgvSingleEnter.SelectedRows[0].Cells["rpDisclosuerInstitution"].Value.ToString(),
-                rpDisclosuerInstitutionName = dgvSingleEnter.SelectedRows[0].Cells["rpDisclosuerInstitutionName"].Value.ToString(),
-                status = dgvSingleEnter.SelectedRows[0].Cells["status"].Value.ToString(), 
-                telNumber = dgvSingleEnter.SelectedRows[0].Cells["telNumber"].Value.ToString(),
-                theFiscalYear = dgvSingleEnter.SelectedRows[0].Cells["theFiscalYear"].Value.ToString(),
-                title = dgvSingleEnter.SelectedRows[0].Cells["title"].Value.ToString(),
-                tranferTimes = Int64.Parse(dgvSingleEnter.SelectedRows[0].Cells["tranferTimes"].Value.ToString()),
-                updateTime = Int64.Parse(dgvSingleEnter.SelectedRows[0].Cells["updateTime"].Value.ToString()),
-                updateUserId = dgvSingleEnter.SelectedRows[0].Cells["updateUserId"].Value.ToString(),
-                updateUserName = dgvSingleEnter.SelectedRows[0].Cells["updateUserName"].Value.ToString()
+                announcementTypeName = cellText("announcementTypeName"),
+                announcementTypeId = cellText("announcementTypeId"),
+                applyAcceptTime = cellLong("applyAcceptTime"),
+                applyId = cellText("applyId"),
+                applyIndex = cellText("applyIndex"),
+                areaCode = cellText("areaCode"),
+                bizResource = cellText("bizResource"),
+                bondCode = cellText("bondCode"),
+                bondFullName = cellText("bondFullName"),
+                bondId = cellText("bondId"),
+                bondShortName = cellText("bondShortName"),
+                bondType = cellText("bondType"),
+                contactEmail = cellText("contactEmail"),
+                contactPhone = cellText("contactPhone"),
+                contactUser = cellText("contactUser"),
+                createTime = cellLong("createTime"),
+                createUserId = cellText("createUserId"),
+                cronPublishTime = cellLong("cronPublishTime"),
+                disclosuerInstitution = cellText("disclosuerInstitution"),
+                disclosuerInstitutionName = cellText("disclosuerInstitutionName"),
+                disclosureTime = cellLong("disclosureTime"),
+                fileNum = cellLong("fileNum"),
+                formPath = cellText("formPath"),
+                formSystemRecordId = cellText("formSystemRecordId"),
+                isCheck = cellText("isCheck"),
+                isCronDisclosure = cellText("isCronDisclosure"),
+                isDirectional = cellText("isDirectional"),
+                operUserId = cellText("operUserId"),
+                publisherMemCode = cellText("publisherMemCode"),
+                publishMethod = cellText("publishMethod"),
+                registrstionNoticePaperNo = cellText("registrstionNoticePaperNo"),
+                remarks = cellText("remarks"),
+                returnReasons = cellText("returnReasons"),
+                rn = cellLong("rn"),
+                rpDisclosuerInstitution = cellText("rpDisclosuerInstitution"),
+                rpDisclosuerInstitutionName = cellText("rpDisclosuerInstitutionName"),
+                status = cellText("status"), 
+                telNumber = cellText("telNumber"),
+                theFiscalYear = cellText("theFiscalYear"),
+                title = cellText("title"),
+                tranferTimes = cellLong("tranferTimes"),
+                updateTime = cellLong("updateTime"),
+                updateUserId = cellText("updateUserId"),
+                updateUserName = cellText("updateUserName")
             };
         }
 
