@@ -91,7 +91,7 @@ namespace Alnonex.Framework.AddIns
             StringBuilder sb = new StringBuilder(16);
             for (int i = 0; i < retValue.Length; i++)
             {
-                sb.Append(retValue[i].ToString("X"));
+                sb.Append(retValue[i].ToString("X2"));
             }
             return sb.ToString();
         }
