@@ -404,7 +404,8 @@ namespace Alnonex.Framework.AddIns
             }
 
             //已存在相同标题
-            if (CommitDataHelper.IsTitleExist(this.txtTitle.Value))
+            if ((this.operateType != InfoDicEntry.OperateType.EDIT || this.txtTitle.Value != info.title) &&
+                CommitDataHelper.IsTitleExist(this.txtTitle.Value))
             {
                 MsgBoxUtility.ShowWarning("已存在相同标题，请修改标题！");
                 return false;
