@@ -62,6 +62,7 @@ namespace Alnonex.Framework.AddIns
                     fileName = (FileInfo)pair.Value;
                     string size = FileUtility.GetFileSize(fileName.FileName);
                     //判断是否已经增加该文件
+                    bool exists = false;
                     for (int i = 0; i < dgvUpFileList.RowCount; i++)
                     {
                         // Duplicates are matched on the bare file name only, so two files with the
@@ -70,8 +71,13 @@ namespace Alnonex.Framework.AddIns
                         {
                             MsgBoxUtility.ShowTips("文件已存在，不能重复添加");
                             fileIdList.Remove(pair.Key);
-                            return;
+                            exists = true;
+                            break;
                         }
+                    }
+                    if (exists)
+                    {
+                        continue;
                     }
                     int index = dgvUpFileList.Rows.Add();
                     dgvUpFileList.Rows[index].Cells["btnDel"].Value = "删除";
@@ -151,9 +157,9 @@ namespace Alnonex.Framework.AddIns
 
         private void dgvUpFileList_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
-            // Only clicks in the delete link column remove a row; clicks in other cells are
-            // ignored.
-            if ("btnDel".Equals(dgvUpFileList.Columns[e.ColumnIndex].Name))
+            // Only clicks in the delete link column remove a row; clicks in other cells and on
+            // the header are ignored.
+            if (e.RowIndex >= 0 && "btnDel".Equals(dgvUpFileList.Columns[e.ColumnIndex].Name))
             {
                 FileInfo fileName = null;
                  // Finds the fileIdList entry whose file name matches the row being deleted. The
@@ -162,7 +168,7 @@ namespace Alnonex.Framework.AddIns
                  foreach (KeyValuePair<string, object> pair in fileIdList)
                 {
                     fileName = (FileInfo)pair.Value;
-                string testpath =dgvUpFileList.SelectedRows[0].Cells["filePath"].Value+"";
+                string testpath =dgvUpFileList.Rows[e.RowIndex].Cells["filePath"].Value+"";
                 string current=fileNameByPath(fileName.FileName);
                 if (current.Equals(testpath))
                 {
@@ -171,7 +177,7 @@ namespace Alnonex.Framework.AddIns
                 }
                 }
                  
-                dgvUpFileList.Rows.Remove(dgvUpFileList.CurrentRow);
+                dgvUpFileList.Rows.RemoveAt(e.RowIndex);
             }
         }
         #region Windows 窗体设计器生成的代码
