@@ -510,7 +510,6 @@ namespace Alnonex.Framework.AddIns
         /// <param name="e"></param>
         private void toolBtnSave_Click(object sender, EventArgs e)
         {
-            this.formState = BaseUtil.FormState.UploadFirstDraft;
             // EndEdit commits a cell still being edited, so the request reads the latest combo and
             // checkbox values.
             this.dgvUpFileList.EndEdit();
@@ -550,7 +549,6 @@ namespace Alnonex.Framework.AddIns
         /// <param name="e"></param>
         private void toolBtnSubmit_Click(object sender, EventArgs e)
         {
-            this.formState = BaseUtil.FormState.UploadFirstDraft;
             this.dgvUpFileList.EndEdit();
             // An empty grid is rejected before the confirmation prompt, and nothing is sent.
             if (this.dgvUpFileList.RowCount == 0)
