@@ -283,7 +283,7 @@ namespace Alnonex.Framework.AddIns
                         reqPrivate.projectIdSpecified = true;
                         QueryFileDetailsResp respPrivate = BBsDataHandler.SynSendRequest<QueryFileDetailsReq, QueryFileDetailsResp>(FunctionNo.QUERY_FILE_DETAIL, reqPrivate, 10000);
                         // The sign action is withdrawn again when the notice detail has no files.
-                        if (respPrivate.files.Length == 0)
+                        if (respPrivate.files == null || respPrivate.files.Length == 0)
                         {
                             ((DataGridView)this.opeanDetailDgv).Rows[i].Cells["kp"].Value = "";
                         }
