@@ -66,6 +66,8 @@ namespace Alnonex.Framework.AddIns
                 this.tbBondFullName.Value = "";
                 this.bondType.Value = "";
                 this.tbDisclosureScope.Value = "";
+                this.memCodes.Clear();
+                this.memNames.Clear();
             }
         }
 
@@ -90,6 +92,8 @@ namespace Alnonex.Framework.AddIns
                 this.tbPublishName.Value = "";
                 this.txtOpCode.Value = "";
                 this.tbDisclosureScope.Value = "";
+                this.memCodes.Clear();
+                this.memNames.Clear();
             }
          
         
@@ -126,6 +130,7 @@ namespace Alnonex.Framework.AddIns
                 foreach (KeyValuePair<string, string> kv in uploadFile.fileIdList)
                 {
                    var fileSize = FileUtility.GetFileSize(kv.Value);
+                    bool duplicate = false;
                     for (int i = 0; i < this.dgvUpFileList.RowCount; i++)
                     {
                         // Files are compared by bare file name, not full path, so two files with
@@ -133,12 +138,15 @@ namespace Alnonex.Framework.AddIns
                         if (fileNameByPath(kv.Value).Equals(dgvUpFileList.Rows[i].Cells["filePath"].Value))
                         {
                             MsgBoxUtility.ShowTips("文件已存在，不能重复添加");
-                            // On a duplicate, only that file's id is dropped and the method
-                            // returns. Files after it in the same batch get no grid row.
+                            // On a duplicate, only that file's id is dropped and that file is
+                            // skipped. Files after it in the same batch are still listed.
                             fileIdList.Remove(kv.Key);
-                            return;
+                            duplicate = true;
+                            break;
                         }
                     }
+                    if (duplicate)
+                        continue;
                     int rowNum = this.dgvUpFileList.Rows.Add();
                     this.dgvUpFileList.Rows[rowNum].Cells["filePath"].Value = fileNameByPath(kv.Value);
                     this.dgvUpFileList.Rows[rowNum].Cells["fileSize"].Value = fileSize;
