@@ -317,9 +317,13 @@ namespace Alnonex.Framework.AddIns
                 MsgBoxUtility.ShowTips(MsgStrUtility.TipMustSelectedOne);
                 return;
             }
-            // Revoke does not recheck the status here. It relies on the button being enabled only
-            // for "3" and "7".
+            // Revoke is only allowed from statuses "3" and "7".
             DirectAppOrder toDel = selectOne();
+            if (!toDel.applyStatus.Equals("3") && !toDel.applyStatus.Equals("7"))
+            {
+                MsgBoxUtility.ShowTips(MsgStrUtility.TipCannotRevoke);
+                return;
+            }
 
             if (MsgBoxUtility.ShowConfirmYesNo(MsgStrUtility.TipAbolishConfirm))
             {
