@@ -523,7 +523,7 @@ namespace Alnonex.Framework.AddIns
                 this.subFileFlag.Checked = false;
             }
 
-            string rightsKindStr = bondElementInfo.rightsKind;
+            string rightsKindStr = bondElementInfo.rightsKind ?? "";
             // rightsKind may hold several kinds in one string. Each box is ticked when its
             // constant appears anywhere in the string.
             if (rightsKindStr.Contains(RightKind.RIGHT_KIND_1))
