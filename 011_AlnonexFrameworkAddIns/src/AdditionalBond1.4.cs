@@ -197,9 +197,9 @@ namespace Alnonex.Framework.AddIns
                     if (item is hsLabelTextBox)
                     {
                         hsLabelTextBox textBox = (hsLabelTextBox)item;
-                        // A text box holding "0" is treated as unfilled and stays editable. Any
-                        // other text, including an empty string, gets locked.
-                        if (textBox.Value != "0")
+                        // A text box holding "0" is treated as unfilled and stays editable, as
+                        // does an empty one. Any other text gets locked.
+                        if (textBox.Value != "0" && !string.IsNullOrEmpty(textBox.Value))
                         {
                             textBox.ReadOnly = true;
                         }
