@@ -93,6 +93,8 @@ namespace Alnonex.Framework.AddIns
         {
             try
             {
+                if (bResetPage)
+                    QueryPageUtiliy.ResetPage(this.hsPager);
                 QueryCanOpBondsReq req = new QueryCanOpBondsReq();
                 ReqHdr reqHdr = BBsDataHandler.CreateReqHdr(this.hsPager, FunctionNo.BBS_QUERY_CAN_OP_BONDS, true);
                 req.reqHdr = reqHdr;
