@@ -500,10 +500,16 @@ namespace Alnonex.Framework.AddIns
                 return;
             }
 
-            // The reply is not checked. The success tip shows whenever the call returns without
-            // throwing.
+            // The success tip shows only when a reply arrives without error information.
             PushBondInfoToInfordResp result = BBsDataHandler.SynSendRequest<PushBondInfoToInfordReq, PushBondInfoToInfordResp>(123001, param, 10000);
-            MsgBoxUtility.ShowTips("推送成功！");
+            if (!string.IsNullOrEmpty(result.respHdr.errorInfo))
+            {
+                MsgBoxUtility.ShowError(result.respHdr.errorInfo);
+            }
+            else
+            {
+                MsgBoxUtility.ShowTips("推送成功！");
+            }
 
             this.BondDefaultView_Load(null, null);
         }
@@ -530,9 +536,16 @@ namespace Alnonex.Framework.AddIns
                 return;
             }
 
-            // As with the product push, the success tip does not depend on the reply contents.
+            // As with the product push, the success tip shows only when the reply has no error information.
             PushListResultToInfordResp result = BBsDataHandler.SynSendRequest<PushListResultToInfordReq, PushListResultToInfordResp>(123002, param, 10000);
-            MsgBoxUtility.ShowTips("推送成功！");
+            if (!string.IsNullOrEmpty(result.respHdr.errorInfo))
+            {
+                MsgBoxUtility.ShowError(result.respHdr.errorInfo);
+            }
+            else
+            {
+                MsgBoxUtility.ShowTips("推送成功！");
+            }
 
             this.BondDefaultView_Load(null, null);
         }
