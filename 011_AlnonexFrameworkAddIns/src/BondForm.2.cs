@@ -467,10 +467,9 @@ namespace Alnonex.Framework.AddIns
             }
 
             bondSubscribeInfo.appType = this.appType.Value;
-            // The lower subscription rate is assigned but its Specified flag is false, so it does
-            // not appear in the serialized request; the upper rate on the next lines is always
-            // sent, zero included.
-            bondSubscribeInfo.subRateLowerSpecified = false;
+            // The lower and upper subscription rates on the next lines are always sent, zero
+            // included.
+            bondSubscribeInfo.subRateLowerSpecified = true;
             bondSubscribeInfo.subRateLower = subRateLower.Value;
             bondSubscribeInfo.subRateUpperSpecified = true;
             bondSubscribeInfo.subRateUpper = subRateUpper.Value;
