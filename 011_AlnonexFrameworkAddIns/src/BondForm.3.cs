@@ -491,8 +491,8 @@ namespace Alnonex.Framework.AddIns
                 isRightsProduct.Checked = false;
             }
             // The rights kind string may hold several kinds at once. Each checkbox is ticked when
-            // its constant appears anywhere in the string. A null string would throw on Contains.
-            string kindx = bondElementInfo.rightsKind;
+            // its constant appears anywhere in the string. A null string is treated as empty.
+            string kindx = bondElementInfo.rightsKind ?? "";
             if (kindx.Contains(RightKind.RIGHT_KIND_1))
             {
                 rightsKind1.Checked = true;
