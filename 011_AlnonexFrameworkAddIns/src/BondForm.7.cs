@@ -30,6 +30,8 @@ namespace Alnonex.Framework.AddIns {
             base.Dispose(disposing);
         }
 
+        private bool regNoticeLoaded;
+
         private void btnRegNoticeNumber_Click(object sender, EventArgs e) {
             // The dialog is modal, and fields are filled only when the user confirms with OK.
             var form = new SelectRegNoticeForm();
@@ -58,6 +60,7 @@ namespace Alnonex.Framework.AddIns {
                     // The limit is kept so bondScale_Leave can check again whenever the planned
                     // amount changes. It stays 0 until a notice with record info has been picked.
                     limitRegAmount = info.regAmountUndueLimit;
+                    regNoticeLoaded = true;
                     if (surplusAmount < 0) {
                         bondScale.Value = 0;
                         MsgBoxUtility.ShowWarning("剩余额度不足，请修改本次计划挂牌金额");
@@ -67,9 +70,9 @@ namespace Alnonex.Framework.AddIns {
         }
 
         private void bondScale_Leave(object sender, EventArgs e) {
-            // A zero limit means no notice has been loaded, so the quota check is skipped and the
-            // planned amount is copied as is.
-            if (limitRegAmount != 0) {
+            // A zero limit with no notice loaded skips the quota check, and the planned amount is
+            // copied as is.
+            if (limitRegAmount != 0 || regNoticeLoaded) {
                 // Example: a limit of 1000 and a planned 400 leave 600, which is shown as the
                 // remaining undue limit.
                 var surplusAmount = limitRegAmount - this.bondScale.Value;
