@@ -310,7 +310,7 @@ namespace Alnonex.Framework.AddIns
                 return;
             }
             BookPrepareReq prepareReq = new BookPrepareReq();
-            ReqHdr reqHdr = BBsDataHandler.CreateReqHdr(FunctionNo.QUERY_PLACING_RESULT, false);
+            ReqHdr reqHdr = BBsDataHandler.CreateReqHdr(FunctionNo.BBS_PREPARE_MANAGER_CONFIRM, false);
             // The server identifies the product only through the header's bondId.
             reqHdr.bondId = info.bondId;
             prepareReq.reqHdr = reqHdr;
