@@ -222,8 +222,8 @@ namespace Alnonex.Framework.AddIns
             req.querychissueprojectinfo.publisherName = tlblPublisherMemName.Value;
             // These assignments always run, but they are overwritten below whenever the picker is
             // checked.
-            req.querychissueprojectinfo.beginTime = long.Parse(dtpInputDateB.Value.ToShortDateString().Replace("/", ""));
-            req.querychissueprojectinfo.endTime = long.Parse(dtpInputDateE.Value.ToShortDateString().Replace("/", ""));
+            req.querychissueprojectinfo.beginTime = DateTimeUtility.DateTimeToLongDate(dtpInputDateB.Value);
+            req.querychissueprojectinfo.endTime = DateTimeUtility.DateTimeToLongDate(dtpInputDateE.Value);
             // beginTimeSpecified and endTimeSpecified stay false unless the matching picker is
             // checked. Only with the flag set is the date taken as a filter bound, and the value
             // is then replaced by the DateTimeUtility form.
