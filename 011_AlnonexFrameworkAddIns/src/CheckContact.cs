@@ -62,7 +62,7 @@ namespace Alnonex.Framework.AddIns
 
             string errInfo = "";
 
-            // On failure errInfo is filled but never shown, and the dialog stays open so the user
+            // On failure errInfo is shown to the user, and the dialog stays open so the user
             // can retry.
             bool flag = JoinGroupService.receiveOrRefuseInvitation(req, out errInfo);
             if (flag)
@@ -73,6 +73,10 @@ namespace Alnonex.Framework.AddIns
                 // DialogResult is set after Close, so the caller sees OK only when the send
                 // succeeded.
                 this.DialogResult = DialogResult.OK;
+            }
+            else
+            {
+                MsgBoxUtility.ShowError(errInfo);
             }
         }
 
