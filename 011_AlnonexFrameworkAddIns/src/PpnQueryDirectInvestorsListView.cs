@@ -160,11 +160,13 @@ namespace Alnonex.Framework.AddIns
                     return;
                 }
 
+                txbBondCode.Value = "";
+                txbBondShortName.Value = "";
             }
             else
             {
-                // Export applies the same input rules as a search but leaves the hidden fields
-                // untouched, so every field's current value goes into the request.
+                // Export applies the same input rules as a search and clears the fields of the
+                // other subject type, so only the selected type's values go into the request.
                 if (string.IsNullOrWhiteSpace(txbBondCode.Value) && string.IsNullOrWhiteSpace(txbBondShortName.Value))
                 {
                     MsgBoxUtility.ShowWarning("请输入产品相关查询信息！");
@@ -172,6 +174,7 @@ namespace Alnonex.Framework.AddIns
                     return;
                 }
 
+                txbRegNoriceNumber.Value = "";
             }
             string FileName = null;
             string FileNames = null;
