@@ -189,6 +189,10 @@ namespace Alnonex.Framework.AddIns.PpnSubscriptionAgreement
                         bondSelect.Visible = false;
                     }
 
+                    //赋值替换/新增
+                    replace.Checked = agreement.reserve == "change" && agreement.reserve1 == "0";
+                    supplementary.Checked = !replace.Checked;
+
                     // In "change" mode, the existing sub-agreements are fetched but not put in the
                     // grid, so only files added in this dialog are submitted.
                     subAgreement = getSubAgreement(agreement.agreementId);
