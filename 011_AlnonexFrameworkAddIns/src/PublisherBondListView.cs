@@ -107,6 +107,8 @@ namespace Alnonex.Framework.AddIns
         {
             try
             {
+                if (bResetPage)
+                    QueryPageUtiliy.ResetPage(hsPager);
                 QueryCanOpBondsReq req = new QueryCanOpBondsReq();
                 // The request header carries the pager's page state, so the result holds only the
                 // current page.
