@@ -332,7 +332,7 @@ namespace Alnonex.Framework.AddIns {
                 //设置请求参数
                 QueryinstitutioncreateinfoReq infoReq = new QueryinstitutioncreateinfoReq();
                 infoReq.regNoticeNumber = regNoticeNumber;
-                infoReq.reqHdr = spHdr01;
+                infoReq.reqHdr = spHdr03;
                 infoReq.commFlag = "1";
                 //请求请求参数赋值
                 QueryinstitutioncreateinfoResp resp = BBsDataHandler.SynSendRequest<QueryinstitutioncreateinfoReq, QueryinstitutioncreateinfoResp>(FunctionNo.QUERY_INSTITUTION_CREATED_INFO, infoReq, 10000);
