@@ -85,6 +85,11 @@ namespace Alnonex.Framework.AddIns
 
         private void btnSelectFile_Click(object sender, EventArgs e)
         {
+            if (backgroundWorker1.IsBusy)
+            {
+                MsgBoxUtility.ShowTips("文件正在上传中，请稍候操作");
+                return;
+            }
             OpenFileDialog openFileDialog = new OpenFileDialog();
             if (openFileDialog.ShowDialog() != DialogResult.OK) 
                 return; 
@@ -169,7 +174,8 @@ namespace Alnonex.Framework.AddIns
             // Integer percentage of bytes sent. For example, 512000 * 100 / 1024000 gives "50".
             // The text only becomes "100" when the last piece is done, which unblocks save and
             // close.
-            this.lblPresent.Text = (pieceDoneInfo.DoneLength * 100 / pieceDoneInfo.FileSize).ToString();
+            string percent = (pieceDoneInfo.DoneLength * 100 / pieceDoneInfo.FileSize).ToString();
+            this.Invoke((MethodInvoker)delegate { this.lblPresent.Text = percent; });
             return 0;
         }
         #endregion
