@@ -23,9 +23,8 @@ namespace Alnonex.Framework.AddIns
         public ShowDetailForm3()
         {
             InitializeComponent();
-            // Only the constructors that receive peaProject can load: initData reads
-            // peaProject.projectId, so with this parameterless constructor peaProject is null and
-            // that read throws before the try block.
+            // Only the constructors that receive peaProject load a record: with this parameterless
+            // constructor peaProject is null, so initData returns before sending any request.
             load();
         }
         public ShowDetailForm3(Models.institutionCreatedInfo peaProject)
@@ -73,6 +72,10 @@ namespace Alnonex.Framework.AddIns
         /// </summary>
         private void initData()
         {
+            if (peaProject == null)
+            {
+                return;
+            }
             Models.ViewinstitutioncreatedReq req1 = new Models.ViewinstitutioncreatedReq();
             // Keep this function number the same as the one passed to SynSendRequest below.
             req1.reqHdr = BBsDataHandler.CreateReqHdr(163005, false);
