@@ -199,10 +199,10 @@ namespace Alnonex.Framework.AddIns
                 isRightsProduct.Checked = false;
             }
             //类别-选择框
-            string rightskind = bondElementInfo.rightsKind;
+            string rightskind = bondElementInfo.rightsKind ?? string.Empty;
             // rightsKind is searched as one combined string: each of the four boxes is ticked when
             // its code appears anywhere in it, so several kinds can be set at once. A null
-            // rightsKind throws here, because Contains is called on it.
+            // rightsKind is treated as empty, so no box is ticked.
             if (rightskind.Contains(RightKind.RIGHT_KIND_1))
             {
                 rightsKind1.Checked = true;
