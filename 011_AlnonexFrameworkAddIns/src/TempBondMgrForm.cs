@@ -242,7 +242,8 @@ namespace Alnonex.Framework.AddIns
 
                   // New rows start at 0, and invalid input is rewritten to "0" while parsing, so
                   // this check makes the user enter a real amount before saving.
-                  if (planPublishAmountValue.ToString() == "0")
+                  decimal planPublishAmountNumber;
+                  if (decimal.TryParse(planPublishAmountValue.ToString(), out planPublishAmountNumber) && planPublishAmountNumber == 0)
                   {
                       MsgBoxUtility.ShowError("计划发行金额不能为0");
                       return;
@@ -254,7 +255,7 @@ namespace Alnonex.Framework.AddIns
                   publisherInfo.memName = publisherGridView.Rows[i].Cells["memName"].Value.ToString();
                   publisherInfo.publisherAccount = publisherGridView.Rows[i].Cells["publisherAccount"].Value.ToString();
                   publisherInfo.publisherName = publisherGridView.Rows[i].Cells["publisherName"].Value.ToString();
-                  // The checks above guarantee the amount is non-empty and not "0", and
+                  // The checks above guarantee the amount is non-empty and not zero, and
                   // CellParsing has matched it against the six-decimal pattern, so the text is
                   // expected to parse.
                   publisherInfo.planPublishAmount = decimal.Parse(publisherGridView.Rows[i].Cells["planPublishAmount"].Value.ToString());
