@@ -25,6 +25,7 @@ namespace Alnonex.Framework.AddIns.Views.GN
         private Int64 projectId=0;
         RightService rightService = new RightService();
         String fxrName = "";
+        private bool roleLayoutApplied = false;
 
         /// <summary>
         /// Column auto-generation is turned off so each grid shows only the columns defined in the
@@ -90,6 +91,10 @@ namespace Alnonex.Framework.AddIns.Views.GN
             {
                 Alnonex.Framework.UIFrame.MsgBoxUtility.ShowTips(MsgStrUtility.TipReqSucessNeed);
             }
+            else if (!tag)
+            {
+                Alnonex.Framework.UIFrame.MsgBoxUtility.ShowError(errorMsg);
+            }
             IssueProjectPublisherView_Load(null, null);
         }
 
@@ -122,6 +127,11 @@ namespace Alnonex.Framework.AddIns.Views.GN
             if (tag)
             {
                 Alnonex.Framework.UIFrame.MsgBoxUtility.ShowTips(MsgStrUtility.TipReqSucessNeed);
+            }
+            else
+            {
+                Alnonex.Framework.UIFrame.MsgBoxUtility.ShowError(errorMsg);
+                return;
             }
             IssueProjectPublisherView_Load(sender,e);
         }
@@ -157,8 +167,9 @@ namespace Alnonex.Framework.AddIns.Views.GN
         /// </summary>
         private void IssueProjectPublisherView_Load(object sender, EventArgs e)
         {
-            if (CommonDataUtility.getMemRole("1"))
+            if (CommonDataUtility.getMemRole("1") && !roleLayoutApplied)
             {
+                roleLayoutApplied = true;
                 this.Height -= 120;
                 this.hsGroupBox2.Visible = false;
                 this.publisherCheck.Visible = false;
@@ -448,6 +459,10 @@ namespace Alnonex.Framework.AddIns.Views.GN
             if (tag)
             {
                 Alnonex.Framework.UIFrame.MsgBoxUtility.ShowTips(MsgStrUtility.TipReqSucessNeed);
+            }
+            else
+            {
+                Alnonex.Framework.UIFrame.MsgBoxUtility.ShowError(errorMsg);
             }
         }
 
