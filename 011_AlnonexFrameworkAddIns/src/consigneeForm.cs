@@ -22,8 +22,8 @@ namespace Alnonex.Framework.AddIns
         private hsLabelTextBox hsLabelTextBox1;
         private hsPanel hsPanel1;
         private DataGridViewCheckBoxColumn id;
-        private DataGridViewCheckBoxColumn memCode;
-        private DataGridViewCheckBoxColumn memName;
+        private DataGridViewTextBoxColumn memCode;
+        private DataGridViewTextBoxColumn memName;
 
         public ConsigneeForm()
         {
@@ -62,8 +62,8 @@ namespace Alnonex.Framework.AddIns
             this.hsButton1 = new hsButton();
             this.hsDataGridView1 = new hsDataGridView();
             this.id = new DataGridViewCheckBoxColumn();
-            this.memCode = new DataGridViewCheckBoxColumn();
-            this.memName = new DataGridViewCheckBoxColumn();
+            this.memCode = new DataGridViewTextBoxColumn();
+            this.memName = new DataGridViewTextBoxColumn();
             this.hsLabelTextBox1 = new hsLabelTextBox();
             this.bondFullName = new hsLabelTextBox();
             this.hsPanel1.SuspendLayout();
