@@ -13,6 +13,10 @@ namespace Alnonex.Framework.AddIns.Models {
         private ReqHdr reqHdrField;
         
         public ReqHdr reqHdr { get { return this.reqHdrField; } set { this.reqHdrField = value; } }
+        
+        private string bondFullNameField;
+        
+        public string bondFullName { get { return this.bondFullNameField; } set { this.bondFullNameField = value; } }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]

@@ -141,6 +141,7 @@ namespace AddIns_Talvera_Prepare
         {
             QueryBmTempBondListReq paramReq = new QueryBmTempBondListReq();
             paramReq.reqHdr = reqHdr;
+            paramReq.bondFullName = bondFullName;
             
             QueryBmTempBondListResp resp = BBsDataHandler.SynSendRequest<QueryBmTempBondListReq, QueryBmTempBondListResp>(FunctionNo.BBS_PREPARE_QUERY_BM_TEMP_BOND_LIST, paramReq);
             return resp;
