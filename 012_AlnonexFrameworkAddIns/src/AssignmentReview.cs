@@ -70,9 +70,11 @@ namespace Alnonex.Framework.AddIns
                 MsgBoxUtility.ShowError(resp.respHdr.errorInfo);
                 return;
             }
-            // A null list leaves the previous rows and the pager count unchanged.
+            // A null list clears the previous rows and updates the pager count.
             if (null == resp.assignmentList)
             {
+                dgvRequireAssign.DataSource = null;
+                QueryPageUtiliy.SetHsPagerRecordCount(hsPager1, resp.respHdr);
                 return;
             }
             BindingListView<Assignment> bindDataView = new BindingListView<Assignment>(resp.assignmentList);
