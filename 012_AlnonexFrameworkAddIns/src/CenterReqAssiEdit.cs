@@ -441,9 +441,10 @@ namespace Alnonex.Framework.AddIns
                 {
                     AssignmentService.saveAssignment(request);
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
-                    Alnonex.Framework.UIFrame.MsgBoxUtility.ShowTips("操作成功");
+                    MsgBoxUtility.ShowWarning(ex.Message);
+                    return;
                 }
             }
             if (flag == "2")
@@ -462,6 +463,11 @@ namespace Alnonex.Framework.AddIns
                 {
                     Alnonex.Framework.UIFrame.MsgBoxUtility.ShowTips(Alnonex.Framework.AddIns.Common.MsgStrUtility.TipReqSucessNeed);
                 }
+                else
+                {
+                    MsgBoxUtility.ShowWarning(errMsg);
+                    return;
+                }
             }
             if (flag == "3") {
                 assiInf.requireStatus = "2";
@@ -476,9 +482,10 @@ namespace Alnonex.Framework.AddIns
                 {
                     AssignmentService.saveAssignment(request);
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
-                    Alnonex.Framework.UIFrame.MsgBoxUtility.ShowTips("操作成功");
+                    MsgBoxUtility.ShowWarning(ex.Message);
+                    return;
                 }
                
             }
@@ -499,10 +506,14 @@ namespace Alnonex.Framework.AddIns
                 {
                     Alnonex.Framework.UIFrame.MsgBoxUtility.ShowTips(Alnonex.Framework.AddIns.Common.MsgStrUtility.TipReqSucessNeed);
                 }
+                else
+                {
+                    MsgBoxUtility.ShowWarning(errMsg);
+                    return;
+                }
             
             }
-            // This is reached once every check above has passed, whichever branch ran and whatever
-            // the service returned.
+            // This is reached once every check above has passed and the service call succeeded.
             this.DialogResult = System.Windows.Forms.DialogResult.OK;
         }
 
