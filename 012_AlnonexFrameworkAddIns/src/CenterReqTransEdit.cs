@@ -96,6 +96,7 @@ namespace Alnonex.Framework.AddIns
                 // Keeps the stored product id when the user does not pick again. saveTransferee
                 // still overwrites the id through getBondId from the product code.
                 this.productId = this.transFm.productId;
+                this.tempFlag = this.transFm.reserve1;
                 this.btnClose.Visible = true;
                 this.btnSave.Visible = true;
                 this.hsToolStrip2.Visible = true;
@@ -494,10 +495,10 @@ namespace Alnonex.Framework.AddIns
                 {
                     TransfereeService.saveTransferee(saveTransfereeReq);
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
-                    MsgBoxUtility.ShowTips("操作成功");
-
+                    MsgBoxUtility.ShowWarning(ex.Message);
+                    return;
                 }
             }
 
@@ -516,6 +517,11 @@ namespace Alnonex.Framework.AddIns
                 {
                     MsgBoxUtility.ShowTips(MsgStrUtility.TipReqSucessNeed);
                 }
+                else
+                {
+                    MsgBoxUtility.ShowWarning(message);
+                    return;
+                }
             }
 
             // Flags "3" and "4" only reach this method through btnSubmit_Click, which maps add
@@ -531,9 +537,10 @@ namespace Alnonex.Framework.AddIns
                 try {
                     TransfereeService.saveTransferee(saveTransfereeReq);
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
-                    MsgBoxUtility.ShowTips("操作成功");
+                    MsgBoxUtility.ShowWarning(ex.Message);
+                    return;
                 }
 
             }
@@ -551,12 +558,17 @@ namespace Alnonex.Framework.AddIns
                 {
                     MsgBoxUtility.ShowTips(MsgStrUtility.TipReqSucessNeed);
                 }
+                else
+                {
+                    MsgBoxUtility.ShowWarning(message);
+                    return;
+                }
             }
            
         
 
-            // Reached on every path that passed validation, whatever the service returned. Any
-            // validation warning returns before this, so the dialog stays open.
+            // Reached on every path that passed validation and whose service call succeeded. Any
+            // validation or service warning returns before this, so the dialog stays open.
             this.DialogResult = DialogResult.OK;
         }
 
