@@ -197,6 +197,10 @@ namespace Alnonex.Framework.AddIns
         private void btnModify_Click(object sender, EventArgs e)
         {
             Assignment item = getAssignment();
+            if (item == null)
+            {
+                return;
+            }
             CenterReqAssiEdit frmAssBase = new CenterReqAssiEdit(item, "2");
             if (DialogResult.OK.Equals(frmAssBase.ShowDialog()))
             {
@@ -401,9 +405,9 @@ namespace Alnonex.Framework.AddIns
            {
                // This reads the hidden productId column of the first selected row, not the row
                // that was clicked, so it depends on the click having already selected that row;
-               // the ToString call means a null product id fails before the blank check below.
+               // a null product id becomes an empty string and is caught by the blank check below.
                Object obj = this.dgvRequireAssign.SelectedRows[0].Cells["productId"].Value;
-               String proid = obj.ToString();
+               String proid = Convert.ToString(obj);
                if (String.IsNullOrWhiteSpace(proid))
                {
                    Alnonex.Framework.UIFrame.MsgBoxUtility.ShowError("未找到产品信息");
