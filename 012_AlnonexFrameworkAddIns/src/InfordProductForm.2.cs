@@ -115,6 +115,7 @@ namespace Alnonex.Framework.AddIns
 
             if (element.valueDate != 0)
             {
+                valueDate.Checked = true;
                 valueDate.Value = Alnonex.Framework.AddIns.Common.Utility.DateTimeUtility.LongDateToDateTime(element.valueDate);
             }
             else
