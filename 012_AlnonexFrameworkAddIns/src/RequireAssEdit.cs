@@ -357,9 +357,10 @@ namespace Alnonex.Framework.AddIns
                 {
                     AssignmentService.saveAssignment(req);
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
-                    MsgBoxUtility.ShowTips("操作成功");
+                    MsgBoxUtility.ShowWarning(ex.Message);
+                    return;
                 }
 			}
 
@@ -372,11 +373,16 @@ namespace Alnonex.Framework.AddIns
 				req.assignment = assignment;
 				string result = "";
                 bool resultStatus = AssignmentService.updateAssi(req, out result);
-				// A false result shows nothing, and the result text returned by the call is not
-				// displayed.
+				// A false result shows the result text returned by the call and stops before the
+				// dialog result is set.
 				if (resultStatus)
 				{
 					MsgBoxUtility.ShowTips(MsgStrUtility.TipReqSucessNeed);
+				}
+				else
+				{
+					MsgBoxUtility.ShowWarning(result);
+					return;
 				}
 			}
 			if (flag == "3")
@@ -391,9 +397,10 @@ namespace Alnonex.Framework.AddIns
                 {
                     AssignmentService.saveAssignment(req);
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
-                    MsgBoxUtility.ShowTips("操作成功");
+                    MsgBoxUtility.ShowWarning(ex.Message);
+                    return;
                 }
 			}
 			if (flag == "4")
@@ -410,9 +417,13 @@ namespace Alnonex.Framework.AddIns
 				{
 					MsgBoxUtility.ShowTips(MsgStrUtility.TipReqSucessNeed);
 				}
+				else
+				{
+					MsgBoxUtility.ShowWarning(result);
+					return;
+				}
 			}
-			// Reached by every flag once the checks pass, whatever the service call returned, so
-			// the caller sees OK even when the update reported failure.
+			// Reached by every flag once the checks pass and the service call succeeded.
 			this.DialogResult = DialogResult.OK;
 
 		}
