@@ -307,7 +307,7 @@ namespace Alnonex.Framework.AddIns
             {
                 // The product id is read from the hidden productId column of the selected row.
                 object aa = dgvRequireAssign.SelectedRows[0].Cells["productId"].Value;
-                string productId = aa.ToString();
+                string productId = Convert.ToString(aa);
                 // A blank id stops here with a message instead of querying product details.
                 if (string.IsNullOrWhiteSpace(productId))
                 {
@@ -359,7 +359,7 @@ namespace Alnonex.Framework.AddIns
             {
                 // This grid's hidden id column is named proId, not productId as in the other grid.
                 object obj = dgvRequireTrans.SelectedRows[0].Cells["proId"].Value;
-                string productId = obj.ToString();
+                string productId = Convert.ToString(obj);
                 if (string.IsNullOrWhiteSpace(productId))
                 {
                     MsgBoxUtility.ShowError("未找到产品信息");
@@ -405,7 +405,7 @@ namespace Alnonex.Framework.AddIns
                 // The call waits up to 10000 ms, like the list queries.
                 QueryRequireContactInfoResp resint = BBsDataHandler.SynSendRequest<QueryRequireContactInfoReq, QueryRequireContactInfoResp>(210101, req, 10000);
                 // If no record comes back, the banner keeps the text set in the designer.
-                if(resint.reqcontactinfo.Length!=0){
+                if(resint != null && resint.reqcontactinfo != null && resint.reqcontactinfo.Length!=0){
                 reqContactInfo reqcontact = resint.reqcontactinfo[0];
                 // The first record fills the banner as "联系人:name      联系方式:tel".
                 txtContact.ScrollText = "联系人:" + reqcontact.contactName +"      联系方式:"+ reqcontact.contactTel;
