@@ -75,24 +75,39 @@ namespace Alnonex.Framework.AddIns
                 req.reqHdr = reqHdr;
                 // Status "3" marks approval and "4" marks rejection; the status is written into
                 // the shared Transferee object before the request is sent.
+                string oldStatus = transferee.requireStatus;
+                string oldMessage = transferee.checkMessage;
                 transferee.requireStatus = "3";
                 transferee.checkMessage = checkMesage.Text.Trim();
                 req.transferee = transferee;
                 string errInfo = "";
-                // The result and errInfo are ignored, so the success tip below is shown even when
-                // the update fails.
-                TransfereeService.updateTransferee(req, out errInfo);
+                // When the update fails, the previous values are restored and the error is shown.
+                if (!TransfereeService.updateTransferee(req, out errInfo))
+                {
+                    transferee.requireStatus = oldStatus;
+                    transferee.checkMessage = oldMessage;
+                    MsgBoxUtility.ShowError(errInfo);
+                    return;
+                }
             }
             if (flag == "2")
             {
                 ReqHdr reqHdr = BBsDataHandler.CreateReqHdr(FunctionNo.TRANS_UPDATE_TRANSFEREE, true);
                 UpdateTransfereeReq req = new UpdateTransfereeReq();
                 req.reqHdr = reqHdr;
+                string oldStatus = transferee.requireStatus;
+                string oldMessage = transferee.checkMessage;
                 transferee.requireStatus = "4";
                 transferee.checkMessage = checkMesage.Text.Trim();
                 req.transferee = transferee;
                 string errInfo = "";
-                TransfereeService.updateTransferee(req, out errInfo);
+                if (!TransfereeService.updateTransferee(req, out errInfo))
+                {
+                    transferee.requireStatus = oldStatus;
+                    transferee.checkMessage = oldMessage;
+                    MsgBoxUtility.ShowError(errInfo);
+                    return;
+                }
             }
             MsgBoxUtility.ShowTips(MsgStrUtility.TipReqSucessNeedNotAudit);
             // DialogResult is set after Close, and the caller reads OK once the dialog returns.
