@@ -20,10 +20,13 @@ namespace Alnonex.Framework.AddIns
             ReqHdr reqHdr = BBsDataHandler.CreateReqHdr(FunctionNo.TRANS_SAVE_TRANSFEREE, true);
             req.reqHdr = reqHdr;
 
-            // The response is not read, so a server-side rejection is not reported back to the
-            // caller.
+            // A server-side rejection is thrown, so the caller's catch reports it.
             SaveTransfereeResp resp = BBsDataHandler.SynSendRequest<SaveTransfereeReq, SaveTransfereeResp>(
                 FunctionNo.TRANS_SAVE_TRANSFEREE, req, 10000);
+            if (resp.respHdr != null && resp.respHdr.errorNo != 0)
+            {
+                throw new Exception(resp.respHdr.errorInfo);
+            }
         }
 
         /// <summary>
