@@ -53,6 +53,13 @@ namespace Alnonex.Framework.AddIns
         {
             InitializeComponent();
 
+            this.dvgMemTrustAccount.AutoGenerateColumns = false;
+
+            //加载列布局
+            UIFrame.ColumnLayoutUtility.LoadColumnLayout(this.toolBtnLayout);
+
+            ControlDgvFunction.DesignDatagridView(this.dvgMemTrustAccount, true, DataGridViewAutoSizeColumnsMode.None, true); 
+
             //默认界面的会员编号并锁定
             if (memCode != null)
             {
