@@ -249,7 +249,7 @@ namespace Alnonex.Framework.AddIns
             {
                 OperAccountInfo operAccount = new OperAccountInfo();
                 operAccount.trustAccount = trustAccount[i];
-                operAccount.trustAccountName = trustAccountName[i];
+                operAccount.trustAccountName = i < trustAccountName.Length ? trustAccountName[i] : string.Empty;
                 operAccArray[i] = operAccount;
             }
 
