@@ -188,14 +188,13 @@ namespace Alnonex.Framework.AddIns
                     MemMenuInfo menuInfo = node.Parent.Tag as MemMenuInfo;
                     List<MemMenuInfo> postMenuInfos = new List<MemMenuInfo>(postMenus);
                     FuncInfo funInfo = (FuncInfo)node.Tag;
-                    // Matches on the functionNo of each post menu's first function only. Menu ids
-                    // are not compared here, and a post menu with an empty funcInfoList would
-                    // throw.
+                    // Matches when the post menu with the parent's menuId holds any function with
+                    // this functionNo.
                     foreach (MemMenuInfo postMenu in postMenuInfos)
                     {
 
                         FuncInfo[] funcs = postMenu.funcInfoList;
-                        if (funcs[0].functionNo.Equals(funInfo.functionNo))
+                        if (postMenu.menuId == menuInfo.menuId && funcs.Any(f => f.functionNo.Equals(funInfo.functionNo)))
                         {
                             node.Checked = true;
                             break;
