@@ -321,9 +321,9 @@ namespace Alnonex.Framework.AddIn.WinForms
 
             if (this.InvokeRequired)
             {
-                // Invoke marshals the call onto the window's UI thread and waits, because the
-                // dialog must be shown from there.
-                this.Invoke(new Action<DataEventArgs<string>>(SetLoadingShow), data);
+                // BeginInvoke posts the call onto the window's UI thread without waiting, because
+                // the dialog must be shown from there and blocks until it is closed.
+                this.BeginInvoke(new Action<DataEventArgs<string>>(SetLoadingShow), data);
             }
             else
             {
@@ -423,7 +423,7 @@ namespace Alnonex.Framework.AddIn.WinForms
                 // rather than the old one.
                 this.toolStripProgressBar.Maximum = data.Count;
                 // Negative progress is shown as an empty bar instead of being passed to the bar.
-                this.toolStripProgressBar.Value = data.Current < 0 ? 0 : data.Current;
+                this.toolStripProgressBar.Value = data.Current < 0 ? 0 : Math.Min(data.Current, data.Count);
                 this.lblMsg.Text = data.Current < data.Count ? data.Message : string.Empty;
             }
         }
@@ -490,7 +490,8 @@ namespace Alnonex.Framework.AddIn.WinForms
             if (this.DockState == DockState.Document)
             {
                 // A false return from the part cancels the close.
-                bflag = ((IAddInPart)AddPart).CloseAddInPart();
+                IAddInPart part = AddPart as IAddInPart;
+                bflag = part == null || part.CloseAddInPart();
                 if (bflag)
                 {
                     Alnonex.Framework.MVP.SmartParts.IWorkspace addWorkSpace = AddInController.AddInWorkItem.Workspaces["addInWorkspace"];
