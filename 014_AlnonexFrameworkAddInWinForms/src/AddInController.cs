@@ -1908,7 +1908,7 @@ namespace Alnonex.Framework.AddIn.WinForms
                                         // which of the two was done.
                                         foreach (AddInObjectInfo<AddInPartAttribute> ai in list)
                                         {
-                                            if (ai.Attribute.Name == functionID)
+                                            if (ai.Attribute.Name == caption)
                                             {
                                                 AddInContent content = new AddInContent(ai.FileName, ai.Type.FullName);
 
@@ -2068,7 +2068,7 @@ namespace Alnonex.Framework.AddIn.WinForms
 
                                         foreach (AddInObjectInfo<AddInPartAttribute> ai in list)
                                         {
-                                            if (ai.Attribute.Name == functionId)
+                                            if (ai.Attribute.Name == caption)
                                             {
                                                 AddInContent content = null;
 
@@ -2233,7 +2233,7 @@ namespace Alnonex.Framework.AddIn.WinForms
 
                                         foreach (AddInObjectInfo<AddInPartAttribute> ai in list)
                                         {
-                                            if (ai.Attribute.Name == functionId)
+                                            if (ai.Attribute.Name == tabCaption)
                                             {
                                                 AddInContent content = null;
 
@@ -2402,7 +2402,7 @@ namespace Alnonex.Framework.AddIn.WinForms
                             // through RunAddInPart when AddInUtility.IsRunAddInPart is set.
                             if (AddInUtility.IsRunAddInPart)
                             {
-                                if (document.ActiveContent != null)
+                                if (document.ActiveContent is AddInContent && (document.ActiveContent as AddInContent).AddPart is IAddInPart)
                                 {
                                     ((document.ActiveContent as AddInContent).AddPart as IAddInPart).RunAddInPart();
                                 }
@@ -2938,7 +2938,7 @@ namespace Alnonex.Framework.AddIn.WinForms
                 {
                     if (content.AddPart is IAddInWorkspace)
                     {
-                        return GetValue(type, (content.AddPart as IAddInWorkspace).Workspace);
+                        return GetValue(type, (content.AddPart as IAddInWorkspace).Workspace, match);
                     }
                     else
                     {
