@@ -172,6 +172,7 @@ namespace Alnonex.Framework.AddIn.WinForms
         public void DestroyAllLinkageHandler()
         {
             IList<Linkage<AddInContent>> linkageList = GetLinkageList();
+            activeLinkageList = new List<Linkage<AddInContent>>();
 
             // Returns early when there is nothing to unwire. This assumes GetLinkageList never
             // returns null.
