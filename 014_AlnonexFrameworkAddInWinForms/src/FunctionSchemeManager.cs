@@ -150,11 +150,11 @@ namespace Alnonex.Framework.AddIn.WinForms
                         if (this.tabControl.SelectedIndex == 0)
                         {
                             // Existence is checked against the list of the active tab only.
-                            flag = FunctionSchemeUtility.IO.Exist(this.txtFunctionTemplateName.Text, new FunctionSchemeUtility.IO.GetNameList(FunctionSchemeUtility.IO.GetSchemeList));
+                            flag = FunctionSchemeUtility.IO.Exist(this.txtFunctionTemplateName.Text, string.IsNullOrEmpty(this.folder) ? new FunctionSchemeUtility.IO.GetNameList(FunctionSchemeUtility.IO.GetSchemeList) : new FunctionSchemeUtility.IO.GetNameList(delegate { return FunctionSchemeUtility.IO.GetSchemeList(this.folder); }));
                         }
                         else
                         {
-                            flag = FunctionSchemeUtility.IO.Exist(this.txtFunctionTemplateName.Text, new FunctionSchemeUtility.IO.GetNameList(FunctionSchemeUtility.IO.GetSceneList));
+                            flag = FunctionSchemeUtility.IO.Exist(this.txtFunctionTemplateName.Text, string.IsNullOrEmpty(this.folder) ? new FunctionSchemeUtility.IO.GetNameList(FunctionSchemeUtility.IO.GetSceneList) : new FunctionSchemeUtility.IO.GetNameList(delegate { return FunctionSchemeUtility.IO.GetSceneList(this.folder); }));
                         }
                         if (!flag)
                         {
@@ -194,11 +194,11 @@ namespace Alnonex.Framework.AddIn.WinForms
                         bool flag = false;
                         if (this.tabControl.SelectedIndex == 0)
                         {
-                            flag = FunctionSchemeUtility.IO.Exist(this.txtFunctionTemplateName.Text, new FunctionSchemeUtility.IO.GetNameList(FunctionSchemeUtility.IO.GetSchemeList));
+                            flag = FunctionSchemeUtility.IO.Exist(this.txtFunctionTemplateName.Text, string.IsNullOrEmpty(folder) ? new FunctionSchemeUtility.IO.GetNameList(FunctionSchemeUtility.IO.GetSchemeList) : new FunctionSchemeUtility.IO.GetNameList(delegate { return FunctionSchemeUtility.IO.GetSchemeList(folder); }));
                         }
                         else
                         {
-                            flag = FunctionSchemeUtility.IO.Exist(this.txtFunctionTemplateName.Text, new FunctionSchemeUtility.IO.GetNameList(FunctionSchemeUtility.IO.GetSceneList));
+                            flag = FunctionSchemeUtility.IO.Exist(this.txtFunctionTemplateName.Text, string.IsNullOrEmpty(folder) ? new FunctionSchemeUtility.IO.GetNameList(FunctionSchemeUtility.IO.GetSceneList) : new FunctionSchemeUtility.IO.GetNameList(delegate { return FunctionSchemeUtility.IO.GetSceneList(folder); }));
                         }
                         if (!flag)
                         {
