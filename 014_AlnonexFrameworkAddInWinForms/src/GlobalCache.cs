@@ -155,7 +155,7 @@ namespace Alnonex.Framework.AddIn.WinForms
         {
             foreach (KeyValuePair<string, CacheStrategyAttribute> kv in dics)
             {
-                if (object.ReferenceEquals(attr, kv.Value))//如果引用的是同一个内存地址的策略，说明这是对应的key，此时返回key是合理的
+                if (object.ReferenceEquals(attr, kv.Value) || (kv.Value != null && kv.Value.MethodName == attr.MethodName && kv.Value.Name == attr.Name))//如果是同一个策略或方法名和名称相同的策略，说明这是对应的key，此时返回key是合理的
                 {
                     return kv.Key;
                 }
@@ -304,7 +304,14 @@ namespace Alnonex.Framework.AddIn.WinForms
                     }
                     catch
                     {
-                        DoErrorTask(new List<CacheStrategyAttribute> { item }, 2,exit);//此处为临时处理,指定重试次数为2
+                        try
+                        {
+                            DoErrorTask(new List<CacheStrategyAttribute> { item }, 2,exit);//此处为临时处理,指定重试次数为2
+                        }
+                        catch (Exception ex)
+                        {
+                            this.WritefailedLog(item, ex);
+                        }
                     }
 
                     CountClass demo = new CountClass();//使用非静态类做异步计数器,获取异步线程完成总数
