@@ -31,6 +31,10 @@ namespace Alnonex.Framework.Communication
             if (t != null)
             {
                 Stop();
+                if (t.IsAlive && t != Thread.CurrentThread)
+                {
+                    t.Join();
+                }
                 t = null;
             }
 
