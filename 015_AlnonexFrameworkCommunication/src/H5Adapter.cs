@@ -167,8 +167,8 @@ namespace Alnonex.Framework.Communication
         public IStockInfo GetStockInfo(int mktType, string stkCode, bool isChangeMktType = true)
 		{
 		    // The market type is remapped only when the flag is true and a handler is set.
-		    // Overloads that forward with the flag still true remap it again further down, so the
-		    // handler is applied once per call layer.
+		    // Overloads that remap forward with the flag set to false, so the
+		    // handler is applied once per call.
 		    if (isChangeMktType && changeMarketTypeEvent != null)
 		    {
 		        mktType = changeMarketTypeEvent(mktType);
@@ -235,7 +235,7 @@ namespace Alnonex.Framework.Communication
 		        mktType = changeMarketTypeEvent(mktType);
 		    }
 
-            return SubStock(subType, regID, mktType, stockCode, results, ref resultIDs, recvFunc, -1, isChangeMktType);
+            return SubStock(subType, regID, mktType, stockCode, results, ref resultIDs, recvFunc, -1, false);
         }
 
         /// <summary>
@@ -301,7 +301,7 @@ namespace Alnonex.Framework.Communication
                 }
 
                 // 增加订阅的回调函数
-                if (ret == 0)
+                if (ret >= 0)
                 {
                     for (int i = 0; i < results && i < resultIds.Length; i++)
                     {
@@ -332,7 +332,7 @@ namespace Alnonex.Framework.Communication
             {
                 int resultvalue = resultIds[i];
                 // An ID is unsubscribed natively when DeleteCallback returns 0. That happens when
-                // the last callback was removed, and also when the stock, ID or callback was never
+                // the last callback was removed, and also when the stock or ID was never
                 // registered.
                 if (DeleteCallback(stockCode, resultvalue, recvFunc) == 0)
                 {
@@ -380,10 +380,10 @@ namespace Alnonex.Framework.Communication
             if (subAction == 0)
             {
                 return CancelSubstock(regID, mktType, stockCode, results, ref resultIds,
-                                    recvFunc, connectID, isChangeMktType);
+                                    recvFunc, connectID, false);
             }
             return DoSubStock(subAttribute, subAction, regID, mktType, stockCode, results, ref resultIds,
-                                recvFunc, connectID, isChangeMktType);
+                                recvFunc, connectID, false);
         }
 
         public int SubStock(SubAttribute subAttribute, SubAction subAction, int regID, int mktType, string stockCode,
@@ -395,7 +395,7 @@ namespace Alnonex.Framework.Communication
             {
                 mktType = changeMarketTypeEvent(mktType);
             }
-            return SubStock(subType, regID, mktType, stockCode, results, ref resultIDs, recvFunc, connectID, isChangeMktType);
+            return SubStock(subType, regID, mktType, stockCode, results, ref resultIDs, recvFunc, connectID, false);
         }
 
         public int SubStock(SubAttribute subAttribute, SubAction subAction, int regID, int mktType, string stockCode,
@@ -405,7 +405,7 @@ namespace Alnonex.Framework.Communication
             {
                 mktType = changeMarketTypeEvent(mktType);
             }
-            return SubStock(subAttribute, subAction, regID, mktType, stockCode, results, ref resultIDs, recvFunc, -1, isChangeMktType);
+            return SubStock(subAttribute, subAction, regID, mktType, stockCode, results, ref resultIDs, recvFunc, -1, false);
         }
 
         // 线程安全
@@ -455,8 +455,13 @@ namespace Alnonex.Framework.Communication
                         if (callBacks.Contains(recvStockInfo))
                         {
                             callBacks.Remove(recvStockInfo);
+                            if (callBacks.Count == 0)
+                            {
+                                htable.Remove(result);
+                            }
                             return callBacks.Count;
                         }
+                        return callBacks.Count;
                     }
                 }
                 return 0;
@@ -534,8 +539,12 @@ namespace Alnonex.Framework.Communication
 						// the current ID, and the remaining slots stay 0.
 						results[0] = lpResultid[i];
 						
-                        // When this ID has no entry, callBacks is null and the foreach throws.
+                        // When this ID has no entry, callBacks is null and the ID is skipped.
                         List<RecvStockInfo> callBacks = htable[results[0]] as List<RecvStockInfo>;
+                        if (callBacks == null)
+                        {
+                            continue;
+                        }
                         List<RecvStockInfo> errorCall = new List<RecvStockInfo>();
                         // A callback that throws is collected and removed after the loop. Removing
                         // it inside the loop would change the list while it is being enumerated.
