@@ -31,6 +31,10 @@ namespace Alnonex.Framework.Communication
             if (t != null)
             {
                 Stop();
+                if (t.IsAlive && t != Thread.CurrentThread)
+                {
+                    t.Join();
+                }
                 t = null;
             }
 
@@ -40,10 +44,13 @@ namespace Alnonex.Framework.Communication
                 doEvent = null;
             }
 
-            if (pendingMsgs != null)
+            lock (qLock)
             {
-                pendingMsgs.Clear();
-                pendingMsgs = null;
+                if (pendingMsgs != null)
+                {
+                    pendingMsgs.Clear();
+                    pendingMsgs = null;
+                }
             }
         }
         internal bool IsStoped
