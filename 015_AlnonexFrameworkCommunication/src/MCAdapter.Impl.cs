@@ -420,13 +420,16 @@ namespace Alnonex.Framework.Communication
                 }
 
                 MCTopicManager topicMgr = topicManagerTable[topicNo] as MCTopicManager;
-                // This returns the filters the subscriber was removed from, and each of them gets
-                // a server-side cancel. This overload does not check whether other subscribers
-                // still share a filter.
+                // This returns the filters the subscriber was removed from, and each of them that
+                // no other subscriber still shares gets a server-side cancel.
                 List<T2Packer> filters = topicMgr.DeleteSubscriber(subscriber);
 
                 foreach (T2Packer filter in filters)
                 {
+                    if (HasSubscribed(topicNo, filter))
+                    {
+                        continue;
+                    }
                     try
                     {
                         this.CancelSubscribeTopic(topicNo, filter, timeout);
@@ -514,13 +517,13 @@ namespace Alnonex.Framework.Communication
                 }
 
                 MCTopicManager topicMgr = topicManagerTable[topicNo] as MCTopicManager;
-                ICollection filters = topicMgr.Filters;
+                ICollection filters = new ArrayList(topicMgr.Filters);
 
-                // Filters and subscribers are enumerated directly while CancelSubscribe removes
-                // entries from the same manager.
+                // Filters and subscribers are copied before enumeration, because CancelSubscribe
+                // removes entries from the same manager.
                 foreach (T2Packer filter in filters)
                 {
-                    List<MCSubscriber> subers = topicMgr.GetSubscribers(filter);
+                    List<MCSubscriber> subers = new List<MCSubscriber>(topicMgr.GetSubscribers(filter));
 
                     foreach (MCSubscriber suber in subers)
                     {
@@ -796,7 +799,7 @@ namespace Alnonex.Framework.Communication
 
             lock (this.topicMgrTableLock)
             {
-                if (!this.topicManagerTable.ContainsKey(topicNo))
+                if (this.topicManagerTable == null || !this.topicManagerTable.ContainsKey(topicNo))
                 {
                     // Both unpackers are released on every early return inside the lock. Body may
                     // be null here when the message had no body.
@@ -888,13 +891,17 @@ namespace Alnonex.Framework.Communication
                     foreach (MCSubscriber suber in invalidSubscribers)
                     {
                         // The bad subscriber is removed from every topic, not just the one whose
-                        // publish failed. Each returned filter gets a server-side cancel with a
-                        // fixed 3000 ms timeout.
+                        // publish failed. Each returned filter that no other subscriber still uses
+                        // gets a server-side cancel with a fixed 3000 ms timeout.
                         List<T2Packer> filters = topicManager.DeleteSubscriber(suber);
                         if (filters != null && filters.Count != 0)
                         {
                             foreach (T2Packer filter in filters)
                             {
+                                if (HasSubscribed(topicNo, filter))
+                                {
+                                    continue;
+                                }
                                 try
                                 {
                                     this.CancelSubscribeTopic(topicNo, filter, 3000);
