@@ -465,9 +465,9 @@ namespace Alnonex.Framework.Communication
             {
                 dbPath = Path.Combine(Application.StartupPath, Path.GetFileName(dbPath));
             }
-            // FailIfMissing=false means a missing file is created empty; when loading into memory
-            // this can replace the in-memory contents with an empty database.
-            string dbConnectString = "Data Source=" + dbPath + ";Pooling=true;FailIfMissing=false;Password=" + password;
+            // When saving to file, a missing file is created empty; when loading into memory a
+            // missing file makes opening fail, so the in-memory contents are kept.
+            string dbConnectString = "Data Source=" + dbPath + ";Pooling=true;FailIfMissing=" + (isFileToMemory ? "true" : "false") + ";Password=" + password;
             using (SQLiteConnection tmpFileConnection = new SQLiteConnection(dbConnectString))
             {
                 BackupDatabase(tmpFileConnection, isFileToMemory);
