@@ -27,9 +27,12 @@ namespace Alnonex.Framework.Communication
 
             private AddInH5Config()
             {
-                xml = new XmlDocument();
-                xml.XmlResolver = null;
-                xml.Load(filePath);
+                if (File.Exists(filePath))
+                {
+                    xml = new XmlDocument();
+                    xml.XmlResolver = null;
+                    xml.Load(filePath);
+                }
             }
 
             internal static AddInH5Config Instance
@@ -585,7 +588,7 @@ namespace Alnonex.Framework.Communication
                         }
                     }
                 }
-                if (!IsIpAndPort(ipPort) && !cboSvrlist.Items.Contains(ipPort))
+                if (IsIpAndPort(ipPort) && !cboSvrlist.Items.Contains(ipPort))
                 {
                     cboSvrlist.Items.Insert(0, ipPort);
                     if (cboSvrlist.Items.Count > SeverListCount)
@@ -859,7 +862,7 @@ namespace Alnonex.Framework.Communication
                 }
 
                 rhsServer = txtProxyPort.Text;
-                if (t2config.ProxyPort != Convert.ToInt32(rhsServer))
+                if (rhsServer != "" && t2config.ProxyPort != Convert.ToInt32(rhsServer))
                 {
                     return true;
                 }
@@ -942,7 +945,10 @@ namespace Alnonex.Framework.Communication
                 t2config.ProxyServer = thisServer;
 
                 thisServer = txtProxyPort.Text;
-                t2config.ProxyPort = Convert.ToInt32(thisServer);
+                if (thisServer != "")
+                {
+                    t2config.ProxyPort = Convert.ToInt32(thisServer);
+                }
 
                 thisServer = txtProxyUsername.Text;
                 t2config.ProxyUsername = thisServer;
