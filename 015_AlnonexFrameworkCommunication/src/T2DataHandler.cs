@@ -277,7 +277,7 @@ namespace Alnonex.Framework.Communication
         {
             get
             {
-                ThreadPool.GetMaxThreads(out threadPoolMinThreads,
+                ThreadPool.GetMinThreads(out threadPoolMinThreads,
                     out threadPoolMinThreads);
                 return threadPoolMinThreads;
             }
@@ -606,6 +606,7 @@ namespace Alnonex.Framework.Communication
             pauseAutoReconnect = true;
             this.autoReconnectEvent = new AutoResetEvent(false);
             this.autoReconnectThread = new Thread(this.AutoReconnect);
+            this.autoReconnectThread.IsBackground = true;
             this.autoReconnectThread.Start();
 
             this.dglContainer = new DelegateContainer();
@@ -2125,7 +2126,7 @@ namespace Alnonex.Framework.Communication
         public DataSet GetDataSet(int functionNo, List<string> fieldNames,
                             List<object> fieldValues, List<List<string>> captionss, bool doFlat)
         {
-            return this.GetDataSet(functionNo, fieldNames, fieldValues, null, doFlat, (int)this.SendTimeout);
+            return this.GetDataSet(functionNo, fieldNames, fieldValues, captionss, doFlat, (int)this.SendTimeout);
         }
 
         public DataSet GetDataSet(int functionNo, List<string> fieldNames,
