@@ -566,7 +566,7 @@ namespace Alnonex.Framework.Communication
                 // can read only the last reply.
                 if (filePiece.FileOffset + filePiece.PieceSize == filePiece.FileSize)
                 {
-                    if (esbRsp.IsExist((int)EsbFieldDef.ChixStreamingFieldBodyResponse))
+                    if (esb != null && esbRsp.IsExist((int)EsbFieldDef.ChixStreamingFieldBodyResponse))
                     {
                         esb.MsgBody = esbRsp.MsgBody;
                     }
@@ -776,6 +776,7 @@ namespace Alnonex.Framework.Communication
                 log.WriteLog(HSLogLevel.ERROR, errLocation, logInfo);
                 throw new FileServiceException((int)FileServiceErrorNo.GetFileSizeError, errInfo);
             }
+            t2.ReleaseT2UnPacker(unpack);
             filePiece.FileSize = filesize;
             filePiece.PieceSize = pieceSize;
             filePiece.PieceData = piecedata;
