@@ -852,11 +852,10 @@ namespace Alnonex.Framework.Communication
                 typeName = propertyType.Name;
                 if (propertyType.IsValueType)
                 {
-                    // Int64 and UInt64 are sent as 'I' here, while the cached path sends them as
-                    // 'L'.
+                    // Int64 and UInt64 are sent as 'L' here, as in the cached path.
                     if (StartsWith(typeName, "I") || StartsWith(typeName, "U"))
                     {
-                        packer.AddField(pName, (sbyte)'I', proInfo.GetValue(obj, BindingFlags.Instance | BindingFlags.Public, null, null, null));
+                        packer.AddField(pName, typeName.Contains("64") ? (sbyte)'L' : (sbyte)'I', proInfo.GetValue(obj, BindingFlags.Instance | BindingFlags.Public, null, null, null));
                     }
                     //System.DateTime
                     else if (StartsWith(typeName, "Da"))
@@ -975,8 +974,8 @@ namespace Alnonex.Framework.Communication
         }
 
         /// <summary>
-        /// The element type is taken from element 0, so a null first element throws, and the error
-        /// is wrapped below. Null or empty arrays write no field at all, so on read the property
+        /// The element type is taken from element 0, or from the array type when element 0 is
+        /// null. Null or empty arrays write no field at all, so on read the property
         /// keeps its current value.
         /// </summary>
         private void SerializeArray(object obj, PropertyInfo pro, IT2Packer packer)
@@ -989,7 +988,8 @@ namespace Alnonex.Framework.Communication
                 {
                     return;
                 }
-                Type elementType = array.GetValue(0).GetType();
+                object firstItem = array.GetValue(0);
+                Type elementType = firstItem != null ? firstItem.GetType() : array.GetType().GetElementType();
                 arrPacker = GetT2Packer();
                 arrPacker.BeginPack();
                 if (elementType.IsClass)
@@ -1089,7 +1089,7 @@ namespace Alnonex.Framework.Communication
                 {
                     return;
                 }
-                Type elementType = genericList[0].GetType();
+                Type elementType = genericList[0] != null ? genericList[0].GetType() : pro.PropertyType.GetGenericArguments()[0];
                 genericPacker = GetT2Packer();
                 genericPacker.BeginPack();
                 if (elementType.IsClass)
