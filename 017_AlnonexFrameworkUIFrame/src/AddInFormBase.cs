@@ -99,7 +99,9 @@ namespace Alnonex.Framework.UIFrame
 
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
             this.toolTipBase = new Alnonex.Framework.HSControls.hsToolTip();
+            this.components.Add(this.toolTipBase);
             this.SuspendLayout();
             // 
             // toolTipBase
@@ -544,6 +546,10 @@ namespace Alnonex.Framework.UIFrame
                             if (crtl != null && crtl is IHSControlScaleBase)
                             {
                                 (crtl as IHSControlScaleBase).ControlScale(scaleFactor);
+                                if (allCtrlOriginalSizes.ContainsKey(crtl))
+                                {
+                                    nextCtrlIdx += 2;
+                                }
                                 continue;
                             }
 
