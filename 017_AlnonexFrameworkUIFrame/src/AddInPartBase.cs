@@ -709,6 +709,10 @@ namespace Alnonex.Framework.UIFrame
                             if (con != null && con is IHSControlScaleBase)
                             {
                                 ((IHSControlScaleBase)con).ControlScale(size);
+                                if (tagFactor.ContainsKey(con))
+                                {
+                                    K += 2;
+                                }
                                 continue;
                             }
 
@@ -1084,7 +1088,9 @@ namespace Alnonex.Framework.UIFrame
                 return;
             }
 
-            this.Parent.Parent.Parent.FindForm().Move += new EventHandler(this.AddInPartBase_Move);
+            Form moveForm = this.Parent.Parent.Parent.FindForm();
+            moveForm.Move += new EventHandler(this.AddInPartBase_Move);
+            this.Disposed += delegate { moveForm.Move -= new EventHandler(this.AddInPartBase_Move); };
 
             if (this.addInContainer != null)
             {
