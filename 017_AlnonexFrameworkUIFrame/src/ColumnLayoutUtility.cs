@@ -207,6 +207,9 @@ namespace Alnonex.Framework.UIFrame
 
                         dgvColumn.HeaderText = string.IsNullOrWhiteSpace(column.HeaderText) ? column.Name : column.HeaderText;
                         dgvColumn.Visible = column.Visible;
+                        // Columns come in ascending DisplayIndex order, so a saved index past the
+                        // grid's last column (1-based or with gaps) is taken as the last place.
+                        dgvColumn.DisplayIndex = Math.Min(column.DisplayIndex, targetGrid.Columns.Count - 1);
                         if (setWidth)
                         {
                             SetColumnWidthFromCfg(dgvColumn, column);
