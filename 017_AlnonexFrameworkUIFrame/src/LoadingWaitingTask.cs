@@ -152,12 +152,18 @@ namespace Alnonex.Framework.UIFrame
         }
 
         /// <summary>
-        /// Runs on the worker thread. Cleanup here is reached only if taskMethod returns; after
+        /// Runs on the worker thread. Cleanup here is reached if taskMethod returns or throws; after
         /// Abort, StopTask does the cleanup itself.
         /// </summary>
         private void TaskTargetMethod(object taskArgs)
         {
-            taskMethod((LoadingWaitingTaskInfo<TArgs>)taskArgs);
+            try
+            {
+                taskMethod((LoadingWaitingTaskInfo<TArgs>)taskArgs);
+            }
+            catch (Exception)
+            {
+            }
             AfterStopTask();
         }
 
