@@ -73,7 +73,10 @@ namespace Alnonex.Framework.UpgradeManager
 
             if (null != monitor)
             {
-                monitor = null;
+                lock (monitor)
+                {
+                    stopLog = true;
+                }
             }
         }
 
