@@ -153,6 +153,18 @@ namespace Alnonex.Framework.Tests
             Assert.Equal("否", BaseDateService.queryBbsSubEntry(new QuerySubEntryReq { dictEntry = entry }, out count).subEntryInfoList.Single().subEntryName);
         }
 
+        [Fact]
+        public void DictionarySubEntryTakesAnEnglishDescriptionOfUpToNinetyBytes()
+        {
+            string entry = Replies.Unique(6);
+            using (new Replies((Action<Form>)(f => { Replies.Set(f, "txtDicSubId", "1"); Replies.Set(f, "txtDicSubCnExplain", "是"); Replies.Set(f, "txtDicSubEnExplain", "yes, the answer is affirmative");
+                Replies.Click(f, "toolBtnPostAudit"); if (f.DialogResult != DialogResult.OK) f.Close(); }), DialogResult.OK))
+            using (var form = new DictionarySubModifyForm(FormState.Add, null, entry))
+                Assert.Equal(DialogResult.OK, form.ShowDialog());
+            long count;
+            Assert.Equal("yes, the answer is affirmative", BaseDateService.queryBbsSubEntry(new QuerySubEntryReq { dictEntry = entry }, out count).subEntryInfoList.Single().subEntryEnName);
+        }
+
         /// <summary>Adds an error number through its dialog, as its list page would.</summary>
         private static long AddError(string info)
         {
@@ -453,6 +465,34 @@ namespace Alnonex.Framework.Tests
             using (new Replies(DialogResult.Yes, DialogResult.OK))
                 Replies.Click(view, "btnDelete");
             Assert.Empty(Replies.Column(QueryNotices(view, title), "colNoticeTitle"));
+        }
+
+        /// <summary>Job 1: a new search on 产品科目管理 made from a later page starts on its first page.</summary>
+        [Fact]
+        public void SubjectConfigQueriedFromALaterPageShowsTheFirstPage()
+        {
+            Control view = client.Open("产品科目管理");
+            string[] codes = { Replies.Unique(8), Replies.Unique(8) };
+            foreach (string code in codes)
+                using (new Replies((Action<Form>)(f => { Replies.Set(f, "txtSubjectCode", code); Replies.Set(f, "txtSubjectName", "应付账款"); Replies.Set(f, "cmbSubjectDc", "0", "Data"); Replies.Click(f, "toolBtnSave"); }), DialogResult.OK))
+                    Replies.Click(view, "toolBtnAdd");
+            hsPager pager = Replies.Get<hsPager>(view, "hsPager1");
+            pager.PageSize = 1;
+            try
+            {
+                Replies.Set(view, "txtSubjectConfigCode", "");
+                Replies.Click(view, "toolBtnQuery");
+                pager.GoToPage(2);
+                Assert.Equal(2, pager.CurrentPageIndex);
+                // a new search starts on its first page
+                Replies.Set(view, "txtSubjectConfigCode", codes[0]);
+                Replies.Click(view, "toolBtnQuery");
+                Assert.Equal(new[] { codes[0] }, Replies.Column(Replies.Get<DataGridView>(view, "dgvSubjectConfig"), "subjectConfigCode"));
+            }
+            finally
+            {
+                ClosePage("产品科目管理");
+            }
         }
 
         // Rules and error paths the jobs rest on
