@@ -29,6 +29,7 @@ namespace Alnonex.Framework.AddIns
         protected override void OnLoad(EventArgs e)
         {
             InitForm();
+            base.OnLoad(e);
         }
 
         private void toolBtnCancel_Click(object sender, EventArgs e)
