@@ -194,6 +194,40 @@ namespace Alnonex.Framework.Tests
         }
 
         [Fact]
+        public void OutsideOpinionsBatchWithAListedFileStillListsTheOtherFiles()
+        {
+            string first = Path.Combine(Path.GetTempPath(), "hj09外部意见" + Guid.NewGuid().ToString("N").Substring(0, 6) + ".pdf");
+            string second = Path.Combine(Path.GetTempPath(), "hj09外部意见" + Guid.NewGuid().ToString("N").Substring(0, 6) + ".pdf");
+            File.WriteAllText(first, "%PDF-1.4 outside opinion");
+            File.WriteAllText(second, "%PDF-1.4 outside opinion 2");
+            string[] listed = null;
+            using (var form = new OuterSuggestionForm(Project("示例四期应急报送项目")))
+            using (var acts = new Replies((Action<Form>)(f =>
+            {
+                Replies.Click(f, "btnAdd");
+                Replies.Click(f, "btnAdd");
+                listed = Replies.Column(Replies.Get<DataGridView>(f, "dgvUpFileList"), "filePath");
+                f.Close();
+            }), (Action<Form>)(batch =>
+            {
+                Dialogs.Call(batch, "llbAddFile_Click", batch, EventArgs.Empty);
+                Replies.Click(batch, "btnUpLoad");
+            }), Replies.ChooseFile(first), DialogResult.Yes, (Action<Form>)(batch =>
+            {
+                Dialogs.Call(batch, "llbAddFile_Click", batch, EventArgs.Empty);
+                Dialogs.Call(batch, "llbAddFile_Click", batch, EventArgs.Empty);
+                Replies.Click(batch, "btnUpLoad");
+            }), Replies.ChooseFile(first), Replies.ChooseFile(second), DialogResult.Yes, DialogResult.OK))
+            {
+                form.ShowDialog();
+                Assert.Contains(acts.Texts, t => t.Contains("文件已存在"));
+            }
+            File.Delete(first);
+            File.Delete(second);
+            Assert.Equal(new[] { first, second }, listed);
+        }
+
+        [Fact]
         public void DirectInvestorApplicationIsSavedEditedConfirmedAndSubmittedForReview()
         {
             Control view = client.Open("新增定向投资者申请单");
