@@ -570,6 +570,40 @@ namespace Alnonex.Framework.Tests
             }
         }
 
+        [Fact]
+        public void DisclosureAttachmentBatchWithAListedFileStillListsTheOtherFiles()
+        {
+            string first = Path.Combine(Path.GetTempPath(), "hj10定向披露" + Guid.NewGuid().ToString("N").Substring(0, 6) + ".pdf");
+            string second = Path.Combine(Path.GetTempPath(), "hj10定向披露" + Guid.NewGuid().ToString("N").Substring(0, 6) + ".pdf");
+            File.WriteAllText(first, "%PDF-1.4 directed disclosure");
+            File.WriteAllText(second, "%PDF-1.4 directed disclosure 2");
+            string[] listed = null;
+            using (var form = new InfoDiscclosureForm(1, 0))
+            using (var acts = new Replies((Action<Form>)(f =>
+            {
+                Replies.Click(f, "btnUp");
+                Replies.Click(f, "btnUp");
+                listed = Replies.Column(Replies.Get<DataGridView>(f, "dgvUpFileList"), "filePath");
+                f.Close();
+            }), (Action<Form>)(up =>
+            {
+                Dialogs.Call(up, "toolBtnAdd_Click", up, EventArgs.Empty);
+                Dialogs.Call(up, "toolBtnUpLoad_Click", up, EventArgs.Empty);
+            }), Replies.ChooseFile(first), (Action<Form>)(up =>
+            {
+                Dialogs.Call(up, "toolBtnAdd_Click", up, EventArgs.Empty);
+                Dialogs.Call(up, "toolBtnAdd_Click", up, EventArgs.Empty);
+                Dialogs.Call(up, "toolBtnUpLoad_Click", up, EventArgs.Empty);
+            }), Replies.ChooseFile(first), Replies.ChooseFile(second), DialogResult.OK))
+            {
+                form.ShowDialog();
+                Assert.Contains(acts.Texts, t => t.Contains("文件已存在"));
+            }
+            File.Delete(first);
+            File.Delete(second);
+            Assert.Equal(new[] { first, second }, listed);
+        }
+
         /// <summary>The filed project of that name, as the project list pages query it (QUERY_REPLENISH_FILE).</summary>
         internal static PeaProject Project(string name)
         {
