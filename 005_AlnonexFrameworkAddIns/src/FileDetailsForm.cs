@@ -171,7 +171,7 @@ namespace Alnonex.Framework.AddIns
             // Whole percent done. For example, DoneLength 512 of FileSize 2048 gives 25. The value
             // stays within the bar's 0 to 100 range only while DoneLength does not exceed
             // FileSize.
-            this.progressBar1.Value = int.Parse((pieceDoneInfo.DoneLength * 100 / pieceDoneInfo.FileSize).ToString());
+            this.progressBar1.Invoke((MethodInvoker)delegate { this.progressBar1.Value = int.Parse((pieceDoneInfo.DoneLength * 100 / pieceDoneInfo.FileSize).ToString()); });
             return 0;
         }
 
