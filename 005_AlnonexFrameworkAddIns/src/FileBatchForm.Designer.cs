@@ -465,7 +465,7 @@ namespace Alnonex.Framework.AddIns
         /// <param name="e"></param>
         private void dgvUpFileList_CellContentClick(object sender, DataGridViewCellEventArgs e)//删除一行
         {
-            if ("tbnDel".Equals(dgvUpFileList.Columns[e.ColumnIndex].Name))
+            if (e.RowIndex >= 0 && "tbnDel".Equals(dgvUpFileList.Columns[e.ColumnIndex].Name))
             {
                 bool flag = MsgBoxUtility.ShowConfirmYesNo("您确定要删除该行记录");
                 if (flag)
