@@ -659,7 +659,7 @@ namespace Alnonex.Framework.AddIns
         {
             // Handles clicks on the delete link only. The row is removed locally, and the server
             // sees the change on the next save or submit.
-            if ("btnDel".Equals(this.dgvUpFileList.Columns[e.ColumnIndex].Name))
+            if (e.RowIndex >= 0 && "btnDel".Equals(this.dgvUpFileList.Columns[e.ColumnIndex].Name))
             {
                 bool IsConfirm = MsgBoxUtility.ShowConfirmYesNo("您确定要删除该行记录");
                 if (IsConfirm)
