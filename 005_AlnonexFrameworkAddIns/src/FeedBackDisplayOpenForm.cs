@@ -112,7 +112,7 @@ namespace Alnonex.Framework.AddIns
 
         private void dgvUpFileList_CellContentClick_1(object sender, DataGridViewCellEventArgs e)
         {
-            if ("btnDel".Equals(dgvUpFileList.Columns[e.ColumnIndex].Name))
+            if (e.ColumnIndex >= 0 && e.RowIndex >= 0 && "btnDel".Equals(dgvUpFileList.Columns[e.ColumnIndex].Name))
             {
                 // Rows loaded from the server never enter fileIdList. For them Remove finds no key
                 // and returns false without error, and only the grid row goes.
