@@ -104,7 +104,7 @@ namespace Alnonex.Framework.AddIns
         private void dgvUpFileList_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
             // Only clicks in the delete button column act; other cell clicks are ignored.
-            if ("btnDel".Equals(this.dgvUpFileList.Columns[e.ColumnIndex].Name))
+            if (e.ColumnIndex >= 0 && e.RowIndex >= 0 && "btnDel".Equals(this.dgvUpFileList.Columns[e.ColumnIndex].Name))
             {
                 // Read billId from the current row before the row is removed.
                 this.fileIdList.Remove(this.dgvUpFileList.CurrentRow.Cells["billId"].Value.ToString());
