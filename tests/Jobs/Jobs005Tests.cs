@@ -378,6 +378,54 @@ namespace Alnonex.Framework.Tests
         }
 
         [Fact]
+        public void FeedbackLetterBatchWhoseSubmitFailsStaysOpen()
+        {
+            string letter = Path.Combine(Path.GetTempPath(), "hj05反馈函" + Guid.NewGuid().ToString("N").Substring(0, 6) + ".pdf");
+            File.WriteAllText(letter, "%PDF-1.4 feedback letter");
+            Control view = client.Open("报送项目审核管理");
+            DialogResult afterSubmit = DialogResult.None;
+            using (var steps = new Replies(Do(form =>
+            {
+                Replies.Click(form, "uploadBtn");
+                // the visible 提交 (tsbSave) of the batch has no project to submit for
+                Replies.Click(form, "tsbSave");
+                afterSubmit = form.DialogResult;
+                Replies.Click(form, "tsbCancel");
+            }), Do(files =>
+            {
+                Dialogs.Call(files, "llbAddFile_Click", files, EventArgs.Empty);
+                Replies.Click(files, "btnUpLoad");
+            }), Replies.ChooseFile(letter), DialogResult.Yes, DialogResult.Yes, DialogResult.OK))
+            {
+                Replies.Click(view, "tsbFKHPeaOpen");
+                Assert.Contains(steps.Texts, t => t.Contains("反馈函上传提交失败"));
+            }
+            File.Delete(letter);
+            Assert.NotEqual(DialogResult.OK, afterSubmit);
+        }
+
+        [Fact]
+        public void UploadOfAFileWhoseNameIsTooLongEndsWithoutSuccess()
+        {
+            string file = Path.Combine(Path.GetTempPath(), new string('长', 34) + Guid.NewGuid().ToString("N").Substring(0, 6) + ".pdf");
+            File.WriteAllText(file, "%PDF-1.4 long name");
+            using (var form = new AddIns.FileBatchForm(20, 1, null, AddIns.CrmwBaseUtil.PEA_OPEN_TYPE_CALL))
+            using (var steps = new Replies(Do(files =>
+            {
+                Dialogs.Call(files, "llbAddFile_Click", files, EventArgs.Empty);
+                Replies.Click(files, "btnUpLoad");
+                Replies.Wait(() => Replies.Get<Control>(files, "btnUpLoad").Enabled || files.DialogResult == DialogResult.OK);
+                if (files.DialogResult != DialogResult.OK) files.Close();
+            }), Replies.ChooseFile(file), DialogResult.Yes, DialogResult.OK))
+            {
+                Assert.NotEqual(DialogResult.OK, form.ShowDialog());
+                Assert.Contains(steps.Texts, t => t.Contains("文件名过长"));
+                Assert.Empty(form.fileIdList);
+            }
+            File.Delete(file);
+        }
+
+        [Fact]
         public void ReturnedMaterialIsModifiedWithAFileAndItsDetailListsTheFile()
         {
             string material = Path.Combine(Path.GetTempPath(), "hj05备案材料" + Guid.NewGuid().ToString("N").Substring(0, 6) + ".pdf");
