@@ -181,9 +181,9 @@ namespace Alnonex.Framework.AddIns
             string createTime = this.dgvSingleEnter.SelectedRows[0].Cells["createTime"].Value.ToString();
             disInfo.createTime = Int64.Parse(createTime);
             //披露复核人所属机构编号
-            disInfo.clnDisAuditMemCode = this.dgvSingleEnter.SelectedRows[0].Cells["clnDisAuditMemCode"].Value.ToString();
+            disInfo.clnDisAuditMemCode = Convert.ToString(this.dgvSingleEnter.SelectedRows[0].Cells["clnDisAuditMemCode"].Value);
             //披露复核人编号
-            disInfo.clnDisAuditOperCode = this.dgvSingleEnter.SelectedRows[0].Cells["clnDisAuditOperCode"].Value.ToString();
+            disInfo.clnDisAuditOperCode = Convert.ToString(this.dgvSingleEnter.SelectedRows[0].Cells["clnDisAuditOperCode"].Value);
             //复核日期
             string auditDate = this.dgvSingleEnter.SelectedRows[0].Cells["auditDate"].Value.ToString();
             disInfo.auditDate = Int64.Parse(auditDate);
@@ -193,7 +193,7 @@ namespace Alnonex.Framework.AddIns
             //复核状态
             disInfo.clnDisAuditStatus = this.dgvSingleEnter.SelectedRows[0].Cells["clnDisAuditStatus"].Value.ToString();
             //披露评语
-            disInfo.clnDisAuditReply = this.dgvSingleEnter.SelectedRows[0].Cells["clnDisAuditReply"].Value.ToString();
+            disInfo.clnDisAuditReply = Convert.ToString(this.dgvSingleEnter.SelectedRows[0].Cells["clnDisAuditReply"].Value);
             //披露类型
             disInfo.clnDisType = this.dgvSingleEnter.SelectedRows[0].Cells["clnDisType"].Value.ToString();
             return disInfo;
