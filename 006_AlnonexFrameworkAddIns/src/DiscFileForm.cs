@@ -89,10 +89,10 @@ namespace Alnonex.Framework.AddIns
             if (e.RowIndex < 0) return;
             //获取当前行信息
             //fileID,fileName
-            string fileID = dgvUpFileList.SelectedRows[0].Cells["fileId"].Value.ToString();
+            string fileID = dgvUpFileList.Rows[e.RowIndex].Cells["fileId"].Value.ToString();
             // The cell names "fileId" and "fileName" must match the designer column Names, or the
             // lookup throws.
-            string fileName = dgvUpFileList.SelectedRows[0].Cells["fileName"].Value.ToString();
+            string fileName = dgvUpFileList.Rows[e.RowIndex].Cells["fileName"].Value.ToString();
 
             //文件预览
             if (("btnView").Equals(dgvUpFileList.Columns[e.ColumnIndex].Name))
