@@ -157,8 +157,8 @@ namespace Alnonex.Framework.AddIns
             // Only the link column opens the attachment dialog; clicks in other cells are ignored.
             if ("operate".Equals(dgvDisclosureGrid.Columns[e.ColumnIndex].Name))
             {
-                string id = "" + dgvDisclosureGrid.SelectedRows[0].Cells["clnDisId"].Value;
-                string noticeTitle = "" + dgvDisclosureGrid.SelectedRows[0].Cells["clnDisTitle"].Value;
+                string id = "" + dgvDisclosureGrid.Rows[e.RowIndex].Cells["clnDisId"].Value;
+                string noticeTitle = "" + dgvDisclosureGrid.Rows[e.RowIndex].Cells["clnDisTitle"].Value;
                 CLNDisclosureFileForm fileForm = new CLNDisclosureFileForm(noticeTitle,id);
                 fileForm.Text = "附件查看";
                 fileForm.ShowDialog();
