@@ -301,7 +301,7 @@ namespace Alnonex.Framework.AddIns
 
             if ("operate".Equals(this.dgvInfoQueryGrid.Columns[e.ColumnIndex].Name))
             {
-                DiscFileForm discFileForm = new DiscFileForm(this.dgvInfoQueryGrid.SelectedRows[0].Cells["title"].Value.ToString(), this.dgvInfoQueryGrid.SelectedRows[0].Cells["applyId"].Value.ToString());
+                DiscFileForm discFileForm = new DiscFileForm(this.dgvInfoQueryGrid.Rows[e.RowIndex].Cells["title"].Value.ToString(), this.dgvInfoQueryGrid.Rows[e.RowIndex].Cells["applyId"].Value.ToString());
                 discFileForm.Text = "附件查看";
                 discFileForm.ShowDialog();
             }
