@@ -367,7 +367,7 @@ namespace Alnonex.Framework.AddIns
                 {
                     // The id comes from the hidden "fileId" column by name, so renaming that
                     // column breaks this lookup.
-                    string fileId = dgvAttachList.SelectedRows[0].Cells["fileId"].Value.ToString();
+                    string fileId = dgvAttachList.Rows[e.RowIndex].Cells["fileId"].Value.ToString();
                     FileUploadAndDownloadHelper.ViewAttachFile(fileId);
                 }
                 catch (Exception ep)
