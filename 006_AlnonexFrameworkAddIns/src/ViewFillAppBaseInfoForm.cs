@@ -291,11 +291,10 @@ namespace Alnonex.Framework.AddIns {
             // the same row are ignored.
             if ("operate".Equals(this.dgvAttachList.Columns[e.ColumnIndex].Name)){
                 try {
-                    // The file id is read from the first selected row, not from e.RowIndex. Any
-                    // failure, such as an empty selection, a missing "fileId" cell, a null value
-                    // or an error from the viewer, is reported in an error box instead of being
-                    // thrown.
-                    string fileId = this.dgvAttachList.SelectedRows[0].Cells["fileId"].Value.ToString();
+                    // The file id is read from e.RowIndex, the row clicked. Any failure, such as
+                    // a missing "fileId" cell, a null value or an error from the viewer, is
+                    // reported in an error box instead of being thrown.
+                    string fileId = this.dgvAttachList.Rows[e.RowIndex].Cells["fileId"].Value.ToString();
                     FileUploadAndDownloadHelper.ViewAttachFile(fileId);
                 }catch(Exception ex){
                     MsgBoxUtility.ShowError(ex.Message);
