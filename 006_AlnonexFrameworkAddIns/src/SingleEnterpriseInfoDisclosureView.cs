@@ -653,7 +653,7 @@ namespace Alnonex.Framework.AddIns
 
                 if (!string.IsNullOrWhiteSpace(title))
                 {
-                    data += "TITLE like '%" + escapeSqlValue(title) + "%'";
+                    data += "TITLE like '%" + System.Security.SecurityElement.Escape(escapeSqlValue(title)) + "%'";
                     BSql = true;
                 }
                 if (!string.IsNullOrWhiteSpace(status))
