@@ -443,6 +443,58 @@ namespace Alnonex.Framework.Tests
             }
         }
 
+        /// <summary>修改 of an application held (暂存) that keeps its title saves it: the title check does not count the
+        /// application itself.</summary>
+        [Fact]
+        public void ApplicationIsModifiedUnderItsOwnTitle()
+        {
+            Control view = client.Open("单笔企业信息披露主界面");
+            string title = "挂牌文件" + Replies.Unique(8);
+            string pdf = System.IO.Path.Combine(System.IO.Path.GetTempPath(), title + ".pdf");
+            System.IO.File.WriteAllText(pdf, "%PDF-1.4\n%%EOF\n");
+            Action<Form> category = f =>
+            {
+                TreeView tree = Replies.Get<TreeView>(f, "treeInfoType");
+                tree.SelectedNode = tree.Nodes.Cast<TreeNode>().SelectMany(n => n.Nodes.Cast<TreeNode>()).First(n => n.Text == "其他与挂牌相关的事项");
+                Replies.Click(f, "btnConfirm");
+            };
+            Action<Form> fill = f =>
+            {
+                Replies.Set(f, "txtTitle", title);
+                Replies.Get<CheckBox>(f, "chkPrivate").Checked = true;
+                Replies.Click(f, "btnSelectInfoTarget");
+                Replies.Get<CheckBox>(f, "chkIsNotCronDisclosure").Checked = true;
+                Replies.Set(f, "cmbBondType", "3");
+                Replies.Set(f, "txtBondFullName", "示例实业有限公司2026年度第一期超短期融资券");
+                Replies.Set(f, "txtContactName", "张三");
+                Replies.Set(f, "txtContactPhone", "13800000000");
+                Replies.Set(f, "txtContactTelAreaCode", "010", "Text");
+                Replies.Set(f, "txtContactTelAreaNumber", "12345678", "Text");
+                Replies.Click(f, "btnAdd");
+                Replies.Click(f, "btnSubmit");
+            };
+            Action<Form> target = f =>
+            {
+                DataGridView bonds = Replies.Get<DataGridView>(f, "dgvBondQueryGrid");
+                Replies.ClickCell(bonds, bonds.Columns["ischeck"].Index, 0);
+                Replies.Click(f, "bntSave");
+            };
+            using (new Replies(category, fill, target, DialogResult.OK, Replies.ChooseFile(pdf)))
+                Replies.Click(view, "toolBtnAdd");
+            DataGridView grid = Replies.Get<DataGridView>(view, "dgvSingleEnter");
+            Replies.Set(view, "txtTitle", title);
+            Replies.Click(view, "tsbQuery");
+            grid.ClearSelection();
+            grid.Rows[0].Selected = true;
+            using (var replies = new Replies((Action<Form>)(f => Replies.Click(f, "btnSubmit"))))
+            {
+                Replies.Click(view, "tsbModify");
+                Assert.StartsWith("FillApplicationBasicInfoForm", replies.Texts.Single());
+            }
+            Replies.Click(view, "tsbQuery");
+            Assert.Equal(new[] { title }, Replies.Column(grid, "title"));
+        }
+
         [Fact]
         public void PricingValuationMatrixIsImportedReviewedAndDeleted()
         {
