@@ -403,10 +403,9 @@ namespace Alnonex.Framework.AddIns
                 return;
             }
             BookPrepareReq prepReq = new BookPrepareReq();
-            ReqHdr reqHdr = BBsDataHandler.CreateReqHdr(FunctionNo.QUERY_PLACING_RESULT, true);
+            ReqHdr reqHdr = BBsDataHandler.CreateReqHdr(FunctionNo.BBS_PREPARE_MANAGER_CONFIRM, true);
             prepReq.reqHdr = reqHdr;
-            // This blocks the UI for up to 10000 ms. The request header is built from a different
-            // function number than the one sent. This assumes result and respHdr are non-null.
+            // This blocks the UI for up to 10000 ms. This assumes result and respHdr are non-null.
             BookPrepareResp result = BBsDataHandler.SynSendRequest<BookPrepareReq, BookPrepareResp>(FunctionNo.BBS_PREPARE_MANAGER_CONFIRM, prepReq, 10000);
             if (!string.IsNullOrEmpty(result.respHdr.errorInfo))
             {
