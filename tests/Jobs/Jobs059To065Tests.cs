@@ -59,6 +59,24 @@ namespace Alnonex.Framework.Tests
             File.Delete(file);
         }
 
+        /// <summary>Job 59: 发行方案管理 also lists under a culture whose short dates use dots (de-DE).</summary>
+        [Fact]
+        public void IssuancePlansAreListedUnderADottedDateCulture()
+        {
+            CultureInfo before = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                Control view = client.Open("发行方案管理");
+                DataGridView grid = Replies.Get<DataGridView>(view, "issueDgv");
+                Assert.Equal(new[] { "示例实业有限公司2026年度第一期超短期融资券" }, QueryPlans(view, grid, "示例证券股份有限公司"));
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = before;
+            }
+        }
+
         /// <summary>
         /// Job 60: an enquiry invitation on 询价邀请 is replied (回复询价: the communication is required) and its reply
         /// shown (查看回复信息); a replied invitation is not replied again.
