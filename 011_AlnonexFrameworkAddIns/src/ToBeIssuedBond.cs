@@ -177,6 +177,8 @@ namespace Alnonex.Framework.AddIns
         {
             try
             {
+                if (bResetPage)
+                    QueryPageUtiliy.ResetPage(this.hsPager);
                 var queryReq = new QueryCanOpBondsReq();
                 // The pager is passed in so the request header carries its current page position.
                 var reqhdr = BBsDataHandler.CreateReqHdr(this.hsPager, FunctionNo.BBS_QUERY_CAN_OP_BONDS, true);
