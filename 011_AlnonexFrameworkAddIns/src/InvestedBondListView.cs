@@ -61,6 +61,8 @@ namespace Alnonex.Framework.AddIns
         {
             try
             {
+                if (bResetPage)
+                    QueryPageUtiliy.ResetPage(this.hsPager);
                 var req = new QueryCanOpBondsReq();
                 var reqHdr = BBsDataHandler.CreateReqHdr(this.hsPager, FunctionNo.BBS_QUERY_CAN_OP_BONDS, false);
                 req.reqHdr = reqHdr;
