@@ -77,8 +77,8 @@ namespace Alnonex.Framework.AddIns
 
         /// <summary>
         /// The flag "1" means approve and "2" means reject, and it is sent unchanged as
-        /// confirmResult. The comment is sent untrimmed. On failure the dialog stays open and this
-        /// method shows nothing.
+        /// confirmResult. The comment is sent untrimmed. On failure the dialog stays open and the
+        /// server's error is shown.
         /// </summary>
         private void check(string flag)
         {
@@ -102,6 +102,10 @@ namespace Alnonex.Framework.AddIns
                 MsgBoxUtility.ShowTips(MsgStrUtility.TipReqSucessNeedNotAudit);
                 Close();
                 DialogResult = System.Windows.Forms.DialogResult.OK;
+            }
+            else
+            {
+                MsgBoxUtility.ShowError(errorMsg);
             }
         }
 
