@@ -510,6 +510,27 @@ namespace Alnonex.Framework.Tests
             File.Delete(second);
         }
 
+        /// <summary>变更白名单协议 opens with the agreement's kind chosen, so a file added there is submitted as the change.</summary>
+        [Fact]
+        public void ChangedAgreementIsSubmitted()
+        {
+            string first = Pdf(), second = Pdf();
+            Agreement agreement = Add(first);
+            Action<Form> change = f =>
+            {
+                Replies.Click(f, "btnAdd");
+                Replies.Get<DataGridView>(f, "dgvAttachList").Rows[0].Selected = true;
+                Replies.Click(f, "hsFunctionToolStripButton1");
+            };
+            using (var replies = new Replies(change, Replies.ChooseFile(second), DialogResult.OK))
+            {
+                Assert.Equal(DialogResult.OK, new OperForm("change", agreement).ShowDialog());
+                Replies.Expect(replies.Texts, "变更白名单协议", "选择文件上传", "操作成功");
+            }
+            File.Delete(first);
+            File.Delete(second);
+        }
+
         /// <summary>
         /// 新增白名单协议 asks for a product, then for a selected file; a file that cannot be uploaded is named and nothing is
         /// kept.
