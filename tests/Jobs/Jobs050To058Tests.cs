@@ -574,6 +574,31 @@ namespace Alnonex.Framework.Tests
             });
         }
 
+        /// <summary>新增计划发行项目 refuses a planned amount of 0 that carries decimals too.</summary>
+        [Fact]
+        public void PlannedIssuanceProjectRefusesAZeroAmountWithDecimals()
+        {
+            AsUnderwriter((other, view) =>
+            {
+                string name = "零" + Replies.Unique(8);
+                Action<Form> fill = f =>
+                {
+                    FillPlannedFields(f, name);
+                    Replies.Click(f, "btnAdd");
+                    DataGridView grid = Replies.Get<DataGridView>(f, "publisherGridView");
+                    // as a stored amount is loaded (six decimals)
+                    grid.Rows[0].Cells["planPublishAmount"].Value = 0.000000m;
+                    Replies.Click(f, "hsFunctionToolStripButton1");
+                    f.Close();
+                };
+                using (var replies = new Replies(fill, new Action<Form>(PickIssuer), DialogResult.OK))
+                {
+                    Replies.Click(view, "btnAdd");
+                    Replies.Expect(replies.Texts, "新增计划发行项目", "选择融资人", "计划发行金额不能为0");
+                }
+            });
+        }
+
         /// <summary>Fills in 新增计划发行项目, adds an issuer (选择融资人) with its planned amount and saves.</summary>
         private static void FillPlannedProject(Form form, string name)
         {
