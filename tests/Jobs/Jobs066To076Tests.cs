@@ -404,8 +404,18 @@ namespace Alnonex.Framework.Tests
             string accounts = null;
             Action<Form> pick = f => { Replies.Set(f, "txtMemCode", ClientFixture.MemCode); Replies.Click(f, "hbTrustAccountQuery"); accounts = Value(f, "txtTrustAccount"); f.Close(); };
             Action<Form> tickAll = f => { Replies.Click(f, "tbcCheck"); Replies.Click(f, "hfbSubmit"); };
-            using (new Replies(pick, tickAll))
-                ShowDialog(new OperatorManagerForm(BaseUtil.FormState.Add, null));
+            // the picker's columns come from its grid layout, kept per UI culture (AddIn.config's Language)
+            var culture = System.Threading.Thread.CurrentThread.CurrentUICulture;
+            System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo("zh-CN");
+            try
+            {
+                using (new Replies(pick, tickAll))
+                    ShowDialog(new OperatorManagerForm(BaseUtil.FormState.Add, null));
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentUICulture = culture;
+            }
             Assert.Equal("A000000001,A000000002", accounts);
         }
 
