@@ -288,14 +288,14 @@ namespace Alnonex.Framework.AddIns
             string[] acNames = taValueName.Split(',');
             // The account string and the name string are split independently, so entry i of one is
             // paired with entry i of the other. If the names hold fewer entries than the accounts,
-            // acNames[i] throws an IndexOutOfRangeException. If they hold more, the extra names
+            // the accounts without a name get an empty one. If they hold more, the extra names
             // are dropped.
             OperAccountInfo[] infos = new OperAccountInfo[acs.Length];
             for (int i = 0; i < acs.Length; i++)
             {
                 OperAccountInfo info = new OperAccountInfo();
                 info.trustAccount = acs[i];
-                info.trustAccountName = acNames[i];
+                info.trustAccountName = i < acNames.Length ? acNames[i] : string.Empty;
                 infos[i] = info;
             }
             return infos;
