@@ -318,6 +318,40 @@ namespace Alnonex.Framework.Tests
             Assert.Equal("3", OperatorAudits().Single(a => a.auditId == 1101).auditStatus);
         }
 
+        /// <summary>Job 72: a returned operator request whose account box is given one more account than it has names is resubmitted.</summary>
+        [Fact]
+        public void ReturnedOperatorRequestIsResubmittedWithAnAddedAccount()
+        {
+            string code = "op" + Replies.Unique(6);
+            Action<Form> fill = f => { Replies.Set(f, "txtOpCode", code); Replies.Set(f, "txtOpName", "账号操作员"); Replies.Set(f, "dicOrgType", "3", "Data");
+                Replies.Set(f, "txtMemCode", ClientFixture.MemCode); Replies.Set(f, "txtMemName", "示例交易中心"); Replies.Click(f, "hbTrustAccountQuery"); Replies.Click(f, "toolBtnPostAudit"); };
+            Action<Form> tickAll = f => { Replies.Click(f, "tbcCheck"); Replies.Click(f, "hfbSubmit"); };
+            // the picker's columns come from its grid layout, kept per UI culture (AddIn.config's Language)
+            var culture = System.Threading.Thread.CurrentThread.CurrentUICulture;
+            System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo("zh-CN");
+            try
+            {
+                using (new Replies(fill, tickAll, DialogResult.OK))
+                    ShowDialog(new OperatorManagerForm(BaseUtil.FormState.Add, null));
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentUICulture = culture;
+            }
+            OperatorAuditInfo audit = OperatorAudits().Single(a => a.operCode == code);
+            using (new Replies((Action<Form>)(f => Replies.Click(f, "hfbBack")), DialogResult.Yes, DialogResult.OK))
+                ShowDialog(new OperatorAuditDetailForm(audit));
+            string accounts = null;
+            Action<Form> resubmit = f => { accounts = Value(f, "txtTrustAccount"); Replies.Set(f, "txtTrustAccount", accounts + ",A000000009"); Replies.Click(f, "hfbMyAudit"); };
+            using (var steps = new Replies(resubmit, DialogResult.Yes, DialogResult.OK))
+            {
+                Assert.Equal(DialogResult.OK, ShowDialog(new MyOperatorAuditDetailForm(audit)));
+                Assert.Contains("操作成功", steps.Texts[2]);
+            }
+            Assert.Equal("A000000001,A000000002", accounts);
+            Assert.Equal("1", OperatorAudits().Single(a => a.operCode == code).auditStatus);
+        }
+
         /// <summary>Job 73: 操作员岗位设置 sends the ticked posts for review; a returned post request is withdrawn by its requester.</summary>
         [Fact]
         public void OperatorPostsAreSetAndAReturnedRequestWithdrawn()
