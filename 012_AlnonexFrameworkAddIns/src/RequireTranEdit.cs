@@ -345,7 +345,8 @@ namespace Alnonex.Framework.AddIns
                  }
                  catch (Exception ex)
                  {
-                     MsgBoxUtility.ShowTips("操作成功");
+                     MsgBoxUtility.ShowWarning(ex.Message);
+                     return;
                  }
              }
             if (flag == "2")
@@ -361,6 +362,11 @@ namespace Alnonex.Framework.AddIns
                 if (bl)
                 {
                     MsgBoxUtility.ShowTips(MsgStrUtility.TipReqSucessNeed);
+                }
+                else
+                {
+                    MsgBoxUtility.ShowWarning(errMsg);
+                    return;
                 }
             }
             if (flag == "3")
@@ -379,7 +385,8 @@ namespace Alnonex.Framework.AddIns
                 }
                 catch (Exception ex)
                 {
-                    MsgBoxUtility.ShowTips("操作成功");
+                    MsgBoxUtility.ShowWarning(ex.Message);
+                    return;
                 }
             }
             if (flag == "4")
@@ -396,6 +403,11 @@ namespace Alnonex.Framework.AddIns
                 if (bl)
                 {
                     MsgBoxUtility.ShowTips(MsgStrUtility.TipReqSucessNeed);
+                }
+                else
+                {
+                    MsgBoxUtility.ShowWarning(errMsg);
+                    return;
                 }
             }
             // This is reached only when every check above passed. On a modal form, setting
