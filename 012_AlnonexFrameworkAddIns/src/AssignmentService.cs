@@ -17,9 +17,13 @@ namespace Alnonex.Framework.AddIns
         {
             ReqHdr reqHdr = BBsDataHandler.CreateReqHdr(FunctionNo.SAVE_CLIENT_ASSIGNMENT,true);
             req.reqHdr = reqHdr;
-            // The response is discarded, so a failed save goes unreported.
+            // A server-side rejection is thrown, so the caller's catch reports it.
             SaveAssignmentResp resp = BBsDataHandler.SynSendRequest<SaveAssignmentReq, SaveAssignmentResp>(
                 FunctionNo.SAVE_CLIENT_ASSIGNMENT, req, 10000);
+            if (resp.respHdr != null && resp.respHdr.errorNo != 0)
+            {
+                throw new System.Exception(resp.respHdr.errorInfo);
+            }
         }
 
         public static Assignment queryOneAssignment(string requireNum)
