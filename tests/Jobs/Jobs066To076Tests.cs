@@ -224,6 +224,20 @@ namespace Alnonex.Framework.Tests
             Assert.Contains(amount.ToString(), Replies.Column(grid, "assiLimit"));
         }
 
+        /// <summary>转让需求管理: 修改 with no row listed asks for a row and opens no editor.</summary>
+        [Fact]
+        public void CenterModifyNeedsARow()
+        {
+            Control view = client.Open("转让需求管理");
+            Replies.Set(view, "productCode", "无此产品");
+            Replies.Click(view, "btnQuery");
+            using (var steps = new Replies(DialogResult.OK))
+            {
+                Replies.Click(view, "btnModify");
+                Assert.Single(steps.Texts);
+            }
+        }
+
         /// <summary>Adds a requirement on 转让需求管理 and submits it (复核中).</summary>
         private decimal SubmittedRequirement()
         {
