@@ -192,11 +192,10 @@ namespace Alnonex.Framework.AddIns
                 isRightsProduct.Checked = false;
             }
 
-            string rightsKindStr = element.rightsKind;
+            string rightsKindStr = element.rightsKind ?? string.Empty;
             // Contains does substring matching, so each right kind is detected anywhere in the
-            // combined string, and several boxes can be checked at once. rightsKind must be
-            // non-null here, or this call throws before any of the rights boxes or later fields
-            // are filled.
+            // combined string, and several boxes can be checked at once. A null rightsKind is
+            // treated as empty, so no box is checked.
             if (rightsKindStr.Contains(Alnonex.Framework.AddIns.Common.RightKind.RIGHT_KIND_1))
             {
                 rightsKind1.Checked = true;
