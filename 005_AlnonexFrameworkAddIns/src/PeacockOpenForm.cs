@@ -496,16 +496,22 @@ namespace Alnonex.Framework.AddIns
                     fiInfo = (FileInfo)kvp.Value;
                     string fileSize = Alnonex.Framework.Entity.FileUtility.GetFileSize(fiInfo.FileName);
                     // Duplicates are detected by file name alone, so the same name from different
-                    // folders is rejected. On a duplicate the whole loop stops. Files later in
-                    // this batch stay in fileIdList but get no grid row.
+                    // folders is rejected. A duplicate is skipped; later files of this batch still
+                    // get their grid rows.
+                    bool exists = false;
                     for (int i = 0; i < dgvUpFileList.RowCount; i++)
                     {
                         if (fileNameByPath(fiInfo.FileName).Equals(dgvUpFileList.Rows[i].Cells["filePath"].Value))
                         {
                             MsgBoxUtility.ShowTips("文件已存在，不能重复添加");
                             fileIdList.Remove(kvp.Key);
-                            return;
+                            exists = true;
+                            break;
                         }
+                    }
+                    if (exists)
+                    {
+                        continue;
                     }
 
                     int index = dgvUpFileList.Rows.Add();
