@@ -72,17 +72,23 @@ namespace Alnonex.Framework.AddIns
 
                     string fileSize = Alnonex.Framework.Entity.FileUtility.GetFileSize(fileInfo.FileName);//获取循环的文件大小
                     
+                    bool exists = false;
                     for (int i = 0; i < dgvUpFileList.RowCount; i++)
                     {
                         // Duplicates are matched on the bare file name, so the same name from two
-                        // folders counts as a duplicate. The return also skips every remaining
-                        // file in this selection.
+                        // folders counts as a duplicate. Only the duplicate is skipped, not the
+                        // remaining files in this selection.
                         if (fileNameByPath(fileInfo.FileName).Equals(dgvUpFileList.Rows[i].Cells["filePath"].Value))
                         {
                             MsgBoxUtility.ShowTips("文件已存在，不能重复添加");
                             fileIdList.Remove(fileEntity.Key);
-                            return;//文件已存在，不加入列表
+                            exists = true;
+                            break;//文件已存在，不加入列表
                         }
+                    }
+                    if (exists)
+                    {
+                        continue;
                     }
 
                     int idx = this.dgvUpFileList.Rows.Add();
