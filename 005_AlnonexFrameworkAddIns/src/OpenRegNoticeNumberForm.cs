@@ -115,6 +115,7 @@ namespace Alnonex.Framework.AddIns
                 {
                     fileInfo = (FileInfo)item.Value;
                     string strFileSize = FileUtility.GetFileSize(fileInfo.FileName);
+                    bool exists = false;
                     for (int i = 0; i < dgvUpFileList.RowCount; i++)
                     {
                         // Compares only the file name part against the grid column, so two files
@@ -123,11 +124,15 @@ namespace Alnonex.Framework.AddIns
                         {
                             MsgBoxUtility.ShowTips("文件已存在，不能重复添加");
                             // The entry was added to fileIdList above before this check, so it is
-                            // removed again here; the early return leaves any later items from the
-                            // same batch already added to fileIdList but not shown in the grid.
+                            // removed again here; later items of the same batch are still listed.
                             fileIdList.Remove(item.Key);
-                            return;
+                            exists = true;
+                            break;
                         }
+                    }
+                    if (exists)
+                    {
+                        continue;
                     }
 
                      int rowCounts = dgvUpFileList.RowCount;
