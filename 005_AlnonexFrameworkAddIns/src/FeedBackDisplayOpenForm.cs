@@ -77,6 +77,7 @@ namespace Alnonex.Framework.AddIns
                     string fileSize = FileUtility.GetFileSize(fileInfo.FileName);
 
                     //重复添加提示
+                    bool exists = false;
                     for (int i = 0; i < dgvUpFileList.RowCount; i++)
                     {
                         // A file counts as a duplicate when its bare file name matches a listed
@@ -88,8 +89,13 @@ namespace Alnonex.Framework.AddIns
                             // The entry was already copied into fileIdList above, so it is taken
                             // out again here to keep the dictionary and the grid in step.
                             fileIdList.Remove(entry.Key);
-                            return;
+                            exists = true;
+                            break;
                         }
+                    }
+                    if (exists)
+                    {
+                        continue;
                     }
                     //文件不重复时才添加到列表
                     int index = dgvUpFileList.Rows.Add();
