@@ -284,7 +284,7 @@ namespace Alnonex.Framework.AddIns
 
                         // With no files under the entry, the sign link is cleared so the signer
                         // cannot act on it.
-                        if (resp1.files.Length == 0)
+                        if (resp1.files == null || resp1.files.Length == 0)
                         {
                             opeanDetailDgv.Rows[i].Cells["kp"].Value = "";
                         }
