@@ -158,6 +158,23 @@ namespace Alnonex.Framework.Tests
             document.Dispose();
         }
 
+        /// <summary>A screen reporting progress past its count (an overshoot on the last step) fills the bar.</summary>
+        [Fact]
+        public void ProgressPastTheCountFillsTheBar()
+        {
+            Control screen = client.Open(GridScreen.Caption);
+            AddInContent content = client.Workspace.SmartParts.OfType<AddInPanel>().SelectMany(d => d.Contents.OfType<AddInContent>()).Single(c => c.AddPart == screen);
+            try
+            {
+                Dialogs.Call(content, "OnProgressChanged", screen, new DataEventArgs<ProgressData>(new ProgressData(11, 10, "加载")));
+                Assert.Equal(10, Replies.Get<ToolStripProgressBar>(content, "toolStripProgressBar").Value);
+            }
+            finally
+            {
+                content.Close();
+            }
+        }
+
         /// <summary>A client started as the program starts offers the program's own screens only, not the tests' (group 测试).</summary>
         [Fact]
         public void GroupsOfferedAreTheProgramsOwn()
@@ -277,6 +294,22 @@ namespace Alnonex.Framework.Tests
             using (SaveAs(scheme))
                 Item("保存方案...").PerformClick();
             Assert.Contains(typeof(GridScreen).FullName, File.ReadAllText(file));
+        }
+
+        [Fact]
+        public void SavingOverAnOperatorsOwnSchemeAsksFirst()
+        {
+            Customize();
+            using (Pick(GridScreen.Caption))
+                Item("新建文档...").PerformClick();
+            string file = FunctionSchemeUtility.IO.GetSchemeFileName(scheme, Folder);
+            File.WriteAllText(file, "kept");
+            string question = null;
+            using (MessageBoxes.Answer(DialogResult.Cancel, t => question = t))
+            using (SaveAs(scheme))
+                Item("保存个人方案...").PerformClick();
+            Assert.Equal("同名的方案已存在，要覆盖它吗？", question);
+            Assert.Equal("kept", File.ReadAllText(file));
         }
     }
 }
