@@ -28,7 +28,9 @@ namespace Alnonex.Framework.UIFrame
         /// </summary>
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
             this.toolTipBase = new Alnonex.Framework.HSControls.hsToolTip();
+            this.components.Add(this.toolTipBase);
             this.SuspendLayout();
             // 
             // toolTipBase

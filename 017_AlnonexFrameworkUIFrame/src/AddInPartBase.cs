@@ -1008,8 +1008,7 @@ namespace Alnonex.Framework.UIFrame
         {
             base.OnLoad(e);
 
-            // components is created only when the designer adds components, so ParentContainer can
-            // be null.
+            // components holds the designer's components (the tooltip), so Dispose releases them.
             this.ParentContainer = this.components;
             if (this.Tag != null)
             {
