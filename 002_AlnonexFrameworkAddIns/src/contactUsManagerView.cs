@@ -152,11 +152,11 @@ namespace Alnonex.Framework.AddIns
             try
             {
                 QueryRequireContactInfoReq req = new QueryRequireContactInfoReq();
-                ReqHdr reqHdr = BBsDataHandler.CreateReqHdr(210101, false);
+                ReqHdr reqHdr = BBsDataHandler.CreateReqHdr(FunctionNo.QUERY_CONTACT_LIST, false);
                 req.reqHdr = reqHdr;
                 req.id = 1;
                 req.idSpecified = true;
-                QueryRequireContactInfoResp resp = BBsDataHandler.SynSendRequest<QueryRequireContactInfoReq, QueryRequireContactInfoResp>(210101, req, 10000);//发送请求获取响应
+                QueryRequireContactInfoResp resp = BBsDataHandler.SynSendRequest<QueryRequireContactInfoReq, QueryRequireContactInfoResp>(FunctionNo.QUERY_CONTACT_LIST, req, 10000);//发送请求获取响应
                 // When the array is empty the fields keep their current text, so contactInfoId
                 // stays empty and the next save adds a record.
                 if (resp.reqcontactinfo.Length > 0)

@@ -10,7 +10,7 @@ namespace Alnonex.Framework.AddIns {
         /// </summary>
         public void addProject(institutionCreatedInfo project, string commFlag) {
             NewinsitutioncreatedReq req = new NewinsitutioncreatedReq();
-            ReqHdr reqHdr = BBsDataHandler.CreateReqHdr(163011);
+            ReqHdr reqHdr = BBsDataHandler.CreateReqHdr(FunctionNo.NEW_CR_INSTITUTION_CREATED);
             req.reqHdr = reqHdr;
             req.certificateChineseAbb = project.certificateChineseAbb;
             req.certificateEnglishAbb = project.certificateEnglishAbb;
@@ -181,7 +181,7 @@ namespace Alnonex.Framework.AddIns {
          */
         public QuerydetailResp queryDetail(long projectId, string detailId, string bizType, string memcode, bool isEmergency) {
             QuerydetailReq request = new QuerydetailReq();
-            ReqHdr reqHdr = BBsDataHandler.CreateReqHdr(163016);
+            ReqHdr reqHdr = BBsDataHandler.CreateReqHdr(FunctionNo.QUERY_CR_DETAIL);
             request.reqHdr = reqHdr;
             request.projectId = projectId;
             request.projectIdSpecified = true;
@@ -192,7 +192,7 @@ namespace Alnonex.Framework.AddIns {
             if (isEmergency) {
                 request.reqHdr.emMemCode = memcode;
             }
-            QuerydetailResp rsp = BBsDataHandler.SynSendRequest<QuerydetailReq, QuerydetailResp>(163016, request);
+            QuerydetailResp rsp = BBsDataHandler.SynSendRequest<QuerydetailReq, QuerydetailResp>(FunctionNo.QUERY_CR_DETAIL, request);
             return rsp;
         }
 

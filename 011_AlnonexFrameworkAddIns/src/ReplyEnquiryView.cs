@@ -315,14 +315,14 @@ namespace Alnonex.Framework.AddIns {
             String bondId = dgvEnquiryReq.Rows[row].Cells["bondId"].Value.ToString();
             // Function 120067 fetches the full bond info; its regNoticeNumber is the key for the
             // institution creation lookup.
-            ReqHdr spHdr01 = BBsDataHandler.CreateReqHdr(120067, true);
+            ReqHdr spHdr01 = BBsDataHandler.CreateReqHdr(FunctionNo.BBS_PREPARE_QUERY_ONE_BOND, true);
             //设置请求参数
             QueryOneBondInfoReq queryBondInfoReq = new QueryOneBondInfoReq();
             queryBondInfoReq.bondId = bondId;
             queryBondInfoReq.reqHdr = spHdr01;
 
             //请求请求参数赋值
-            QueryOneBondInfoResp respBondInfoResp = BBsDataHandler.SynSendRequest<QueryOneBondInfoReq, QueryOneBondInfoResp>(120067, queryBondInfoReq, 10000);
+            QueryOneBondInfoResp respBondInfoResp = BBsDataHandler.SynSendRequest<QueryOneBondInfoReq, QueryOneBondInfoResp>(FunctionNo.BBS_PREPARE_QUERY_ONE_BOND, queryBondInfoReq, 10000);
 
             // With no bond info, the user is told nothing was found and no second request is sent.
             if (respBondInfoResp.bondFullInfo != null) {

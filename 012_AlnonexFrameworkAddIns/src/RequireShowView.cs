@@ -397,13 +397,13 @@ namespace Alnonex.Framework.AddIns
             {
 
                 QueryRequireContactInfoReq req = new QueryRequireContactInfoReq();
-                ReqHdr hdr = BBsDataHandler.CreateReqHdr(210101, false);
+                ReqHdr hdr = BBsDataHandler.CreateReqHdr(FunctionNo.QUERY_CONTACT_LIST, false);
                 req.reqHdr = hdr;
                 // The contact record is always requested with the fixed id 1.
                 req.id = 1;
                 req.idSpecified = true;
                 // The call waits up to 10000 ms, like the list queries.
-                QueryRequireContactInfoResp resint = BBsDataHandler.SynSendRequest<QueryRequireContactInfoReq, QueryRequireContactInfoResp>(210101, req, 10000);
+                QueryRequireContactInfoResp resint = BBsDataHandler.SynSendRequest<QueryRequireContactInfoReq, QueryRequireContactInfoResp>(FunctionNo.QUERY_CONTACT_LIST, req, 10000);
                 // If no record comes back, the banner keeps the text set in the designer.
                 if(resint != null && resint.reqcontactinfo != null && resint.reqcontactinfo.Length!=0){
                 reqContactInfo reqcontact = resint.reqcontactinfo[0];

@@ -84,7 +84,7 @@ namespace Alnonex.Framework.AddIns
             ProductPositionQueryReq productPositionReq = new ProductPositionQueryReq();
             // 220006 is passed as a raw function number, not a FunctionNo constant, and must match
             // the number in SynSendRequest.
-            productPositionReq.reqHdr = BBsDataHandler.CreateReqHdr(220006, false);
+            productPositionReq.reqHdr = BBsDataHandler.CreateReqHdr(FunctionNo.PRODUCT_POSITION_QUERY, false);
             productPositionReq.recordAccntNo = recordAccnt;
             productPositionReq.productCode = productCode;
             ProductPositionQueryResp productPositionResp = BBsDataHandler.SynSendRequest<ProductPositionQueryReq, ProductPositionQueryResp>(
