@@ -213,9 +213,13 @@ namespace Alnonex.Framework.AddIns
                 reqHdr = reqHdr,
                 opType = opType
             };
-            // The response is not read. This method returns normally whatever the reply says, and
-            // the caller then reports success.
+            // A refused update is thrown, so the caller neither disables the buttons nor reports
+            // success.
             var result = BBsDataHandler.SynSendRequest<HandOutOverReq, HandOutOverResp>(120090, paramObj, 10000);
+            if (result.respHdr != null && result.respHdr.errorNo != 0)
+            {
+                throw new Exception(result.respHdr.errorInfo);
+            }
         }
     }
 }
