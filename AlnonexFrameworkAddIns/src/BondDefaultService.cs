@@ -47,10 +47,13 @@ namespace Alnonex.Framework.AddIns
             HandOutOverReq req = new HandOutOverReq();
             req.reqHdr = reqHdr;
             req.opType = opType;
-            // The response is received but not examined, so a server-side refusal is not reported
-            // to the caller.
+            // A server-side refusal is thrown, so the caller's catch reports it.
             HandOutOverResp resp = BBsDataHandler.SynSendRequest<HandOutOverReq, HandOutOverResp>(120090,
                 req, 10000);
+            if (resp.respHdr != null && resp.respHdr.errorNo != 0)
+            {
+                throw new System.Exception(resp.respHdr.errorInfo);
+            }
         }
     }
 }
