@@ -471,6 +471,11 @@ namespace Alnonex.Framework.AddIns
                 // The call is synchronous with a 10000 timeout, so the UI thread blocks until the
                 // back end answers or the timeout expires.
                 AddOperatorResp resp = BBsDataHandler.SynSendRequest<AddOperatorReq, AddOperatorResp>(FunctionNo.BBS_RUN_ADD_OPERATOR, req, 10000);
+                if (resp.respHdr != null && resp.respHdr.errorNo != 0)
+                {
+                    MsgBoxUtility.ShowError(resp.respHdr.errorInfo);
+                    return;
+                }
             }
             //修改操作员信息
             else if (formState == BaseUtil.FormState.Edit)
@@ -487,11 +492,15 @@ namespace Alnonex.Framework.AddIns
                 ReqHdr reqHdr = BBsDataHandler.CreateReqHdr(FunctionNo.BBS_RUN_UPDATE_OPERATOR, false);
                 req.reqHdr = reqHdr;
                 UpdateOperatorResp resp = BBsDataHandler.SynSendRequest<UpdateOperatorReq, UpdateOperatorResp>(FunctionNo.BBS_RUN_UPDATE_OPERATOR, req, 10000);
-                
+                if (resp.respHdr != null && resp.respHdr.errorNo != 0)
+                {
+                    MsgBoxUtility.ShowError(resp.respHdr.errorInfo);
+                    return;
+                }
             }
-            // The response objects are not inspected. The success tip is shown and the form is
-            // closed in every state once validation has passed, including when neither the Add
-            // branch nor the Edit branch ran.
+            // A request the back end refuses shows its error above and leaves the form open.
+            // Otherwise the success tip is shown and the form is closed in every state once
+            // validation has passed, including when neither the Add branch nor the Edit branch ran.
             MsgBoxUtility.ShowTips(MsgStrUtility.TipOpSuccessed);
             this.Close();
         }
