@@ -70,9 +70,12 @@ namespace Alnonex.Framework.AddIns
         public static void changeDistResult(ChangedistresultReq req)
         {
             req.reqHdr = BBsDataHandler.CreateReqHdr(FunctionNo.CHANGE_DIST_RESULT, true);
-            // The reply is discarded, so callers learn nothing about whether the change succeeded.
-            BBsDataHandler.SynSendRequest<ChangedistresultReq, ChangedistresultResp>(FunctionNo.CHANGE_DIST_RESULT, req, 10000);
-
+            // A refused change is thrown, so the caller's catch reports it instead of success.
+            ChangedistresultResp rResp = BBsDataHandler.SynSendRequest<ChangedistresultReq, ChangedistresultResp>(FunctionNo.CHANGE_DIST_RESULT, req, 10000);
+            if (rResp.respHdr != null && rResp.respHdr.errorNo != 0)
+            {
+                throw new System.Exception(rResp.respHdr.errorInfo);
+            }
         }
         /**
          * @brief 审核定分配结果
@@ -80,8 +83,11 @@ namespace Alnonex.Framework.AddIns
         public static void auditDistResult(AuditdistresultReq req)
         {
             req.reqHdr = BBsDataHandler.CreateReqHdr(FunctionNo.AUDIT_DIST_RESULT, true);
-            BBsDataHandler.SynSendRequest<AuditdistresultReq, AuditdistresultResp>(FunctionNo.AUDIT_DIST_RESULT, req, 10000);
-
+            AuditdistresultResp rResp = BBsDataHandler.SynSendRequest<AuditdistresultReq, AuditdistresultResp>(FunctionNo.AUDIT_DIST_RESULT, req, 10000);
+            if (rResp.respHdr != null && rResp.respHdr.errorNo != 0)
+            {
+                throw new System.Exception(rResp.respHdr.errorInfo);
+            }
         }
         /**
          * @brief 确认定分配结果
@@ -89,8 +95,12 @@ namespace Alnonex.Framework.AddIns
         public static void confDistResult(ConfdistresultReq req)
         {
             req.reqHdr = BBsDataHandler.CreateReqHdr(FunctionNo.CONF_DIST_RESULT, true);
-            // As with the change call, the confirmation reply is not passed back to the caller.
-            BBsDataHandler.SynSendRequest<ConfdistresultReq, ConfdistresultResp>(FunctionNo.CONF_DIST_RESULT, req, 10000);
+            // As with the change call, a refused confirmation is thrown to the caller.
+            ConfdistresultResp rResp = BBsDataHandler.SynSendRequest<ConfdistresultReq, ConfdistresultResp>(FunctionNo.CONF_DIST_RESULT, req, 10000);
+            if (rResp.respHdr != null && rResp.respHdr.errorNo != 0)
+            {
+                throw new System.Exception(rResp.respHdr.errorInfo);
+            }
         }
     }
 }
