@@ -34,8 +34,8 @@ namespace Alnonex.Framework.AddIns
         }
 
         /// <summary>
-        /// Reads record 1 only and shows the first entry; an empty or null contactinfo array throws
-        /// here.
+        /// Reads record 1 only and shows the first entry; with no entry the text box keeps its
+        /// current text.
         /// </summary>
         private void queryinfo() { 
             try
@@ -46,7 +46,10 @@ namespace Alnonex.Framework.AddIns
                 req.id = 1;
                 req.idSpecified = true;
                 QueryContactUsInfoResp resp = BBsDataHandler.SynSendRequest<QueryContactUsInfoReq, QueryContactUsInfoResp>(FunctionNo.QUERY_CONTACT_US_INFO, req, 10000);//发送请求获取响应
-                hsTextBox1.Text = resp.contactusinfo[0].contactInfo;
+                if (resp.contactusinfo.Length > 0)
+                {
+                    hsTextBox1.Text = resp.contactusinfo[0].contactInfo;
+                }
             }
             catch (Exception ex)
             {
@@ -78,8 +81,8 @@ namespace Alnonex.Framework.AddIns
             {
                 throw (new Exception(ex.Message));
             }
-            // contactInfoId is hidden and is only filled by queryContactInfo; empty means no
-            // contact record was returned, so one is added.
+            // contactInfoId is hidden and is filled by queryContactInfo or by an add; empty means
+            // no contact record exists yet, so one is added.
             if (contactInfoId.Text == "")
             {
                 addContactInfo();
@@ -136,6 +139,8 @@ namespace Alnonex.Framework.AddIns
                 req.contactTel = contactTel.Text;
                 // Sent as 210102 while the header was created with 210103.
                 AddRequireContactInfoResp resp = BBsDataHandler.SynSendRequest<AddRequireContactInfoReq, AddRequireContactInfoResp>(210102, req, 10000);//发送请求获取响应
+                // The record added is record 1, so the next save updates it instead of adding another.
+                contactInfoId.Text = req.id.ToString();
             }
             catch (Exception ex)
             {
