@@ -78,9 +78,9 @@ namespace Alnonex.Framework.AddIns
             // so those design-time dates are never shown.
             this.dtpCreditDebtBookDay.Value = DateUtility.ToDateTime(publisherDebts.creditDebtBookDay);
             this.dtpMaturityDate1.Value = DateUtility.ToDateTime(publisherDebts.maturityDate);
-            this.dtpMaturityDate2.Value = DateUtility.ToDateTime(publisherDebts.maturityDate);
-            this.dtpMaturityDate3.Value = DateUtility.ToDateTime(publisherDebts.maturityDate);
-            this.dtpMaturityDate4.Value = DateUtility.ToDateTime(publisherDebts.maturityDate);
+            this.dtpMaturityDate2.Value = DateUtility.ToDateTime(publisherDebts.valueDate);
+            this.dtpMaturityDate3.Value = DateUtility.ToDateTime(publisherDebts.firstPayDate);
+            this.dtpMaturityDate4.Value = DateUtility.ToDateTime(publisherDebts.listCirculatingDate);
             this.dtpPublishDate.Value = DateUtility.ToDateTime(publisherDebts.publishDate);
         }
         private void btnClose_Click(object sender, EventArgs e)

@@ -271,12 +271,18 @@ namespace Alnonex.Framework.Tests
                 new PublisherDebtQueryReq { reqHdr = BBsDataHandler.CreateReqHdr(180130), req = new WSRequest { token = "a", data = "" } }).publisherdebt;
             PublisherDebt debt = debts().Single(d => d.bondCode == "26DRP001");
             Assert.Equal(debts().Length, debts().Length);
+            // each date picker shows its own date of the debt (the stored debt has only its maturity)
+            debt.valueDate = 20260305000000;
+            debt.firstPayDate = 20270305000000;
+            debt.listCirculatingDate = 20260306000000;
             using (var detail = new BondDetailForm(debt))
             {
                 detail.Show();
                 Application.DoEvents();
                 Assert.Equal(new[] { "示例实业有限公司2026年度第一期债权融资计划", "债权融资计划", "4.5" },
                     new[] { "txtBondFullName", "txtBondType", "txtPublishRate" }.Select(t => (string)Replies.Get<dynamic>(detail, t).Value));
+                Assert.Equal(new[] { "20270301", "20260305", "20270305", "20260306" }, new[] { "dtpMaturityDate1", "dtpMaturityDate2", "dtpMaturityDate3", "dtpMaturityDate4" }
+                    .Select(t => ((DateTime)Replies.Get<dynamic>(detail, t).Value).ToString("yyyyMMdd")));
             }
 
             string[] files = null;
