@@ -334,7 +334,7 @@ namespace Alnonex.Framework.AddIns
         private void addDic()
         {
             // 债券类型
-            DicComoBoxUtiliy.initHsLabelComboBox(this.bondType, DictEntryNo.PostStatus, true);
+            DicComoBoxUtiliy.initHsLabelComboBox(this.bondType, DictEntryNo.BondType, true);
         }
 
         /// <summary>
