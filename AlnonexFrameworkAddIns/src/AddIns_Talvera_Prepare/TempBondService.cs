@@ -13,12 +13,16 @@ namespace AddIns_Talvera_Prepare
     class TempBondService
     {
         /// <summary>
-        /// The caller supplies the request header; only that header is placed on the request.
+        /// The caller supplies the request header; the query conditions go on the request with it.
         /// </summary>
         public QueryTempBondResp queryTempBondList(QueryConditionInfo info, ReqHdr reqHdr)
         {
             QueryTempBondReq paramReq = new QueryTempBondReq();
             paramReq.reqHdr = reqHdr;
+            paramReq.bondFullName = info.BondFullName;
+            paramReq.bondType = info.BondType;
+            paramReq.bondStatus = info.BondStatus;
+            paramReq.regNoticeNumber = info.RegNoticeNumber;
             
             QueryTempBondResp resp = BBsDataHandler.SynSendRequest<
                 QueryTempBondReq, QueryTempBondResp>(FunctionNo.BBS_PREPARE_QUERY_TEMP_BOND, paramReq);
