@@ -97,9 +97,10 @@ namespace Alnonex.Framework.AddIns
             {
                 this.Text = "编辑受让需求";
                 showTransInfo();
-                // This restores the id so that saving an edit without picking a product again
-                // keeps the same product.
+                // This restores the id and the chooser's flag so that saving an edit without
+                // picking a product again keeps the same product, locked as it was.
                 productId = transFm.productId;
+                tempFlag = transFm.reserve1;
                 // A non-empty reserve1 means the product came from the chooser, so its fields stay
                 // locked as they were when it was picked.
                 if (transFm.reserve1 != null && transFm.reserve1.Length > 0)
