@@ -298,9 +298,9 @@ namespace Alnonex.Framework.AddIns
             assiInf.mainRating = this.hlmainRating.Value;
             assiInf.productId = productId;
             assiInf.termUnit = txtTermUnit.Value;
-            // This overwrites the memCode set by the initiator picker with the logged-in member's
-            // code.
-            assiInf.memCode = HsIdentityUtiliy.Identity.MemCode;
+            // The memCode the initiator picker set (or the record holds) is kept; only a record
+            // without one takes the logged-in member's code.
+            assiInf.memCode = assiInf.memCode ?? HsIdentityUtiliy.Identity.MemCode;
             if (this.reqInit.Value == null || this.reqInit.Value.Trim().Length == 0)
             {
                 MsgBoxUtility.ShowWarning("需求发起方不能为空");

@@ -335,7 +335,9 @@ namespace Alnonex.Framework.AddIns
             // The picker flag is stored so that a later edit can tell the product came from the
             // picker; see CenterReqTransEdit_Load.
             transferee.reserve1 = tempFlag;//fina表数据采集标识
-            transferee.memCode =HsIdentityUtiliy.Identity.MemCode;
+            // The memCode the sponsor picker set (or the record holds) is kept; only a record
+            // without one takes the logged-in member's code.
+            transferee.memCode = transferee.memCode ?? HsIdentityUtiliy.Identity.MemCode;
 
             // Checks run in screen order and stop at the first failure, so the user sees one
             // warning per attempt. Lengths are measured after Trim, but the untrimmed value is
@@ -589,8 +591,7 @@ namespace Alnonex.Framework.AddIns
         {
 
             // The picked sponsor supplies the display name and also writes memCode and the trust
-            // account onto transFm. Note that saveTransferee later replaces memCode with the
-            // logged-in member's code.
+            // account onto transFm, which saveTransferee sends.
             SponsorForm sponsorForm = new SponsorForm();
             if (sponsorForm.ShowDialog() == DialogResult.OK)
             {

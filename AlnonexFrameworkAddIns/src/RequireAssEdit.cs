@@ -208,7 +208,9 @@ namespace Alnonex.Framework.AddIns
 			assignment.reqRemark = this.remark.Text.Trim();
 			assignment.productId = this.productId;
 			assignment.termUnit = this.txtTermUnit.Value;
-			assignment.memCode = HsIdentityUtiliy.Identity.MemCode;
+			// The memCode the sponsor picker set (or the record holds) is kept; only a record
+			// without one takes the logged-in member's code.
+			assignment.memCode = assignment.memCode ?? HsIdentityUtiliy.Identity.MemCode;
 
 			#region 主要字段是否合规
 			//必输项验证

@@ -199,9 +199,9 @@ namespace Alnonex.Framework.AddIns
             // reserve1 keeps the chooser's tempFlag. When the record is reopened in edit mode with
             // a non-empty reserve1, the product fields are locked again.
             tran.reserve1 = tempFlag;
-            // This replaces any memCode set by the sponsor picker with the logged-in identity's
-            // MemCode.
-            tran.memCode = HsIdentityUtiliy.Identity.MemCode;
+            // The memCode the sponsor picker set (or the record holds) is kept; only a record
+            // without one takes the logged-in identity's MemCode.
+            tran.memCode = tran.memCode ?? HsIdentityUtiliy.Identity.MemCode;
             tran.transfereeAmount = transMoney.Value;
             if (transLot.Value == 0)
             {

@@ -116,6 +116,20 @@ namespace Alnonex.Framework.Tests
             Assert.Equal("示例实业有限公司2026年度第一期超短期融资券", product);
         }
 
+        /// <summary>新增受让需求 keeps the sponsor picked, an institution other than the login's, as the requirement's member.</summary>
+        [Fact]
+        public void TransfereeRequirementKeepsThePickedSponsor()
+        {
+            decimal amount = decimal.Parse(Replies.Unique(6)) * 10;
+            Action<Form> pickInvestor = f => { Replies.Click(f, "btnQuery"); Pick(f, "dgvInstitution", "机构代码", "0000003"); Replies.Click(f, "btnOK"); };
+            Action<Form> fill = f => { Replies.Click(f, "btnSponsor"); Replies.Click(f, "hsButton2"); Replies.Set(f, "hlLinkMan", "王五"); Replies.Set(f, "hlContactWay", "010-87654321");
+                Replies.Set(f, "hlfene", 300m); Replies.Set(f, "hltransLimit", amount); Replies.Set(f, "hsyields", 3.5m); Replies.Set(f, "hsyieldl", 4.5m); Replies.Click(f, "btnSubmit"); };
+            using (new Replies(fill, pickInvestor, PickProduct, DialogResult.Yes))
+                Assert.Equal(DialogResult.OK, ShowDialog(new CenterReqTransEdit(new Transferee(), "1")));
+            Transferee transferee = Transferees().Single(t => t.transfereeAmount == amount);
+            Assert.Equal(new[] { "示例投资", "0000003", "A000000010" }, new[] { transferee.requireSponsor, transferee.memCode, transferee.trustAccount });
+        }
+
         /// <summary>Job 69: 新增受让需求 of the client side (RequireTranEdit), opened as its list page would: with a new record to save a
         /// draft, then with that draft as the transferee list gives it (210001) to change it.</summary>
         [Fact]
