@@ -85,11 +85,13 @@ namespace Alnonex.Framework.AddIns
             try
             {
                 QuerybilllistReq req = new QuerybilllistReq();
+                req.reqHdr = BBsDataHandler.CreateReqHdr(FunctionNo.BBS_BASE_QUERY_BILLLIST);
                 req.bondCode = txtBondCode.Value;
+                QuerybilllistResp resp = BBsDataHandler.SynSendRequest<QuerybilllistReq, QuerybilllistResp>(FunctionNo.BBS_BASE_QUERY_BILLLIST, req);
 
-                string exceptionMsg = "";
+                string exceptionMsg = resp.respHdr.errorNo != 0 ? resp.respHdr.errorInfo : "";
 
-                List<Bill> list = null;
+                List<Bill> list = new List<Bill>(resp.billList ?? new Bill[0]);
                 if (!string.IsNullOrEmpty(exceptionMsg))
                 {
                     MsgBoxUtility.ShowError(exceptionMsg);
