@@ -314,13 +314,16 @@ namespace Alnonex.Framework.AddIns
         private void hsButton8_Click(object sender, EventArgs e)
         {
 
-            // fileId is replaced even when the upload returns blank, so the earlier id is dropped
-            // and submit then refuses. The label keeps its old text in that case.
-            this.fileId = BBsDataHandler.UpLoadFile(out fileName);
-            if (string.IsNullOrWhiteSpace(this.fileId))
+            // The attachment id, name and label change only when a non-blank id comes back, so a
+            // cancelled or failed upload keeps the current attachment.
+            string upName;
+            string upId = BBsDataHandler.UpLoadFile(out upName);
+            if (string.IsNullOrWhiteSpace(upId))
             {
                 return;
             }
+            this.fileId = upId;
+            this.fileName = upName;
             this.attachFile.Text = fileName;
 
 

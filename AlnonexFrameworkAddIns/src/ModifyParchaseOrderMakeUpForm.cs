@@ -32,8 +32,8 @@ namespace Alnonex.Framework.AddIns
         private ContactInfo contactInfo = new ContactInfo();
         private List<OrderDetail> orderDetailList = null;
         /// <summary>
-        /// Id of the attachment shown now. It is loaded from the order and replaced by each upload,
-        /// and download uses it.
+        /// Id of the attachment shown now. It is loaded from the order and replaced by each successful
+        /// upload, and download uses it.
         /// </summary>
         private string fileId = "";
         private string fileName = "";
@@ -268,8 +268,8 @@ namespace Alnonex.Framework.AddIns
             }
             #region 附件上传 必传判断
             // fileId starts out as the order's own attachment id, so this also rejects a submit
-            // with no new upload in this window. Each upload replaces fileId, and an unchanged id
-            // counts as a missing attachment.
+            // with no new upload in this window. Each successful upload replaces fileId, and an
+            // unchanged id counts as a missing attachment.
             if (this.attachFileName.Text == null || this.attachFileName.Text.Trim().Length == 0 || fileId == order.fileId)
             {
                 MsgBoxUtility.ShowWarning("附件为必传选项，请重新上传后再次提交");
@@ -277,7 +277,7 @@ namespace Alnonex.Framework.AddIns
             }
             req.fileId = fileId;
             // fileName is set only by an upload here, never from the order, so it holds the name
-            // returned by the latest upload.
+            // returned by the latest successful upload.
             req.fileName = fileName;
             #endregion
             // The detail list is rebuilt from the grid only after every check has passed, so an
@@ -402,10 +402,13 @@ namespace Alnonex.Framework.AddIns
 
         private void hsButton8_Click(object sender, EventArgs e)
         {
-            // fileName is filled through ref by the upload. The attachment label changes only when
-            // a non-blank id comes back.
-            fileId = BBsDataHandler.UpLoadFile(out fileName);
-            if (string.IsNullOrWhiteSpace(fileId)) return;
+            // The attachment id, name and label change only when a non-blank id comes back, so a
+            // cancelled or failed upload keeps the current attachment.
+            string upName;
+            string upId = BBsDataHandler.UpLoadFile(out upName);
+            if (string.IsNullOrWhiteSpace(upId)) return;
+            fileId = upId;
+            fileName = upName;
             this.attachFileName.Text = fileName;
         }
 

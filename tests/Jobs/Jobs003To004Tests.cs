@@ -328,6 +328,62 @@ namespace Alnonex.Framework.Tests
             });
         }
 
+        [Fact]
+        public void MadeUpOrderKeepsItsAttachmentWhenAnotherUploadIsCancelled()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "补录附件" + Replies.Unique(6) + ".txt");
+            File.WriteAllText(file, "make-up order");
+            OnBond(() =>
+            {
+                using (var tips = new Replies((Action<Form>)(add =>
+                {
+                    Replies.Set(add, "applicationAccount", "A000000004");
+                    Replies.Set(add, "applicationAccountName", "示例投资四号");
+                    Replies.Click(add, "hsButton2");
+                    Replies.Set(add, "bankNo", "102100099996");
+                    Replies.Set(add, "bankName", "示例银行北京分行");
+                    Replies.Set(add, "bankAccountName", "示例投资四号");
+                    Replies.Set(add, "bankAccount", "6222000000000004");
+                    Replies.Set(add, "invMan", "0000001");
+                    Replies.Get<Control>(add, "invManName").Text = "示例证券股份有限公司";
+                    Replies.Click(add, "hsButton8");
+                    Replies.Click(add, "hsButton8");
+                    Replies.Click(add, "hsFunctionToolStripButton1");
+                    DataGridView lines = Replies.Get<DataGridView>(add, "dgvDetail");
+                    Replies.EditCell(lines, 0, 0, "4.3");
+                    lines.Rows[0].Cells[1].Value = 200m;
+                    Replies.Click(add, "tbcNew");
+                }), PickFirst, Replies.ChooseFile(file), DialogResult.Yes, DialogResult.OK, DialogResult.Cancel, DialogResult.OK))
+                {
+                    FromMenu("申购定单补录-新增");
+                    Assert.Contains(tips.Texts, t => t.Contains("操作成功"));
+                }
+                PurchaseOrder order = MadeUpOrders().Single(o => o.applicantAccount == "A000000004");
+                Assert.Equal(Path.GetFileName(file), order.fileName);
+
+                // a new attachment, then an upload given up: the new one is sent
+                using (Form modify = Show(new ModifyParchaseOrderMakeUpForm(order)))
+                {
+                    using (new Replies(Replies.ChooseFile(file), DialogResult.Yes, DialogResult.OK, DialogResult.Cancel))
+                    {
+                        Replies.Click(modify, "hsButton1");
+                        Replies.Click(modify, "hsButton1");
+                    }
+                    Assert.Equal(Path.GetFileName(file), Replies.Get<Control>(modify, "attachFileName").Text);
+                    using (var tips = new Replies(DialogResult.OK))
+                    {
+                        Replies.Click(modify, "tbcNew");
+                        Assert.Contains(tips.Texts, t => t.Contains("操作成功"));
+                    }
+                }
+                PurchaseOrder modified = MadeUpOrders().Single(o => o.applicantAccount == "A000000004");
+                Assert.NotEqual(order.fileId, modified.fileId);
+                Assert.False(string.IsNullOrWhiteSpace(modified.fileId));
+                Assert.Equal(Path.GetFileName(file), modified.fileName);
+            });
+            File.Delete(file);
+        }
+
         private static List<PurchaseOrder> MadeUpOrders()
         {
             long count = 0;
