@@ -42,12 +42,12 @@ namespace Alnonex.Framework.AddIns
         {
             // 上传文件
             string fileName = "";
-            // fileId is overwritten on every upload, including with null or "" when no file is
-            // chosen; in that case the previous file name stays in regNotice, while submit sends
-            // the new fileId.
-            fileId = BBsDataHandler.UpLoadFile(out fileName);
-            if (fileId != null && fileId != "")
+            // fileId and the name in regNotice change only when an id comes back, so a cancelled
+            // or failed upload keeps the file uploaded before.
+            string upId = BBsDataHandler.UpLoadFile(out fileName);
+            if (upId != null && upId != "")
             {
+                fileId = upId;
                 regNotice.Value = fileName;
             }
         }

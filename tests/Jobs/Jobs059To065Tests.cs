@@ -745,6 +745,34 @@ namespace Alnonex.Framework.Tests
             Assert.Equal(new[] { "注册通知书文号不能超过100个字", "注册金额不能为空", "注册通知书有效开始日期不能大于有效截止日期", "融资人为必填项", "联主为必填项" }, refusals);
         }
 
+        /// <summary>注册通知书上传 keeps the notice file uploaded when a second upload is given up, and sends it.</summary>
+        [Fact]
+        public void NoticeKeepsItsFileWhenASecondUploadIsCancelled()
+        {
+            string number = "中市协注〔2026〕" + Replies.Unique(6);
+            string file = Pdf();
+            Action<Form> fill = f =>
+            {
+                Replies.Set(f, "regNoticeNumber", number);
+                Replies.Click(f, "hsButton1");
+                Replies.Click(f, "hsButton1");
+                Replies.Set(f, "regAmont", 50000m);
+                Replies.Set(f, "dicBondType", "2");
+                Replies.Click(f, "btnAddPublisher");
+                Replies.Click(f, "btnAddCoLeader");
+                Replies.Click(f, "submit");
+            };
+            using (var replies = new Replies(fill, Replies.ChooseFile(file), DialogResult.Yes, DialogResult.OK, DialogResult.Cancel, Pick("0000002"), Pick("0000064"), DialogResult.OK))
+            {
+                Menu("注册通知书上传");
+                Assert.Contains(replies.Texts, t => t.Contains("请求执行成功"));
+            }
+            File.Delete(file);
+            var req = new QueryRegNoticeReq { reqHdr = BBsDataHandler.CreateReqHdr(120016) };
+            RegNotice notice = BBsDataHandler.SynSendRequest<QueryRegNoticeReq, QueryRegNoticeResp>(120016, req).regNoticeList.Single(n => n.regNoticeNumber == number);
+            Assert.False(string.IsNullOrEmpty(notice.fileId));
+        }
+
         /// <summary>查看注册通知书信息 opened by the notice number: number, amount, type, dates, first issuer and joint lead underwriter.</summary>
         private static string[] View(string number)
         {
