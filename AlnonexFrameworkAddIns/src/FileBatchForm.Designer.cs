@@ -373,7 +373,7 @@ namespace Alnonex.Framework.AddIns
         /// <returns></returns>
         private int FilePieceDoneCallback2(PieceDoneInfo pieceDoneInfo)
         {
-            progressBar1.Value = int.Parse(((pieceDoneInfo.DoneLength * 100) / (pieceDoneInfo.FileSize)).ToString());
+            progressBar1.Invoke((MethodInvoker)delegate { progressBar1.Value = int.Parse(((pieceDoneInfo.DoneLength * 100) / (pieceDoneInfo.FileSize)).ToString()); });
             return 0;
         }
 
@@ -544,7 +544,7 @@ namespace Alnonex.Framework.AddIns
                 btnCancel.Enabled = false;
                 dgvUpFileList.Columns["tbnDel"].Visible = false;
                 dgvUpFileList.Columns["fileTypeC"].ReadOnly = true;
-                backgroundWorker1.RunWorkerAsync();//执行后台线程
+                backgroundWorker1.RunWorkerAsync(dgvUpFileList.Rows.Cast<DataGridViewRow>().ToList());//执行后台线程
             }
         }
         private string fileNameByPath(string path)
@@ -678,7 +678,7 @@ namespace Alnonex.Framework.AddIns
             var extString = "";
             string newFileName = "";
             FileInfo fileInfo = null;
-            foreach (DataGridViewRow row in dgvUpFileList.Rows)
+            foreach (DataGridViewRow row in (List<DataGridViewRow>)e.Argument)
             {                
                 var p = row.Cells["filePath"].Value.ToString();
                 fileSavePath = p;
@@ -706,7 +706,7 @@ namespace Alnonex.Framework.AddIns
                     {
                         Directory.CreateDirectory(tempDirStr);
                     }
-                    lbInfo.Text = "正在上传创设材料，请稍后 ";
+                    this.Invoke((MethodInvoker)delegate { lbInfo.Text = "正在上传创设材料，请稍后 "; });
                     newFileName = fileNameByPath(p);
                     newFileName = newFileName.Substring(0, newFileName.LastIndexOf("."));
                     int i = newFileName.IndexOf('_');
@@ -718,7 +718,7 @@ namespace Alnonex.Framework.AddIns
                         newFileName = tempDirStr + Path.DirectorySeparatorChar + newFileName + ".pdf";
                     }
                     WordToPdfUtils.wordToPDF(fileInfo.FileName, newFileName);
-                    lbInfo.Text = "正在上传备案通知书预览文件，请稍后 ";
+                    this.Invoke((MethodInvoker)delegate { lbInfo.Text = "正在上传备案通知书预览文件，请稍后 "; });
                     Models.FileuploadReq req = new Models.FileuploadReq();
                     Models.ReqHdr autheHdr = BBsDataHandler.CreateReqHdr(FunctionNo.BBS_BASE_UPLOAD_FILE);
                     req.reqHdr = autheHdr;
@@ -779,12 +779,12 @@ namespace Alnonex.Framework.AddIns
             if (string.IsNullOrWhiteSpace(fn))
             {
                 string msg = string.Format("文件{0}不存在", fileName);
-                MsgBoxUtility.ShowError(msg);
+                this.Invoke((MethodInvoker)delegate { MsgBoxUtility.ShowError(msg); });
                 return null;
             }
             if (Encoding.Default.GetByteCount(fn) > 100)
             {
-                MsgBoxUtility.ShowError("文件名过长，请控制在100字节以内");
+                this.Invoke((MethodInvoker)delegate { MsgBoxUtility.ShowError("文件名过长，请控制在100字节以内"); });
                 return null;
             }
             var type = fileName.Substring(fileName.LastIndexOf(".")+1).ToLower();

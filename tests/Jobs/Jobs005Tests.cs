@@ -426,6 +426,40 @@ namespace Alnonex.Framework.Tests
         }
 
         [Fact]
+        public void BatchUploadShowsItsProgressAndMessagesOnTheScreensThread()
+        {
+            string docx = Path.Combine(Path.GetTempPath(), "hj05创设材料" + Guid.NewGuid().ToString("N").Substring(0, 6) + ".docx");
+            string longName = Path.Combine(Path.GetTempPath(), new string('长', 34) + Guid.NewGuid().ToString("N").Substring(0, 6) + ".pdf");
+            File.WriteAllText(docx, "material");
+            File.WriteAllText(longName, "%PDF-1.4 long name");
+            int screen = System.Threading.Thread.CurrentThread.ManagedThreadId;
+            var threads = new System.Collections.Generic.List<int>();
+            using (var form = new AddIns.FileBatchForm(20, 1, null, AddIns.CrmwBaseUtil.PEA_OPEN_TYPE_CALL))
+            using (var steps = new Replies(Do(files =>
+            {
+                Replies.Get<Control>(files, "lbInfo").TextChanged += delegate { threads.Add(System.Threading.Thread.CurrentThread.ManagedThreadId); };
+                Dialogs.Call(files, "llbAddFile_Click", files, EventArgs.Empty);
+                Dialogs.Call(files, "llbAddFile_Click", files, EventArgs.Empty);
+                Replies.Click(files, "btnUpLoad");
+                Replies.Wait(() => Replies.Get<Control>(files, "btnUpLoad").Enabled);
+                files.Close();
+            }), Replies.ChooseFile(docx), Replies.ChooseFile(longName), DialogResult.Yes, Do(box =>
+            {
+                threads.Add(System.Threading.Thread.CurrentThread.ManagedThreadId);
+                box.DialogResult = DialogResult.OK;
+            })))
+            {
+                form.ShowDialog();
+                Assert.Contains(steps.Texts, t => t.Contains("文件名过长"));
+            }
+            File.Delete(docx);
+            File.Delete(longName);
+            // the label's two progress texts and the refusal of the long name, at least
+            Assert.True(threads.Count >= 3);
+            Assert.All(threads, t => Assert.Equal(screen, t));
+        }
+
+        [Fact]
         public void ReturnedMaterialIsModifiedWithAFileAndItsDetailListsTheFile()
         {
             string material = Path.Combine(Path.GetTempPath(), "hj05备案材料" + Guid.NewGuid().ToString("N").Substring(0, 6) + ".pdf");
