@@ -301,7 +301,7 @@ namespace Alnonex.Framework.AddIns
         private List<PeaFileDetail> getFileList()
         {
             // One PeaFileDetail is built per grid row, in display order. A null filePath, billId
-            // or (outside feedback modes) operFlagC cell throws NullReferenceException.
+            // or (outside feedback modes) fileTypeC or operFlagC cell throws NullReferenceException.
             List<PeaFileDetail> fileList = new List<PeaFileDetail>();
             for (int i = 0; i < this.dgvUpFileList.RowCount; i++)
             {
@@ -317,9 +317,9 @@ namespace Alnonex.Framework.AddIns
                 }
                 else
                 {
-                    // Every other mode sends fileType "1" regardless of the type chosen in the
-                    // grid. The grid choice only drives the open flag.
-                    peaFile.fileType = "1";
+                    // Every other mode sends the type chosen in the grid and the open flag it
+                    // drives.
+                    peaFile.fileType = this.dgvUpFileList.Rows[i].Cells["fileTypeC"].Value.ToString();
                     peaFile.fileFlag = this.dgvUpFileList.Rows[i].Cells["operFlagC"].Value.ToString();
                 }
                 // fileStatusC is filled only for rows loaded by showData. Newly uploaded rows

@@ -509,6 +509,30 @@ namespace Alnonex.Framework.Tests
         }
 
         [Fact]
+        public void SupplementaryMaterialSavedAgainKeepsItsFileType()
+        {
+            // a supplementary detail holding a 定向发行协议 (type 3), as the investor change files it
+            var seed = new AddIns.Models.ModifyFinalReplenishFileReq
+            {
+                reqHdr = AddIns.Common.BBsDataHandler.CreateReqHdr(160802), projectId = 50001, projectIdSpecified = true, detailId = "D50001",
+                bizType = AddIns.CrmwBaseUtil.PEA_OPEN_TYPE_SUPPLY, commFlag = AddIns.CrmwBaseUtil.OPER_TYPE_SAVE,
+                fileList = new[] { new AddIns.Models.PeaFileDetail { fileName = "hj05定向发行协议.pdf", fileId = "90501", fileType = "3", fileFlag = "1" } }
+            };
+            AddIns.Common.BBsDataHandler.SynSendRequest<AddIns.Models.ModifyFinalReplenishFileReq, AddIns.Models.ModifyFinalReplenishFileResp>(160802, seed);
+            using (var form = new AddIns.UploadFileForm(AddIns.CrmwBaseUtil.FormState.Edit, 50001, "示例一期定向票据项目", "", false, "D50001", AddIns.CrmwBaseUtil.PEA_OPEN_TYPE_SUPPLY))
+            using (var steps = new Replies(Do(upload => Replies.Click(upload, "toolBtnSave")), DialogResult.OK))
+            {
+                Assert.Equal(DialogResult.OK, form.ShowDialog());
+                Assert.Contains(steps.Texts, t => t.Contains("修改记录保存成功"));
+            }
+            string[] types = null;
+            using (var form = new AddIns.UploadFileForm(AddIns.CrmwBaseUtil.FormState.Edit, 50001, "示例一期定向票据项目", "", false, "D50001", AddIns.CrmwBaseUtil.PEA_OPEN_TYPE_SUPPLY))
+            using (new Replies(Do(upload => { types = Replies.Column(Replies.Get<DataGridView>(upload, "dgvUpFileList"), "fileTypeC"); upload.Close(); })))
+                form.ShowDialog();
+            Assert.Equal(new[] { "3" }, types);
+        }
+
+        [Fact]
         public void DirectedInvestorsAreChangedOnlyWithANewInvestorAndTheThreeMaterials()
         {
             string[] files = new[] { "定向发行协议", "投资者确认函", "新增定向投资者说明" }
