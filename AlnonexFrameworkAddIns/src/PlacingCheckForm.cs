@@ -149,6 +149,7 @@ namespace Alnonex.Framework.AddIns
             // 
             this.hsButton2.BackColor = Color.Transparent;
             this.hsButton2.CustomTheme = false;
+            this.hsButton2.DialogResult = DialogResult.Cancel;
             this.hsButton2.Location = new Point(353, 21);
             this.hsButton2.Name = "hsButton2";
             this.hsButton2.Size = new Size(111, 30);

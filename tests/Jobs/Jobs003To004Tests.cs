@@ -184,6 +184,18 @@ namespace Alnonex.Framework.Tests
             });
         }
 
+        [Fact]
+        public void PlacingReviewClosesOnItsCancelButton()
+        {
+            OnBond(() =>
+            {
+                Form check = null;
+                using (new Replies((Action<Form>)(form => { check = form; Replies.Click(form, "hsButton2"); })))
+                    FromMenu("定价配售复核");
+                Assert.Equal(DialogResult.Cancel, check.DialogResult);
+            });
+        }
+
         /// <summary>
         /// Fills in an offer on the offer page: clears rows left by an earlier try, picks the contact and a custody
         /// account, one line at 4.5 for the amount; then adds it unless told not to.
