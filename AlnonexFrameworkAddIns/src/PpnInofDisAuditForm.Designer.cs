@@ -133,6 +133,7 @@ namespace Alnonex.Framework.AddIns
             this.tsbNoPass.Name = "tsbNoPass";
             this.tsbNoPass.Size = new System.Drawing.Size(85, 22);
             this.tsbNoPass.Text = "初审不通过";
+            this.tsbNoPass.Click += new System.EventHandler(this.tsbNoPass_Click);
 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;

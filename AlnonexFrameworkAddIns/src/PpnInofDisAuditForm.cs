@@ -118,10 +118,17 @@ namespace Alnonex.Framework.AddIns
         //审核
         private void tsbAudit_Click(object sender, EventArgs e)
         {
-            // Comments are copied only on approval; cancel leaves AuditInfo as the empty string it
-            // started with.
+            // Comments are copied on approval and on rejection; cancel leaves AuditInfo as the
+            // empty string it started with.
             this.AuditInfo = this.lbAuditInfo.Value;
             this.DialogResult = DialogResult.OK;
+        }
+        //不通过
+        private void tsbNoPass_Click(object sender, EventArgs e)
+        {
+            // A rejection closes with No, so the caller tells it from an approval (OK).
+            this.AuditInfo = this.lbAuditInfo.Value;
+            this.DialogResult = DialogResult.No;
         }
         #endregion
 

@@ -505,6 +505,22 @@ namespace Alnonex.Framework.Tests
             Assert.Equal("%PDF-1.4 directed disclosure", File.ReadAllText(path));
         }
 
+        [Fact]
+        public void DirectedDisclosureReviewerRejectsWithAComment()
+        {
+            string path = Path.Combine(Path.GetTempPath(), "hj09不通过" + Guid.NewGuid().ToString("N").Substring(0, 6) + ".pdf");
+            File.WriteAllText(path, "%PDF-1.4 directed disclosure");
+            // the first and the second review show 不通过; it hands the comment back as a rejection (No), not as a pass
+            foreach (int stage in new[] { 2, 3 })
+                using (var audit = new PpnInofDisAuditForm(path, stage))
+                using (new Replies((Action<Form>)(f => { Replies.Set(f, "lbAuditInfo", "附件不全"); Replies.Click(f, "tsbNoPass"); })))
+                {
+                    Assert.Equal(DialogResult.No, audit.ShowDialog());
+                    Assert.Equal("附件不全", audit.AuditInfo);
+                }
+            File.Delete(path);
+        }
+
         /// <summary>Job 49: the directed product's dialogs (PpnBondInfoForm, PpnInofDisForm), opened by their host to modify a product of
         /// the product list (120071), show it and hand the edited product back.</summary>
         [Fact]
