@@ -1190,7 +1190,7 @@ namespace Alnonex.Framework.AddIns
                     if (!Common.Utility.CommonDataUtility.isTalvera() && !Common.Utility.CommonDataUtility.isAllocation())
                     {
                         int fileType = 0;
-                        if (HsIdentityUtiliy.Identity.MemCode == peaProject.institutionCreatedCurrency)
+                        if (HsIdentityUtiliy.Identity.MemCode == memCode)
                         {
                             fileType = 4;
                         }
@@ -1199,20 +1199,20 @@ namespace Alnonex.Framework.AddIns
                             fileType = 5;
                         }
 
-                        UploadFileHostoryForm uf = new UploadFileHostoryForm(peaProject.projectId, bizType, fileType, peaProject.institutionCreatedCurrency, null, isEmergency);
+                        UploadFileHostoryForm uf = new UploadFileHostoryForm(peaProject.projectId, bizType, fileType, memCode, null, isEmergency);
                         uf.Text = "文件查看";
                         uf.ShowDialog();
                     }
                     else
                     {
-                        UploadFileHostoryForm uf = new UploadFileHostoryForm(peaProject.projectId, bizType, 3, peaProject.institutionCreatedCurrency, null, isEmergency);
+                        UploadFileHostoryForm uf = new UploadFileHostoryForm(peaProject.projectId, bizType, 3, memCode, null, isEmergency);
                         uf.Text = "文件查看";
                         uf.ShowDialog();
                     }
                 }
                 else
                 {
-                    if (Common.Utility.CommonDataUtility.isTalvera() || Common.Utility.CommonDataUtility.isAllocation() || HsIdentityUtiliy.Identity.MemCode == peaProject.institutionCreatedCurrency)
+                    if (Common.Utility.CommonDataUtility.isTalvera() || Common.Utility.CommonDataUtility.isAllocation() || HsIdentityUtiliy.Identity.MemCode == memCode)
                     {
                         FileDetailForm f = new FileDetailForm(peaProject.projectId, detailId, bizType, isEmergency, memCode);
                         f.Text = "材料明细";
