@@ -385,7 +385,7 @@ namespace Alnonex.Framework.AddIns
             // 
             // publisherName1
             // 
-            this.publisherName1.DataPropertyName = "publisherName";
+            this.publisherName1.DataPropertyName = "publishOperName";
             this.publisherName1.HeaderText = "发布人姓名";
             this.publisherName1.Name = "publisherName1";
             // 

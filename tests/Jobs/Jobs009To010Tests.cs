@@ -587,6 +587,24 @@ namespace Alnonex.Framework.Tests
         }
 
         [Fact]
+        public void DirectedDisclosureListShowsThePublishingPersonApartFromTheFinancier()
+        {
+            string publisher = "hj09融资人" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            var add = new AddInfoDisclosureReq { publisherMemCode = "0000002", publisherName = publisher, bondCode = "260001", topic = publisher, infoDisclosureType = "1",
+                reqHdr = BBsDataHandler.CreateReqHdr(FunctionNo.ADD_INFO_DISCLOSURE, false) };
+            BBsDataHandler.SynSendRequest<AddInfoDisclosureReq, AddInfoDisclosureResp>(FunctionNo.ADD_INFO_DISCLOSURE, add, 10000);
+
+            Control view = client.Open("定向信息披露查询");
+            DataGridView grid = Replies.Get<DataGridView>(view, "dgvData");
+            Replies.Set(view, "lblBondCode", "260001");
+            Replies.Click(view, "tsbQuery");
+            DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["topic"].Value) == publisher);
+            // 融资人机构名称 shows the financier; 发布人姓名 the person who published it, none yet for a disclosure not published
+            Assert.Equal(publisher, Convert.ToString(row.Cells["publisherName"].Value));
+            Assert.Equal("", Convert.ToString(row.Cells["publisherName1"].Value));
+        }
+
+        [Fact]
         public void DisclosureAttachmentBatchWithAListedFileStillListsTheOtherFiles()
         {
             string first = Path.Combine(Path.GetTempPath(), "hj10定向披露" + Guid.NewGuid().ToString("N").Substring(0, 6) + ".pdf");
