@@ -70,8 +70,13 @@ namespace Alnonex.Framework.AddIns
             ReqHdr reqHdrV = BBsDataHandler.CreateReqHdr(FunctionNo.CONF_DIST_ORDER, true);
             req.reqHdr = reqHdrV;
 
-            BBsDataHandler.SynSendRequest<ConfdistorderReq, ConfdistorderResp>(
+            // A refused confirmation is thrown, so the caller's catch reports it instead of success.
+            ConfdistorderResp rResp = BBsDataHandler.SynSendRequest<ConfdistorderReq, ConfdistorderResp>(
                 FunctionNo.CONF_DIST_ORDER, req, 10000);
+            if (rResp.respHdr != null && rResp.respHdr.errorNo != 0)
+            {
+                throw new System.Exception(rResp.respHdr.errorInfo);
+            }
         }
 
         /// <summary>
