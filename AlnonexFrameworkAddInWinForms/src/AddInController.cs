@@ -1099,8 +1099,8 @@ namespace Alnonex.Framework.AddIn.WinForms
                     return;
 
                 // From here on, functionId is the bare part name. It is compared with
-                // AccessibleName and with the attribute Name, and it is also the key for the
-                // document status.
+                // AccessibleName and with the attribute Name. The document status is kept under
+                // the panel's Name, where SetValue reads it.
                 functionId = a[0];
                 #region 增加新文档
                 if (workspace.SmartParts.Count == 0)
@@ -1159,7 +1159,7 @@ namespace Alnonex.Framework.AddIn.WinForms
                             // SetParameter are not reset by the part's own load logic.
                             if (a.Length > 1 && SetParameter(a[1], addInPanel))
                             {
-                                SetDocumentStatus(functionId, DocumnetStatus.SetParms);
+                                SetDocumentStatus(addInPanel.Name, DocumnetStatus.SetParms);
                             }
 
                             return;
@@ -1281,7 +1281,7 @@ namespace Alnonex.Framework.AddIn.WinForms
                     // index in the panel.
                     if (a.Length > 1 && SetParameter(a[1], addInPanel))
                     {
-                        SetDocumentStatus(functionId, DocumnetStatus.SetParms);
+                        SetDocumentStatus(addInPanel.Name, DocumnetStatus.SetParms);
                     }
                 }
             }
@@ -1379,7 +1379,7 @@ namespace Alnonex.Framework.AddIn.WinForms
 
                                 if (a.Length > 1 && SetParameter(a[1], addInPanel))
                                 {
-                                    SetDocumentStatus(functionId, DocumnetStatus.SetParms);
+                                    SetDocumentStatus(addInPanel.Name, DocumnetStatus.SetParms);
                                 }
 
                                 return;
@@ -1407,7 +1407,7 @@ namespace Alnonex.Framework.AddIn.WinForms
 
                                     if (a.Length > 1 && SetParameter(a[1], addInPanel))
                                     {
-                                        SetDocumentStatus(functionId, DocumnetStatus.SetParms);
+                                        SetDocumentStatus(addInPanel.Name, DocumnetStatus.SetParms);
                                     }
 
                                     return;
@@ -1521,7 +1521,7 @@ namespace Alnonex.Framework.AddIn.WinForms
 
                     if (a.Length > 1 && SetParameter(a[1], addInPanel))
                     {
-                        SetDocumentStatus(functionId, DocumnetStatus.SetParms);
+                        SetDocumentStatus(addInPanel.Name, DocumnetStatus.SetParms);
                     }
                 }
             }
@@ -2836,11 +2836,15 @@ namespace Alnonex.Framework.AddIn.WinForms
 
             // The status is keyed by the active panel's Name. While that panel is marked SetParms,
             // the shared key is not pushed into it. This keeps explicitly passed parameters from
-            // being overwritten by the key carried over from the previous document.
+            // being overwritten by the key carried over from the previous document. The mark holds
+            // back one key only, so later key changes reach the panel again.
             DocumnetStatus statu = GetDocumentStatus(GetActiveDocumentName(workspace));
 
             if (statu == DocumnetStatus.SetParms)
+            {
+                SetDocumentStatus(GetActiveDocumentName(workspace), DocumnetStatus.None);
                 return;
+            }
 
             if (workspace.ActiveSmartPart is AddInPanel)
             {
