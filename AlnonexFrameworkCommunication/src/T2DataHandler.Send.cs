@@ -6,6 +6,12 @@ namespace Alnonex.Framework.Communication
     public partial class T2DataHandler
     {
         /// <summary>
+        /// Held by an asynchronous send until the callbacks its reply is handled by are stored; the
+        /// handling of a received reply (callback_OnReceivedEvents) waits for it.
+        /// </summary>
+        private readonly object asySendLock = new object();
+
+        /// <summary>
         /// Sends a request and waits up to timeout ms for its answer, which replaces the message
         /// content. Each send takes a new PacketID, the key the answer comes back under. Failures
         /// (not connected, send error, timeout) throw T2CommunicationException.

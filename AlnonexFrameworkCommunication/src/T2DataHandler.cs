@@ -1382,20 +1382,25 @@ namespace Alnonex.Framework.Communication
 
             byte[] bytes = this.SerializeToPacker<TReq>(req);
             esbmsg.MsgBody = bytes;
-            this.AsySendEsbMessage(esbmsg, this.OnReceiveObject);
-
-            // The "#" suffix keeps the typed-object, DataTable and DataSet callbacks apart from
-            // the plain PacketID keys that callback_OnReceivedEvents looks up. Those plain-key
-            // handlers are called for every received message with a matching PacketID.
-            string key = esbmsg.PacketID.ToString() + "#";
-            this.dglContainer.AddOnReceivedCallbackHandler(key, callback);
-            TResp respObj = new TResp();
-            // The empty response instance is stored under the PacketID. OnReceiveObject takes it
-            // out under the same lock, fills it by deserializing into it, and removes it, so each
-            // PacketID is answered once.
-            lock (this.asyRespObjs)
+            // The reply can come back before the callback and the response instance are stored:
+            // the send holds asySendLock until they are, and callback_OnReceivedEvents waits for it.
+            lock (this.asySendLock)
             {
-                this.asyRespObjs[esbmsg.PacketID] = respObj;
+                this.AsySendEsbMessage(esbmsg, this.OnReceiveObject);
+
+                // The "#" suffix keeps the typed-object, DataTable and DataSet callbacks apart from
+                // the plain PacketID keys that callback_OnReceivedEvents looks up. Those plain-key
+                // handlers are called for every received message with a matching PacketID.
+                string key = esbmsg.PacketID.ToString() + "#";
+                this.dglContainer.AddOnReceivedCallbackHandler(key, callback);
+                TResp respObj = new TResp();
+                // The empty response instance is stored under the PacketID. OnReceiveObject takes it
+                // out under the same lock, fills it by deserializing into it, and removes it, so each
+                // PacketID is answered once.
+                lock (this.asyRespObjs)
+                {
+                    this.asyRespObjs[esbmsg.PacketID] = respObj;
+                }
             }
         }
 
@@ -2011,10 +2016,14 @@ namespace Alnonex.Framework.Communication
                 this.ReleaseT2Packer(packer);
             }
 
-            this.AsySendEsbMessage(esbmsg, this.OnReceiveDataTable);
+            // as in AsySendEsbMessage<TReq, TResp>: the callback is stored before the reply is handled
+            lock (this.asySendLock)
+            {
+                this.AsySendEsbMessage(esbmsg, this.OnReceiveDataTable);
 
-            string key = esbmsg.PacketID.ToString() + "#";
-            this.dglContainer.AddOnReceivedCallbackHandler(key, callback);
+                string key = esbmsg.PacketID.ToString() + "#";
+                this.dglContainer.AddOnReceivedCallbackHandler(key, callback);
+            }
         }
 
         void OnReceiveDataTable(object sender, IT2ESBMessage esbmsg)
@@ -2252,10 +2261,14 @@ namespace Alnonex.Framework.Communication
                 this.ReleaseT2Packer(packer);
             }
 
-            this.AsySendEsbMessage(esbmsg, this.OnReceiveDataSet);
+            // as in AsySendEsbMessage<TReq, TResp>: the callback is stored before the reply is handled
+            lock (this.asySendLock)
+            {
+                this.AsySendEsbMessage(esbmsg, this.OnReceiveDataSet);
 
-            string key = esbmsg.PacketID.ToString() + "#";
-            this.dglContainer.AddOnReceivedCallbackHandler(key, callback);
+                string key = esbmsg.PacketID.ToString() + "#";
+                this.dglContainer.AddOnReceivedCallbackHandler(key, callback);
+            }
         }
 
         void OnReceiveDataSet(object sender, IT2ESBMessage esbmsg)
@@ -2808,7 +2821,10 @@ namespace Alnonex.Framework.Communication
             string key = esbmsg.PacketID.ToString();
             if (key.Length != 0)
             {
-                object target = this.dglContainer.GetOnReceivedCallbackHandler(key);
+                object target;
+                // an asynchronous send that is still storing this reply's callbacks holds asySendLock
+                lock (this.asySendLock)
+                    target = this.dglContainer.GetOnReceivedCallbackHandler(key);
                 // A PacketID with no registered plain-key handler ends here, after OnReceived and
                 // logging have already run.
                 if (target == null)
