@@ -26,13 +26,13 @@ home=$(mktemp -d)
 mkdir -p "$home/Desktop"
 set +e
 run() {
-  (cd bin && HOME="$home" timeout 1800 xvfb-run -a -s "-screen 0 1280x1024x24" mono xunit.console.exe Alnonex.Framework.Tests.dll \
+  (cd bin && HOME="$home" timeout -k 10 900 xvfb-run -a -s "-screen 0 1280x1024x24" mono xunit.console.exe Alnonex.Framework.Tests.dll \
     -noshadow -parallel none -xml "$result")
 }
 run
-# Mono 6.8 may abort (SIGABRT, 134) while unloading the tests' app domain (an assertion in jit-info.c), before the
-# results are written: the run is then made once more.
-[ $? -ne 134 ] || [ -s "$result" ] || run
+# Mono 6.8 may abort (SIGABRT) while unloading the tests' app domain (an assertion in jit-info.c), or a run may stop (the
+# timeout ends it; the runner names a test that runs long), before the results are written: the run is then made once more.
+[ -s "$result" ] || run
 set -e
 python3 - "$result" <<'PY'
 import sys, xml.etree.ElementTree as ET
@@ -40,7 +40,7 @@ try:
     a = ET.parse(sys.argv[1]).getroot().find('assembly')
     total, failed, errors, skipped = (int(a.get(k)) for k in ('total', 'failed', 'errors', 'skipped'))
 except Exception:
-    total, failed, errors, skipped = 0, 1, 0, 0
+    total, failed, errors, skipped = 1, 1, 0, 0
 print("%d passed, %d failed" % (total - failed - skipped, failed + errors))
 sys.exit(1 if failed or errors or not total else 0)
 PY
