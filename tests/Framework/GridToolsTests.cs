@@ -5,6 +5,7 @@ using System.Drawing.Printing;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Alnonex.Framework.UIFrame;
@@ -212,19 +213,17 @@ namespace Alnonex.Framework.Tests
                 Dialogs.Call(form, "btnClose_Click", form, EventArgs.Empty);
                 return true;
             }))
-            using (new Modal<PrintPreviewDialog>(preview =>
+            using (new Modal<PrintPreviewDialog>(preview => (bool)preview.Invoke(new Func<bool>(() =>
             {
-                // the document is taken from the preview first: the preview's own printing, run inside this one, would
-                // leave its status dialog as the document's controller, which Mono then waits on for ever
-                PrintDocument document = preview.Document;
-                preview.Document = null;
-                var controller = new PreviewPrintController();
-                document.PrintController = controller;
-                document.Print();
-                pages = controller.GetPreviewPageInfo().Length;
+                // the preview runs on the print form's worker thread: the pages it has made are read, and it is closed,
+                // there, so that no printing of this thread runs beside its own
+                var made = (PreviewPageInfo[])typeof(PrintPreviewControl).GetField("page_infos", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .GetValue(preview.PrintPreviewControl);
+                if (made == null) return false;
+                pages = made.Length;
                 preview.Close();
                 return true;
-            }))
+            }))))
                 screen.PrintButton.PerformClick();
             Assert.True(pages > 1);
         }
